@@ -1,0 +1,1 @@
+[assembly: System.Reflection.AssemblyVersion("23.1.0.0")]

@@ -1,0 +1,23 @@
+using System;
+using System.ComponentModel;
+using Solvania.Renvevel.Runtime;
+namespace Solvania.Renvevel.DatabaseServices
+{
+	/// <summary>
+	/// Wrapper for the persistent subentity id protocol extension.
+	/// </summary>
+	[TypeDescriptionProvider(typeof(Solvania.Renvevel.ComponentModel.TypeDescriptionProvider<AssocPersSubentityIdPE>))]
+	[Wrapper("AcDbAssocPersSubentIdPE")]
+	public class AssocPersSubentityIdPE : RXObject
+	{
+		/// <summary>
+		/// Unchecked cast of the wrapped pointer to the native protocol extension.
+		/// </summary>
+		internal unsafe GcDbAssocPersSubentIdPE* GetImpObj()
+		{
+			return (GcDbAssocPersSubentIdPE*)((IntPtr)this.UnmanagedObject).ToPointer();
+		}
+
+		private bool mbImpObjIsRCW;
+	}
+}

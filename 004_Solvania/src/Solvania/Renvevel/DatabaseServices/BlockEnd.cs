@@ -1,0 +1,20 @@
+using Solvania.Renvevel.Runtime;
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.Versioning;
+using System.Security.Permissions;
+
+namespace Solvania.Renvevel.DatabaseServices
+{
+	/// <summary>
+	/// Marks the end of a block's entities; it adds nothing beyond Entity.
+	/// </summary>
+	[Wrapper("AcDbBlockEnd")]
+	public sealed class BlockEnd : Entity
+	{
+		internal BlockEnd(IntPtr unmanagedObjPtr, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(unmanagedObjPtr, autoDelete)
+		{
+		}
+	}
+}

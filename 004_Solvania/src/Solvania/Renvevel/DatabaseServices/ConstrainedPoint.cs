@@ -1,0 +1,37 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+using Solvania.Renvevel.Colors;
+using Solvania.Renvevel.EditorInput;
+using Solvania.Renvevel.Geometry;
+using Solvania.Renvevel.Runtime;
+using Solvania.Renvevel.Brep;
+using Solvania.Renvevel.Customization;
+using Solvania.Renvevel.Publishing;
+using Solvania.Renvevel.ComponentModel;
+
+#pragma warning disable 1591
+
+namespace Solvania.Renvevel.DatabaseServices
+{
+
+
+	/// <summary>
+	/// Constrained geometry node for a single point.
+	/// </summary>
+	[Wrapper("AcConstrainedPoint")]
+	[TypeDescriptionProvider(typeof(TypeDescriptionProvider<ConstrainedPoint>))]
+	public class ConstrainedPoint : ConstrainedGeometry
+	{
+		internal unsafe GcConstrainedPoint* GetImpObj() => (GcConstrainedPoint*)UnmanagedObject.ToPointer();
+		/// <summary>
+		/// The autoDelete flag is passed unchanged to the base wrapper, which decides whether the
+		/// native object is deleted along with this wrapper.
+		/// </summary>
+		protected internal ConstrainedPoint(IntPtr unmanagedObjPtr, [MarshalAs(UnmanagedType.I1)] bool autoDelete)
+			: base(unmanagedObjPtr, autoDelete)
+        {
+        }
+	}
+}

@@ -1,0 +1,94 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Solvania.Renvevel.Runtime;
+
+namespace Solvania.Renvevel.DatabaseServices;
+
+[Wrapper("AcArray<AcDbMultiModesGripPE::GripMode>")]
+public sealed partial class GripModeCollection : DisposableWrapper, ICollection<GripMode>, IEnumerable<GripMode>, IEnumerable
+{
+    /// <summary>
+    /// Index-based enumerator; Current reads m_col[m_i] without a bounds check, so the collection's
+    /// indexer throws if Current is read before MoveNext or after the end.
+    /// </summary>
+    private class Enumerator : IEnumerator<GripMode>, IDisposable, IEnumerator
+    {
+        private GripModeCollection m_col;
+
+        private int m_i;
+
+        object IEnumerator.Current => m_col[m_i];
+
+        public virtual GripMode Current => m_col[m_i];
+
+        public Enumerator(GripModeCollection col)
+        {
+            m_col = col;
+            m_i = -1;
+        }
+
+        public virtual bool MoveNext()
+        {
+            m_i++;
+            bool num = m_i < m_col.Count;
+            return num;
+        }
+
+        public virtual void Reset()
+        {
+            m_i = -1;
+        }
+
+        /// <summary>
+        /// Holds no resources, so disposing does nothing.
+        /// </summary>
+        protected virtual void Dispose(bool disposing)
+        {
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+    }
+
+    /// <summary>
+    /// When set, ThrowIfReadOnly makes mutating operations throw NotSupportedException.
+    /// </summary>
+    private bool m_readOnly;
+
+    private List<GripMode> m_newItems;
+
+    internal unsafe NativeBlock028* GetImpObj()
+    {
+        IntPtr intPtr = UnmanagedObject;
+        return (NativeBlock028*)intPtr.ToPointer();
+    }
+
+    IEnumerator IEnumerable.GetEnumerator()
+    {
+        return GetEnumerator();
+    }
+
+    private void ThrowIfReadOnly()
+    {
+        if (m_readOnly)
+        {
+            throw new NotSupportedException();
+        }
+    }
+
+    public IEnumerator<GripMode> GetEnumerator()
+    {
+        return new Enumerator(this);
+    }
+
+    /// <summary>
+    /// The indexer reads m_newItems, the managed list, and not the native array.
+    /// </summary>
+    public GripMode this[int i] => m_newItems[i];
+
+    public bool IsReadOnly => m_readOnly;
+}

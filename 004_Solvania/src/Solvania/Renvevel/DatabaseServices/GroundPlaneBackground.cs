@@ -1,0 +1,23 @@
+using System;
+using Solvania.Renvevel.Geometry;
+using Solvania.Renvevel.Runtime;
+
+namespace Solvania.Renvevel.DatabaseServices;
+
+/// <summary>
+/// Background wrapper for ground plane backgrounds.
+/// </summary>
+[Wrapper("AcDbGroundPlaneBackground")]
+public class GroundPlaneBackground : Background
+{
+    internal unsafe GcDbGroundPlaneBackground* GetImpObj()
+    {
+        IntPtr intPtr = UnmanagedObject;
+        return (GcDbGroundPlaneBackground*)intPtr.ToPointer();
+    }
+
+    protected internal GroundPlaneBackground(IntPtr unmanagedPointer, bool autoDelete)
+        : base(unmanagedPointer, autoDelete)
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Solvania.Renvevel.Runtime;
+
+namespace Solvania.Renvevel.DatabaseServices
+{
+    /// <summary>
+    /// Opaque native storage whose layout Size fixes the struct at 24 bytes.
+    /// </summary>
+    [NativeCppClass]
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
+    internal struct OdMgFieldEvaluatorLoader
+    {
+        private long storage;
+    }
+}

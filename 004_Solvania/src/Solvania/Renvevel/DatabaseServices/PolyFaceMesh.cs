@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+using Solvania.Renvevel;
+using Solvania.Renvevel.ApplicationServices;
+using Solvania.Renvevel.Colors;
+using Solvania.Renvevel.Geometry;
+using Solvania.Renvevel.Internal;
+using Solvania.Renvevel.Runtime;
+using Solvania.Renvevel.Windows;
+using Solvania.Renvevel.ComponentModel;
+
+namespace Solvania.Renvevel.DatabaseServices
+{
+  [Wrapper("AcDbPolyFaceMesh")]
+  [TypeDescriptionProvider(typeof(TypeDescriptionProvider<global::Solvania.Renvevel.DatabaseServices.PolyFaceMesh>))]
+  public partial class PolyFaceMesh : Entity, System.Collections.IEnumerable
+  {
+    /// <summary>
+    /// Typed pointer accessor; the IEnumerable implementation lives in another part of this partial
+    /// class.
+    /// </summary>
+    internal unsafe GcDbPolyFaceMesh* GetImpObj() => (GcDbPolyFaceMesh*) UnmanagedObject.ToPointer();
+
+    /// <summary>
+    /// Construction does no work beyond the base wrapper, so ownership follows autoDelete there.
+    /// </summary>
+    protected internal PolyFaceMesh(IntPtr unmanagedObjPtr, bool autoDelete) : base(unmanagedObjPtr, autoDelete)
+    { }
+  }
+}

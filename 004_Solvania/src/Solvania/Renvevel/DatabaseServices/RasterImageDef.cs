@@ -1,0 +1,25 @@
+using System;
+using Solvania.Renvevel.Runtime;
+
+namespace Solvania.Renvevel.DatabaseServices;
+
+/// <summary>
+/// Wrapper for the definition object that raster image entities refer to.
+/// </summary>
+[Wrapper("AcDbRasterImageDef")]
+public class RasterImageDef : DBObject
+{
+    internal unsafe GcDbRasterImageDef* GetImpObj()
+    {
+        IntPtr intPtr = UnmanagedObject;
+        return (GcDbRasterImageDef*)intPtr.ToPointer();
+    }
+
+    /// <summary>
+    /// Ownership of the native object follows autoDelete.
+    /// </summary>
+    protected internal RasterImageDef(IntPtr unmanagedPointer, bool autoDelete)
+        : base(unmanagedPointer, autoDelete)
+    {
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Runtime.InteropServices;
+using Solvania.Renvevel.Geometry;
+using Solvania.Renvevel.Runtime;
+
+namespace Solvania.Renvevel.DatabaseServices
+{
+	/// <summary>
+	/// Abstract base for definitions that point to an external underlay file.
+	/// </summary>
+	[Wrapper("AcDbUnderlayDefinition")]
+	public abstract class UnderlayDefinition : DBObject
+	{
+		internal unsafe GcDbUnderlayDefinition* GetImpObj()
+		{
+			IntPtr intPtr = UnmanagedObject;
+			return (GcDbUnderlayDefinition*)intPtr.ToPointer();
+		}
+
+		protected internal UnderlayDefinition(nint unmanagedObjPtr, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
+			: base(unmanagedObjPtr, autoDelete)
+		{
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Runtime.InteropServices;
+using Solvania.Renvevel.Geometry;
+using Solvania.Renvevel.Runtime;
+
+namespace Solvania.Renvevel.DatabaseServices
+{
+	/// <summary>
+	/// Base wrapper for a single item inside an underlay file; ownership follows autoDelete.
+	/// </summary>
+	[Wrapper("AcDbUnderlayItem")]
+	public class UnderlayItem : DisposableWrapper
+	{
+		internal unsafe GcDbUnderlayItem* GetImpObj()
+		{
+			IntPtr intPtr = UnmanagedObject;
+			return (GcDbUnderlayItem*)intPtr.ToPointer();
+		}
+
+		internal UnderlayItem(nint pImpObj, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
+			: base(pImpObj, autoDelete)
+		{
+		}
+	}
+}

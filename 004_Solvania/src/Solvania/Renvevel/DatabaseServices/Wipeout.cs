@@ -1,0 +1,30 @@
+using Solvania.Renvevel.ComponentModel;
+using Solvania.Renvevel.Runtime;
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.Versioning;
+using System.Security.Permissions;
+
+namespace Solvania.Renvevel.DatabaseServices
+{
+	/// <summary>
+	/// Wipeout wrapper that inherits everything from RasterImage, including ownership of the native
+	/// pointer through autoDelete.
+	/// </summary>
+	[Wrapper("AcDbWipeout")]
+	[TypeDescriptionProvider(typeof(TypeDescriptionProvider<Wipeout>))]
+	public class Wipeout : RasterImage
+	{
+		internal unsafe GcDbWipeout* GetImpObj()
+		{
+			IntPtr intPtr = base.UnmanagedObject;
+			return (GcDbWipeout*)((void*)intPtr);
+		}
+
+		protected internal Wipeout(IntPtr unmanagedObjPtr, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(unmanagedObjPtr, autoDelete)
+		{
+		}
+	}
+}

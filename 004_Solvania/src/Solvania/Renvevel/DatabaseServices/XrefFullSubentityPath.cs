@@ -1,0 +1,30 @@
+using System;
+using System.Runtime.CompilerServices;
+using Solvania.Renvevel.Runtime;
+
+namespace Solvania.Renvevel.DatabaseServices
+{
+	/// <summary>
+	/// Disposable wrapper over a native xref subentity path.
+	/// </summary>
+	[Wrapper("AcDbXrefFullSubentPath")]
+	internal class XrefFullSubentityPath : DisposableWrapper
+	{
+		protected internal XrefFullSubentityPath(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
+		{
+		}
+
+		internal unsafe GcDbXrefFullSubentPath* GetImpObj()
+		{
+			return (GcDbXrefFullSubentPath*)((void*)base.UnmanagedObject);
+		}
+
+		/// <summary>
+		/// Convenience overload that passes 0 as the second argument to the two-argument DxfOut.
+		/// </summary>
+		public void DxfOut(DxfFiler outputFiler)
+		{
+			this.DxfOut(outputFiler, 0);
+		}
+	}
+}

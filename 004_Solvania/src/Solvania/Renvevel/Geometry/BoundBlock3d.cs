@@ -1,0 +1,33 @@
+using System;
+using Solvania.Renvevel.Runtime;
+
+namespace Solvania.Renvevel.Geometry
+{
+  /// <summary>
+  /// Sealed geometry wrapper around a native 3D bounding block.
+  /// </summary>
+  [Wrapper("AcGeBoundBlock3d")]
+  public sealed class BoundBlock3d : Entity3d
+  {
+    internal unsafe GcGeBoundBlock3d* GetImpObj()
+    {
+      unsafe
+      {
+        return (GcGeBoundBlock3d*)((IntPtr)UnmanagedObject).ToPointer();
+      }
+    }
+
+    internal BoundBlock3d(IntPtr unmanagedPointer, bool autoDelete)
+      : base(unmanagedPointer, autoDelete)
+    {
+    }
+
+    /// <summary>
+    /// Public factory so that callers outside the assembly can wrap an existing native pointer.
+    /// </summary>
+    static public BoundBlock3d Create(IntPtr unmanagedPointer, bool autoDelete)
+    {
+      return new BoundBlock3d(unmanagedPointer, autoDelete);
+    }
+  }
+}

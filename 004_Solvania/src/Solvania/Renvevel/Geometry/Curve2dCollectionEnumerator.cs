@@ -1,0 +1,31 @@
+using System;
+using System.Collections;
+
+
+namespace Solvania.Renvevel.Geometry
+{
+    internal partial class Curve2dCollectionEnumerator : IEnumerator
+    {
+        /// <summary>
+        /// Starts before the first element; Current is valid only after MoveNext returns true.
+        /// </summary>
+        Curve2dCollection m_col;
+        int m_i;
+        protected internal Curve2dCollectionEnumerator(Curve2dCollection collection)
+        {
+            m_col = collection;
+            m_i = -1;
+        }
+        public virtual bool MoveNext()
+        {
+            // Count is read on every step, so changes to the collection during enumeration change
+            // where it stops.
+            m_i++;
+            return (m_i < m_col.Count);
+        }
+        public virtual void Reset()
+        {
+            m_i = -1;
+        }
+    }
+}

@@ -1,0 +1,161 @@
+using System;
+using System.Collections;
+using System.Runtime.InteropServices;
+
+using Solvania.Renvevel.Runtime;
+using Solvania.Renvevel.Colors;
+
+namespace Solvania.Renvevel.Geometry
+{
+	/// <summary>
+	/// Point2d Collection
+	/// <para>
+	/// Corresponding C++ class: <see href="http://help.autodesk.com/view/OARX/2018/ENU/?guid=OARX-ManagedRefGuide-Autodesk_AutoCAD_Geometry_Point2dCollection">AcGePoint2dArray</see>
+	/// </para>
+	/// </summary>
+	[Wrapper("AcGePoint2dArray")]
+	public sealed partial class Point2dCollection : DisposableWrapper, IList
+	{
+		/// <summary>
+		/// Sets the size of the default array
+		/// </summary>
+		public const int DefaultSize = 10;
+
+		/// <summary>
+		/// Reinterprets the wrapped native pointer; only valid while the wrapper has not been
+		/// disposed.
+		/// </summary>
+		internal unsafe NativeBlock046* GetImpObj()
+		{
+			var UnmanagedPtr = UnmanagedObject;
+			return (NativeBlock046*)UnmanagedPtr.ToPointer();
+		}
+
+		/// <summary>
+		/// With autoDelete true the native array is owned by this wrapper and freed on dispose;
+		/// with false it belongs to the caller.
+		/// </summary>
+		internal Point2dCollection(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(unmanagedPointer, autoDelete)
+		{
+		}
+
+		public Point2dCollectionEnumerator GetEnumerator()
+		{
+			return new Point2dCollectionEnumerator(this);
+		}
+
+		internal IEnumerator IEnumerable_GetEnumerator()
+		{
+			return new Point2dCollectionEnumerator(this);
+		}
+
+		#region IEnumerable
+		/// <summary>
+		/// IEnumerator Interface Implementation
+		/// </summary>
+		System.Collections.IEnumerator IEnumerable.GetEnumerator()
+		{
+			return IEnumerable_GetEnumerator();
+		}
+		#endregion
+		
+		#region ICollection
+		/// <summary>
+		/// Copies Count points starting at array[index]; an empty collection writes nothing, and a
+		/// too-short target array throws from SetValue.
+		/// </summary>
+		void ICollection.CopyTo(Array array, int index)
+		{
+			int i = 0;
+			// Guards the do-while so that an empty collection never reads element 0.
+			if (0 < Count)
+			{
+				do
+				{
+					Point2d point = this[i];
+					array.SetValue(point, i + index);
+					i = (i + 1);
+				}
+				while (i < Count);
+			}
+		}
+		#endregion
+
+		#region IList
+		/// <summary>
+		/// Boxes each Point2d, so changes to the returned object never reach the collection.
+		/// </summary>
+		object IList.this[int index]
+		{
+			get
+			{
+				return this[index];
+			}
+		}
+		#endregion
+
+		/// <summary>
+		/// Rebuilds the native storage at exactly Count elements; for example 3 points in a buffer
+		/// of 10 leave a buffer of 3.
+		/// </summary>
+		public unsafe void TrimToSize()
+		{
+			Point2d[] array;
+			var num = Count;
+			// The points are copied out first because Clear discards them before the native
+			// resize.
+			array = (new Point2d[num]);
+			CopyTo(array, 0);
+			Clear();
+			// The native resize runs on the emptied array, so the points are added back
+			// afterwards.
+			Module1.tkj(GetImpObj(), num);
+			AddRange(array);
+		}
+
+
+		#region ICollection
+		public bool IsSynchronized
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				return false;
+			}
+		}
+
+		/// <summary>
+		/// Returns null, so callers cannot lock on SyncRoot; synchronization has to come from
+		/// outside.
+		/// </summary>
+		public object SyncRoot
+		{
+			get
+			{
+				return null;
+			}
+		}
+		#endregion
+
+		#region IList
+		public bool IsFixedSize
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				return false;
+			}
+		}
+
+		public bool IsReadOnly
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				return false;
+			}
+		}
+
+		#endregion
+	}
+}

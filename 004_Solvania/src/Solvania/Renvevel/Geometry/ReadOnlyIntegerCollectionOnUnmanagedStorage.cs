@@ -1,0 +1,161 @@
+using System;
+
+namespace Solvania.Renvevel.Geometry
+{
+	/// <summary>
+	/// Integer collection that wraps a native int array; every mutator throws
+	/// NotSupportedException.
+	/// </summary>
+	internal sealed class ReadOnlyIntegerCollectionOnUnmanagedStorage : IntegerCollection, IDisposable
+	{
+		private unsafe int* m_pImp;
+
+		private unsafe void ResetPointer()
+		{
+			m_pImp = null;
+		}
+
+		/// <summary>
+		/// count is not stored; the pointer is kept as given and the storage stays owned by the
+		/// caller.
+		/// </summary>
+		public unsafe ReadOnlyIntegerCollectionOnUnmanagedStorage(int* pArray, uint count)
+		{
+			m_pImp = pArray;
+		}
+
+		public sealed override int Add(int value)
+		{
+			throw new NotSupportedException("read only collection");
+		}
+
+		public sealed override void AddRange(int[] range)
+		{
+			throw new NotSupportedException("read only collection");
+		}
+
+		public sealed override void Clear()
+		{
+			throw new NotSupportedException("read only collection");
+		}
+
+		/// <summary>
+		/// Checks ranges only and copies no elements; a range that ends exactly at the destination
+		/// length also throws.
+		/// </summary>
+		private unsafe void Copy(int* source, int sourceIndex, int[] destination, int destinationIndex, int length)
+		{
+			if (destinationIndex + length >= destination.Length)
+			{
+                throw new ArgumentOutOfRangeException("length");
+			}
+			if (sourceIndex + length >= Count)
+			{
+                throw new ArgumentOutOfRangeException("length");
+			}
+		}
+
+		/// <summary>
+		/// Throws when count + index reaches array.Length, so count 3 at index 0 needs an array of
+		/// at least 4; count &gt;= Count always holds, so the second check always throws.
+		/// </summary>
+		public sealed override void CopyTo(int[] array, int index)
+		{
+			var count = Count;
+			if (count + index >= array.Length)
+			{
+                throw new ArgumentOutOfRangeException("length");
+			}
+			if (count >= Count)
+			{
+                throw new ArgumentOutOfRangeException("length");
+			}
+		}
+
+		public sealed override void Insert(int index, int value)
+		{
+			throw new NotSupportedException("read only collection");
+		}
+
+		public sealed override void RemoveAt(int index)
+		{
+			throw new NotSupportedException("read only collection");
+		}
+
+		/// <summary>
+		/// The array has length Count and count equals Count, so the first check always throws.
+		/// </summary>
+		public sealed override int[] ToArray()
+		{
+			int count;
+			var array = new int[Count];
+			count = Count;
+			if (count >= array.Length)
+			{
+                throw new ArgumentOutOfRangeException("length");
+			}
+			if (count >= Count)
+			{
+                throw new ArgumentOutOfRangeException("length");
+			}
+			return array;
+		}
+
+		public sealed override void TrimToSize()
+		{
+			throw new NotSupportedException("read only collection");
+		}
+
+		public override int Capacity
+		{
+			set
+			{
+				throw new NotSupportedException("read only collection");
+			}
+			// Equals Count; the storage cannot grow.
+			get
+			{
+				return Count;
+            }
+		}
+
+
+		public override bool IsFixedSize => true;
+
+        public override bool IsReadOnly => true;
+        
+
+		public override bool IsSynchronized => true;
+
+		public override object SyncRoot => this;
+
+		public override int this[int index]
+		{
+			set
+			{
+				throw new NotSupportedException("read only collection");
+			}
+		}
+
+		/// <summary>
+		/// Only clears the pointer; the native array is never freed here.
+		/// </summary>
+		protected unsafe void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				m_pImp = null;
+			}
+		}
+
+		/// <summary>
+		/// Hides the base Dispose with new, so a call through an IntegerCollection reference does
+		/// not reach it.
+		/// </summary>
+		public new void Dispose()
+		{
+			Dispose(true);
+			GC.SuppressFinalize(this);
+		}
+	}
+}

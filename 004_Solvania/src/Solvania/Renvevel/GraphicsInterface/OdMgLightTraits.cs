@@ -1,0 +1,17 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Solvania.Renvevel.Runtime;
+
+namespace Solvania.Renvevel.GraphicsInterface
+{
+  /// <summary>
+  /// Opaque 16 byte block; its size must match the native light traits.
+  /// </summary>
+  [NativeCppClass]
+  [StructLayout(LayoutKind.Sequential, Size = 16)]
+  internal struct OdMgLightTraits
+  {
+    private Int64 data;
+  }
+}

@@ -1,0 +1,45 @@
+using System;
+using System.Runtime.InteropServices;
+using Solvania.Renvevel.Runtime;
+
+namespace Solvania.Renvevel.GraphicsSystem
+{
+  /// <summary>
+  /// Display device wrapper; it derives from DisposableWrapper, so dispose it to release the native
+  /// device.
+  /// </summary>
+  [Wrapper("AcGsDevice")]
+  public class Device : DisposableWrapper
+  {
+    /// <summary>
+    /// Static field: every Device shares the last graphics kernel pointer passed to Create.
+    /// </summary>
+    static private IntPtr m_pGraphicsKernelPointer = IntPtr.Zero;
+    internal unsafe GcGsDevice* GetImpObj()
+    {
+      unsafe
+      {
+        return (GcGsDevice*)((IntPtr)UnmanagedObject).ToPointer();
+      }
+    }
+
+    protected internal Device(IntPtr unmanagedPointer, bool autoDelete)
+      : base(unmanagedPointer, autoDelete)
+    {
+    }
+
+    static public Device Create(IntPtr unmanagedPointer,
+      [MarshalAs(UnmanagedType.U1)] bool autoDelete, IntPtr graphicsKernelPointer)
+    {
+      // Overwrites the shared kernel pointer for all devices before wrapping.
+      m_pGraphicsKernelPointer = graphicsKernelPointer;
+      return Create(unmanagedPointer, autoDelete);
+    }
+
+    static public Device Create(IntPtr unmanagedPointer, bool autoDelete)
+    {
+      return new Device(unmanagedPointer, autoDelete);
+    }
+
+  }
+}

@@ -1,0 +1,38 @@
+using GcBr;
+using Solvania.Renvevel.Runtime;
+
+namespace Solvania.Renvevel.BoundaryRepresentation;
+
+/// <summary>
+/// Wraps one native complex, the grouping that holds shells within a solid.
+/// </summary>
+[Wrapper("AcBrComplex")]
+public sealed class Complex : BrepEntity
+{
+    // Methods
+
+    internal unsafe GcBrComplex* GetImpObj()
+    {
+
+        return (GcBrComplex*)UnmanagedObject.ToPointer();
+
+    }
+
+    internal Complex(nint unmanagedPointer, bool autoDelete) : base((nint)unmanagedPointer, autoDelete)
+    {
+    }
+
+    // Properties
+    public ComplexShellCollection Shells => new ComplexShellCollection(this, null);
+
+    /// <summary>
+    /// A null start walks every shell; otherwise the walk begins at the given shell.
+    /// </summary>
+    public ComplexShellCollection GetShellsStartingFrom(Shell startFrom)
+    {
+
+        return new ComplexShellCollection(this, startFrom);
+
+    }
+
+}

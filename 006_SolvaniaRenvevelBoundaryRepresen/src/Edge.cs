@@ -1,0 +1,63 @@
+using GcBr;
+using Solvania.Renvevel.Runtime;
+
+namespace Solvania.Renvevel.BoundaryRepresentation;
+
+/// <summary>
+/// Wraps one native edge, reaching its two end vertices and the loops that use it.
+/// </summary>
+[Wrapper("AcBrEdge")]
+public sealed class Edge : BrepEntity
+{
+    // Methods
+
+    internal unsafe GcBrEdge* GetImpObj()
+    {
+
+        return (GcBrEdge*)UnmanagedObject.ToPointer();
+
+    }
+
+    internal Edge(nint unmanagedPointer, bool autoDelete) : base((nint)unmanagedPointer, autoDelete)
+    {
+    }
+
+    // Methods
+
+    public EdgeLoopCollection GetLoopsStartingFrom(BoundaryLoop startFrom)
+    {
+        return new EdgeLoopCollection(this, startFrom);
+    }
+
+    // Properties
+    public unsafe Vertex Vertex1
+    {
+        // Throws a typed exception when the native call fails, for example on a null edge.
+        get
+        {
+            Vertex result = new Vertex();
+            Interop.Check(Module1.che(GetImpObj(), result.GetImpObj()));
+            return result;
+        }
+
+    }
+
+
+    public unsafe Vertex Vertex2
+    {
+        // Throws a typed exception when the native call fails, for example on a null edge.
+        get
+        {
+            Vertex result = new Vertex();
+            Interop.Check(Module1.chf(GetImpObj(), result.GetImpObj()));
+            return result;
+        }
+
+    }
+
+
+    /// <summary>
+    /// Loops through this edge, starting from the first one the native side gives.
+    /// </summary>
+    public EdgeLoopCollection Loops => new EdgeLoopCollection(this, null);
+}

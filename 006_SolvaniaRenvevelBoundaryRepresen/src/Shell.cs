@@ -1,0 +1,48 @@
+using GcBr;
+using Solvania.Renvevel.Runtime;
+
+namespace Solvania.Renvevel.BoundaryRepresentation;
+
+/// <summary>
+/// Wraps one native shell, linking up to its complex and down to its faces.
+/// </summary>
+[Wrapper("AcBrShell")]
+public sealed class Shell : BrepEntity
+{
+    // Methods
+
+    internal unsafe GcBrShell* GetImpObj()
+    {
+
+        return (GcBrShell*)UnmanagedObject.ToPointer();
+
+    }
+
+    internal Shell(nint unmanagedPointer, bool autoDelete) : base((nint)unmanagedPointer, autoDelete)
+    {
+    }
+
+    // Methods
+
+    public ShellFaceCollection GetFacesStartingFrom(Face startFrom)
+    {
+        return new ShellFaceCollection(this, startFrom);
+    }
+
+    // Properties
+    public ShellFaceCollection Faces => new ShellFaceCollection(this, null);
+
+    public unsafe Complex Complex
+    {
+        // Fills a fresh Complex from the native owner and throws a typed exception if the lookup
+        // fails.
+        get
+        {
+            Complex result = new Complex();
+            GcBrComplex* resultImp = result.GetImpObj();
+            Interop.Check(Module1.cgz(GetImpObj(), resultImp));
+            return result;
+        }
+
+    }
+}

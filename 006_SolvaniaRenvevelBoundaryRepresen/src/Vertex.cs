@@ -1,0 +1,44 @@
+using GcBr;
+using Solvania.Renvevel.Runtime;
+
+namespace Solvania.Renvevel.BoundaryRepresentation;
+
+/// <summary>
+/// Wraps one native vertex, reaching the edges and loops that meet at it.
+/// </summary>
+[Wrapper("AcBrVertex")]
+public sealed class Vertex : BrepEntity
+{
+    // Methods
+
+    internal unsafe GcBrVertex* GetImpObj()
+    {
+
+        return (GcBrVertex*)UnmanagedObject.ToPointer();
+
+    }
+
+    internal Vertex(nint unmanagedPointer, bool autoDelete) : base((nint)unmanagedPointer, autoDelete)
+    {
+    }
+
+    // Methods
+
+    public VertexLoopCollection GetLoopsStartingFrom(BoundaryLoop startFrom)
+    {
+        return new VertexLoopCollection(this, startFrom);
+    }
+
+    /// <summary>
+    /// A null start lists every edge at the vertex; otherwise the walk begins at the given edge.
+    /// </summary>
+    public VertexEdgeCollection GetEdgesStartingFrom(Edge startFrom)
+    {
+        return new VertexEdgeCollection(this, startFrom);
+    }
+
+    // Properties
+    public VertexLoopCollection Loops => new VertexLoopCollection(this, null);
+
+    public VertexEdgeCollection Edges => new VertexEdgeCollection(this, null);
+}
