@@ -1,0 +1,83 @@
+// Stand-in for the native engine's memory (not rebuilt here): a native object is allocated memory, a
+// value set on it is kept in one table keyed by the object's address and the member, and reference
+// counts count. The engine stubs in this folder share it.
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+
+internal static unsafe class EngineState
+{
+    private static readonly object Gate = new object();
+    private static readonly Dictionary<ulong, int> RefCounts = new Dictionary<ulong, int>();
+    private static readonly Dictionary<(ulong, string), object> Values = new Dictionary<(ulong, string), object>();
+
+    internal static void* Allocate(ulong size)
+    {
+        int bytes = (int)Math.Max(size, 8UL);
+        IntPtr p = Marshal.AllocHGlobal(bytes);
+        for (int i = 0; i < bytes; i++)
+            ((byte*)p)[i] = 0;
+        lock (Gate)
+            RefCounts[(ulong)p] = 1;
+        return (void*)p;
+    }
+
+    internal static void Free(void* p)
+    {
+        if (p == null)
+            return;
+        lock (Gate)
+        {
+            RefCounts.Remove((ulong)p);
+            var keys = new List<(ulong, string)>();
+            foreach (var key in Values.Keys)
+                if (key.Item1 == (ulong)p)
+                    keys.Add(key);
+            foreach (var key in keys)
+                Values.Remove(key);
+        }
+        Marshal.FreeHGlobal((IntPtr)p);
+    }
+
+    internal static int AddRef(ulong p)
+    {
+        lock (Gate)
+        {
+            RefCounts.TryGetValue(p, out int count);
+            return RefCounts[p] = count + 1;
+        }
+    }
+
+    /// Drops one reference; the memory is freed when the last one goes.
+    internal static int Release(ulong p)
+    {
+        int count;
+        lock (Gate)
+        {
+            if (!RefCounts.TryGetValue(p, out count))
+                return 0;
+            RefCounts[p] = --count;
+        }
+        if (count == 0)
+            Free((void*)p);
+        return count;
+    }
+
+    internal static int RefCount(ulong p)
+    {
+        lock (Gate)
+            return RefCounts.TryGetValue(p, out int count) ? count : 0;
+    }
+
+    internal static void Set(void* obj, string member, object value)
+    {
+        lock (Gate)
+            Values[((ulong)obj, member)] = value;
+    }
+
+    internal static T Get<T>(void* obj, string member, T fallback = default)
+    {
+        lock (Gate)
+            return Values.TryGetValue(((ulong)obj, member), out object value) ? (T)value : fallback;
+    }
+}
