@@ -66,8 +66,8 @@ namespace Jaltazo.GstarCAD.Managed
                 ResetDefaults( false );
 
                 buttonConverttoMesh.Visible = false;
-                SetStep( stepMeters, stepDecimeters, stepCentimeters, keepVert );
                 setTolerance( tolerance );
+                SetStep( stepMeters, stepDecimeters, stepCentimeters, keepVert );
                 EnablePlaneDependantControls( );
                 ApplyFindPlane( );
             }
