@@ -219,6 +219,12 @@ namespace PointCloudEngine {
         [return: MarshalAs(UnmanagedType.BStr)]
         [DispId(43)]
         public virtual extern string GetPanoDir();
+
+        public virtual extern event _IPointCloudProjectEvents_ProjectCreatedEventHandler ProjectCreated;
+        public virtual extern event _IPointCloudProjectEvents_DataReadProgressEventHandler DataReadProgress;
+        public virtual extern event _IPointCloudProjectEvents_IndexCreateProgressEventHandler IndexCreateProgress;
+        public virtual extern event _IPointCloudProjectEvents_ProjectChangedEventHandler ProjectChanged;
+        public virtual extern event _IPointCloudProjectEvents_ExportProgressEventHandler ExportProgress;
     }
 
     /// <summary>
@@ -234,6 +240,10 @@ namespace PointCloudEngine {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2)]
         public virtual extern void Prepare_datapts([MarshalAs(UnmanagedType.BStr)] [In] string projectFile);
+
+        public virtual extern event _IProjectPreparerEvents_FinishedEventHandler Finished;
+        public virtual extern event _IProjectPreparerEvents_StartedEventHandler Started;
+        public virtual extern event _IProjectPreparerEvents_ProgressChangedEventHandler ProgressChanged;
     }
 
     /// <summary>

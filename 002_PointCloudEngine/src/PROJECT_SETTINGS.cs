@@ -25,7 +25,7 @@ namespace PointCloudEngine {
         public double territoryZ;
         
         /// RGBCol->long
-        public long selectionColor;
+        public int selectionColor;
         
         /// ProjectCoordSys->int
         public ProjectCoordSys cs;
