@@ -9,6 +9,7 @@ internal static unsafe class EngineState
 {
     private static readonly object Gate = new object();
     private static readonly Dictionary<ulong, int> RefCounts = new Dictionary<ulong, int>();
+    private static readonly Dictionary<ulong, int> Sizes = new Dictionary<ulong, int>();
     private static readonly Dictionary<(ulong, string), object> Values = new Dictionary<(ulong, string), object>();
 
     internal static void* Allocate(ulong size)
@@ -18,7 +19,10 @@ internal static unsafe class EngineState
         for (int i = 0; i < bytes; i++)
             ((byte*)p)[i] = 0;
         lock (Gate)
+        {
             RefCounts[(ulong)p] = 1;
+            Sizes[(ulong)p] = bytes;
+        }
         return (void*)p;
     }
 
@@ -29,6 +33,7 @@ internal static unsafe class EngineState
         lock (Gate)
         {
             RefCounts.Remove((ulong)p);
+            Sizes.Remove((ulong)p);
             var keys = new List<(ulong, string)>();
             foreach (var key in Values.Keys)
                 if (key.Item1 == (ulong)p)
@@ -37,6 +42,21 @@ internal static unsafe class EngineState
                 Values.Remove(key);
         }
         Marshal.FreeHGlobal((IntPtr)p);
+    }
+
+    /// A new object with the memory and the values of the given one.
+    internal static void* Clone(void* p)
+    {
+        int bytes;
+        lock (Gate)
+            bytes = Sizes[(ulong)p];
+        void* copy = Allocate((ulong)bytes);
+        Buffer.MemoryCopy(p, copy, bytes, bytes);
+        lock (Gate)
+            foreach (var pair in new List<KeyValuePair<(ulong, string), object>>(Values))
+                if (pair.Key.Item1 == (ulong)p)
+                    Values[((ulong)copy, pair.Key.Item2)] = pair.Value;
+        return copy;
     }
 
     internal static int AddRef(ulong p)

@@ -96,6 +96,36 @@ namespace Solvania.Renvevel.Runtime
 		}
 
 		/// <summary>
+		/// The first event adds the reactor to the engine's linker; each event's bit is kept on it, and
+		/// the reactor goes when the last bit does.
+		/// </summary>
+		private unsafe void addEvent(int eventBit)
+		{
+			if (this.m_reactor == null)
+			{
+				this.m_reactor = Module1.NewDynamicLinkerReactor();
+				Module1.RxDynamicLinkerAddReactor(this.GetImpObj(), this.m_reactor);
+			}
+			Module1.SetLinkerReactorEvents(this.m_reactor, Module1.GetLinkerReactorEvents(this.m_reactor) | eventBit);
+		}
+
+		private unsafe void removeEvent(int eventBit)
+		{
+			if (this.m_reactor == null)
+			{
+				return;
+			}
+			int events = Module1.GetLinkerReactorEvents(this.m_reactor) & ~eventBit;
+			Module1.SetLinkerReactorEvents(this.m_reactor, events);
+			if (events == 0)
+			{
+				Module1.RxDynamicLinkerRemoveReactor(this.GetImpObj(), this.m_reactor);
+				Module1.gcrxRelease((GcRxObject*)this.m_reactor);
+				this.m_reactor = null;
+			}
+		}
+
+		/// <summary>
 		/// These queries always return false and SetAppBusy does nothing, whatever module name is
 		/// given.
 		/// </summary>

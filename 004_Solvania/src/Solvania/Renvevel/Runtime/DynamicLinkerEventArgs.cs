@@ -1,4 +1,3 @@
-using Solvania.Renvevel.DatabaseServices;
 using System;
 
 namespace Solvania.Renvevel.Runtime

@@ -28,6 +28,14 @@ namespace Solvania.Renvevel.Runtime
       m_es = ErrorStatus.InvalidInput;
     }
 
+    /// <summary>
+    /// Passes a null message, so the base class supplies its default text.
+    /// </summary>
+    public Exception(ErrorStatus es) : base((string)null)
+    {
+      m_es = es;
+    }
+
     public Exception(ErrorStatus es, string message) : base(message)
     {
       m_es = es;

@@ -15,5 +15,10 @@ namespace Solvania.Renvevel.Runtime
         {
             return (GcDbHostApplicationProgressMeter*)UnmanagedObject.ToPointer();
         }
+
+        protected override unsafe void DeleteUnmanagedObject()
+        {
+            Module1.delete(GetImpObj());
+        }
     }
 }

@@ -1,5 +1,6 @@
-using Solvania.Renvevel.DatabaseServices;
 using System;
+using System.Collections;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Security.Permissions;
 
@@ -72,6 +73,68 @@ namespace Solvania.Renvevel.Runtime
           base.Dispose(true);
         }
       }
+    }
+
+    /// <summary>
+    /// Wraps a native object in the managed type that WrapperAttribute names for its class, or for
+    /// the nearest parent class that has one; a null pointer gives null.
+    /// </summary>
+    public static unsafe RXObject Create(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
+    {
+      if (unmanagedPointer == IntPtr.Zero)
+        return null;
+      for (GcRxClass* pClass = Module1.RxObjectIsA((GcRxObject*)unmanagedPointer.ToPointer()); pClass != null; pClass = Module1.RxClassParent(pClass))
+      {
+        Type type = (Type)WrapperTypes()[Module1.RxClassName(pClass)];
+        if (type != null)
+          return (RXObject)DisposableWrapper.Create(type, unmanagedPointer, autoDelete);
+      }
+      return new ImpRXObject(unmanagedPointer, autoDelete);
+    }
+
+    private static Hashtable m_wrapperTypes;
+
+    /// <summary>
+    /// Maps each native class name to the concrete wrapper that names it; types that cannot load
+    /// here are passed over.
+    /// </summary>
+    private static Hashtable WrapperTypes()
+    {
+      if (m_wrapperTypes == null)
+      {
+        Type[] types;
+        try
+        {
+          types = typeof(RXObject).Assembly.GetTypes();
+        }
+        catch (ReflectionTypeLoadException e)
+        {
+          types = e.Types;
+        }
+        Hashtable wrapperTypes = new Hashtable();
+        foreach (Type type in types)
+        {
+          if (type == null || type.IsAbstract || !type.IsSubclassOf(typeof(RXObject)))
+            continue;
+          foreach (WrapperAttribute wattrib in type.GetCustomAttributes(typeof(WrapperAttribute), false))
+            if (!wrapperTypes.ContainsKey(wattrib.WrappedClass))
+              wrapperTypes[wattrib.WrappedClass] = type;
+        }
+        m_wrapperTypes = wrapperTypes;
+      }
+      return m_wrapperTypes;
+    }
+
+    /// <summary>
+    /// The copy belongs to its new wrapper, which takes its own reference; the one the engine
+    /// handed over with the copy is released.
+    /// </summary>
+    public virtual unsafe object Clone()
+    {
+      GcRxObject* pCopy = Module1.RxObjectClone(GetImpObj());
+      RXObject copy = RXObject.Create(new IntPtr(pCopy), true);
+      Module1.gcrxRelease(pCopy);
+      return copy;
     }
 
     public int CompareTo(object obj)

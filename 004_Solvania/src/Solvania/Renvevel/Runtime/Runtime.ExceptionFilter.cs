@@ -89,6 +89,19 @@ namespace Solvania.Renvevel.Runtime
 			// Dispose has already done the cleanup, so finalization is skipped.
 			GC.SuppressFinalize(this);
 		}
+
+		/// <summary>
+		/// Terminate runs once: the application is let go before it runs.
+		/// </summary>
+		private void TerminateApplication()
+		{
+			IExtensionApplication application = m_app;
+			m_app = null;
+			if (application != null)
+			{
+				application.Terminate();
+			}
+		}
 	}
 
 	public class ExtractOption

@@ -1,6 +1,5 @@
 using System;
 using Solvania.Renvevel.Runtime;
-using AcDb = Solvania.Renvevel.DatabaseServices;
 using System.Runtime.InteropServices;
 
 
