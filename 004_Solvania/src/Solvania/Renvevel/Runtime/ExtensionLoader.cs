@@ -46,17 +46,20 @@ namespace Solvania.Renvevel.Runtime
 		internal static void ProcessAssembly(Assembly assembly)
 		{
 			string key = ExtensionLoader.KeyOf(assembly);
-			if (m_dotnetapp.ContainsKey(key))
+			lock (m_dotnetapp)
 			{
-				return;
+				if (m_dotnetapp.ContainsKey(key))
+				{
+					return;
+				}
+				IExtensionApplication application = null;
+				object[] attributes = assembly.GetCustomAttributes(typeof(ExtensionApplicationAttribute), false);
+				if (attributes.Length != 0)
+				{
+					application = (IExtensionApplication)Activator.CreateInstance(((ExtensionApplicationAttribute)attributes[0]).Type);
+				}
+				m_dotnetapp[key] = new ExtensionApplicationHolder(application);
 			}
-			IExtensionApplication application = null;
-			object[] attributes = assembly.GetCustomAttributes(typeof(ExtensionApplicationAttribute), false);
-			if (attributes.Length != 0)
-			{
-				application = (IExtensionApplication)Activator.CreateInstance(((ExtensionApplicationAttribute)attributes[0]).Type);
-			}
-			m_dotnetapp[key] = new ExtensionApplicationHolder(application);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -70,8 +73,12 @@ namespace Solvania.Renvevel.Runtime
 		/// </summary>
 		internal static void Terminate()
 		{
-			ArrayList holders = new ArrayList(m_dotnetapp.Values);
-			m_dotnetapp.Clear();
+			ArrayList holders;
+			lock (m_dotnetapp)
+			{
+				holders = new ArrayList(m_dotnetapp.Values);
+				m_dotnetapp.Clear();
+			}
 			foreach (ExtensionApplicationHolder holder in holders)
 			{
 				holder.Dispose();

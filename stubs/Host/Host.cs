@@ -1,0 +1,39 @@
+// Stand-in for the host, the CAD program that loads the layer (not here): it starts the layer as the host
+// does, loads each plug-in assembly named on its command line so that the layer's own loader initializes
+// it, says what it loaded, and ends the applications when it exits.
+using System;
+using System.Reflection;
+using Solvania.Renvevel.Runtime;
+
+internal static class Host
+{
+    private static int Main(string[] args)
+    {
+        ExtensionLoader.Initialize();
+        int failures = 0;
+        try
+        {
+            foreach (string fileName in args)
+            {
+                try
+                {
+                    Assembly assembly = Assembly.LoadFrom(fileName);
+                    // The loader keeps no assembly whose application failed to initialize.
+                    if (!ExtensionLoader.IsLoaded(assembly.Location))
+                        throw new InvalidOperationException("its application did not initialize");
+                    Console.WriteLine("Host: loaded {0} from {1}", assembly.GetName().Name, assembly.Location);
+                }
+                catch (System.Exception e)
+                {
+                    Console.Error.WriteLine("Host: {0} did not load: {1}", fileName, e.Message);
+                    failures++;
+                }
+            }
+        }
+        finally
+        {
+            ExtensionLoader.Terminate();
+        }
+        return failures == 0 ? 0 : 1;
+    }
+}
