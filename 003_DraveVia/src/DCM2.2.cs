@@ -20,7 +20,7 @@ namespace DraveVia {
         // Check that the array lengths without modifying the struct and prepare spline_data
         if (spline_data.TryPreparePopulatedStruct(disposable_spline_data, Translator))
           // Call the function
-          status = DCM_replace_spline(ds, nsgn, ref spline_data);
+          status = DCM_replace_spline(ds, nsgn, ref spline_data.native);
         else status = BSStatus.BadData;
 
       // Return the value of the function
@@ -43,7 +43,7 @@ namespace DraveVia {
       spline_data.SetBasicMask();
       // The first call uses the basic mask, so only counts come back. They size the arrays for the
       // second call.
-      BSStatus status = DCM_enquire_spline(ds, nsgn, ref spline_data);
+      BSStatus status = DCM_enquire_spline(ds, nsgn, ref spline_data.native);
       // If the count enquiry fails, no arrays are prepared and its status is returned as is.
       if (status == BSStatus.BSok) {
         // Clearing the mask makes the second call ask for the full data rather than just counts.
@@ -55,7 +55,7 @@ namespace DraveVia {
           if (spline_data.TryPrepareEmptyStruct(disposable_spline_data, Translator)) {
             // and get the data
 
-            status = DCM_enquire_spline(ds, nsgn, ref spline_data);
+            status = DCM_enquire_spline(ds, nsgn, ref spline_data.native);
             // This copy runs whatever status the second enquiry returned.
             spline_data.CopyToManaged(disposable_spline_data);
           }
@@ -256,15 +256,16 @@ namespace DraveVia {
       IntPtr nac = Translator.PointerOf(ac);
       // A non-null ac that has no pointer yet is registered here, so the solver gets a pointer for
       // it.
-      if (ac != null && nac == IntPtr.Zero) nac = Translator.AddObject(ac);
+      bool added = ac != null && nac == IntPtr.Zero;
+      if (added) nac = Translator.AddObject(ac);
       IntPtr nen = Translator.PointerOf(en);
       IntPtr nvn = Translator.PointerOf(vn);
       if (Cast(DCM_add_v_to_e(ds, nac, nen, nvn)))
         Logger.FunctionLeave(this, AddVToEMethod, true, ac, en, vn);
       else {
-        // When the solver rejects the link, the pointer for ac is removed from the translator
-        // again.
-        Translator.Remove(nac);
+        // When the solver rejects the link, a pointer added for ac above is removed from the
+        // translator again.
+        if (added) Translator.Remove(nac);
         Logger.FunctionLeave(this, AddVToEMethod, false, ac, en, vn);
         return false;
       }
@@ -319,7 +320,8 @@ namespace DraveVia {
       IntPtr nac = Translator.PointerOf(ac);
       // A non-null ac that has no pointer yet is registered, so the solver receives a pointer for
       // it.
-      if (ac != null && nac == IntPtr.Zero) {
+      bool added = ac != null && nac == IntPtr.Zero;
+      if (added) {
         nac = Translator.AddObject(ac);
       }
       IntPtr nen = Translator.PointerOf(en);
@@ -328,9 +330,9 @@ namespace DraveVia {
         Logger.FunctionLeave(this, AddPToEMethod, true, ac, en, pn);
       }
       else {
-        // When the solver rejects the coedge, the pointer for ac is removed from the translator
-        // again.
-        Translator.Remove(nac);
+        // When the solver rejects the coedge, a pointer added for ac above is removed from the
+        // translator again.
+        if (added) Translator.Remove(nac);
         Logger.FunctionLeave(this, AddPToEMethod, false, ac, en, pn);
         return false;
       }

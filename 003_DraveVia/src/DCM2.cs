@@ -1177,16 +1177,16 @@ namespace DraveVia
         /// comes back in `status`. `spline_data` goes by ref and must match the native layout.
         /// </summary>
         [DllImport(dllname, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
-        static extern IntPtr DCM_add_spline_g(Container ds, IntPtr ag, ref BSData spline_data, out BSStatus status);
+        static extern IntPtr DCM_add_spline_g(Container ds, IntPtr ag, ref BSData.Native spline_data, out BSStatus status);
 
         [DllImport(dllname, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
-        static extern BSStatus DCM_update_spline(Container ds, IntPtr sgn, ref BSData spline_data);
+        static extern BSStatus DCM_update_spline(Container ds, IntPtr sgn, ref BSData.Native spline_data);
 
         [DllImport(dllname, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
-        static extern BSStatus DCM_replace_spline(Container ds, IntPtr sgn, ref BSData spline_data);
+        static extern BSStatus DCM_replace_spline(Container ds, IntPtr sgn, ref BSData.Native spline_data);
 
         [DllImport(dllname, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
-        static extern BSStatus DCM_enquire_spline(Container ds, IntPtr sgn, ref BSData spline_data);
+        static extern BSStatus DCM_enquire_spline(Container ds, IntPtr sgn, ref BSData.Native spline_data);
 
         [DllImport(dllname, CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         static extern BSStatus DCM_transform_spline(Container ds, IntPtr sgn, double[] mat);
