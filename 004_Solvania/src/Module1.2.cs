@@ -1,4 +1,5 @@
 using Solvania.Renvevel.DatabaseServices;
+using Dalvivo = Solvania.Renvevel.Runtime;
 using System;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
@@ -491,6 +492,7 @@ internal partial class Module1
         return (GcRxObject*)ptr2;
     }
 
+#if WITH_DATABASESERVICES
     /// <summary>
     /// The handle slot holds a GCHandle as a raw 64-bit value in its first 8 bytes. The cast throws
     /// InvalidCastException if the target is not a MultiModesGripPE. A handle with no target yields
@@ -518,6 +520,7 @@ internal partial class Module1
         gchandle.Target = t;
         return a;
     }
+#endif
 
     /// <summary>
     /// Frees the handle, then zeroes the slot so the stale handle value cannot be freed or read
@@ -942,7 +945,7 @@ internal partial class Module1
     /// Runs the default open behaviour. The cast treats MgObjectOverrule as a GcDbObjectOverrule,
     /// so its layout must begin with the base class.
     /// </summary>
-    internal unsafe static Dalvivo.ErrorStatus OpenObjectOverrule(MgObjectOverrule* a, GcDbObject* pSubject, GcDb.OpenMode mode)
+    internal unsafe static Dalvivo.ErrorStatus OpenObjectOverrule(MgObjectOverrule* a, GcDbObject* pSubject, OpenMode mode)
     {
         return BaseOpenObject((GcDbObjectOverrule*)a, pSubject, mode);
     }
@@ -1005,6 +1008,7 @@ internal partial class Module1
         }
     }
 
+#if WITH_DATABASESERVICES
     /// <summary>
     /// Same raw-handle layout as the grip handle. The cast throws if the target is not a
     /// PropertiesOverrule.
@@ -1030,6 +1034,7 @@ internal partial class Module1
         gchandle.Target = t;
         return a;
     }
+#endif
 
 
     /// <summary>
@@ -1051,6 +1056,7 @@ internal partial class Module1
         }
     }
 
+#if WITH_DATABASESERVICES
     /// <summary>
     /// Same raw-handle layout. The cast throws if the target is not an ObjectOverrule.
     /// </summary>
@@ -1075,6 +1081,7 @@ internal partial class Module1
         gchandle.Target = t;
         return a;
     }
+#endif
 
 
     /// <summary>
@@ -1465,7 +1472,7 @@ internal partial class Module1
     /// Runs the default snap-point query. Results land in snapPoints and geomIds as the base fills
     /// them.
     /// </summary>
-    internal unsafe static Dalvivo.ErrorStatus GetOsnapPoints(MgOsnapOverrule* a, GcDbEntity* pSubject, GcDb.OsnapMode osnapMode, long gsSelectionMark, GcGePoint3d* pickPoint, GcGePoint3d* lastPoint, GcGeMatrix3d* xWorldToEye, NativeBlock047* snapPoints, NativeBlock083* geomIds)
+    internal unsafe static Dalvivo.ErrorStatus GetOsnapPoints(MgOsnapOverrule* a, GcDbEntity* pSubject, ObjectSnapModes osnapMode, long gsSelectionMark, GcGePoint3d* pickPoint, GcGePoint3d* lastPoint, GcGeMatrix3d* xWorldToEye, NativeBlock047* snapPoints, NativeBlock083* geomIds)
     {
         return BaseGetOsnapPoints((GcDbOsnapOverrule*)a, pSubject, osnapMode, gsSelectionMark, pickPoint, lastPoint, xWorldToEye, snapPoints, geomIds);
     }
@@ -1474,7 +1481,7 @@ internal partial class Module1
     /// <summary>
     /// Same as GetOsnapPoints, with insertionMat also handed to the base.
     /// </summary>
-    internal unsafe static Dalvivo.ErrorStatus GetOsnapPointsWithInsertion(MgOsnapOverrule* a, GcDbEntity* pSubject, GcDb.OsnapMode osnapMode, long gsSelectionMark, GcGePoint3d* pickPoint, GcGePoint3d* lastPoint, GcGeMatrix3d* xWorldToEye, NativeBlock047* snapPoints, NativeBlock083* geomIds, GcGeMatrix3d* insertionMat)
+    internal unsafe static Dalvivo.ErrorStatus GetOsnapPointsWithInsertion(MgOsnapOverrule* a, GcDbEntity* pSubject, ObjectSnapModes osnapMode, long gsSelectionMark, GcGePoint3d* pickPoint, GcGePoint3d* lastPoint, GcGeMatrix3d* xWorldToEye, NativeBlock047* snapPoints, NativeBlock083* geomIds, GcGeMatrix3d* insertionMat)
     {
         return BaseGetOsnapPoints((GcDbOsnapOverrule*)a, pSubject, osnapMode, gsSelectionMark, pickPoint, lastPoint, xWorldToEye, snapPoints, geomIds, insertionMat);
     }
@@ -1508,6 +1515,7 @@ internal partial class Module1
         }
     }
 
+#if WITH_DATABASESERVICES
     /// <summary>
     /// Same raw-handle layout. The cast throws if the target is not an OsnapOverrule.
     /// </summary>
@@ -1532,6 +1540,7 @@ internal partial class Module1
         gchandle.Target = t;
         return a;
     }
+#endif
 
 
     internal unsafe static void ResetOsnapOverruleRef(OsnapOverruleRef* a)

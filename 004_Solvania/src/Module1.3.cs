@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 
 using Solvania.Renvevel.DatabaseServices;
+using Dalvivo = Solvania.Renvevel.Runtime;
 
 #pragma warning disable 1591
 
@@ -542,6 +543,7 @@ internal unsafe partial class Module1
 				return ajdd((GcDbTransformOverrule*)a, pSubject, xform, pEnt);
 		}
 	}
+#if WITH_DATABASESERVICES
 	internal static unsafe Dalvivo.ErrorStatus TransformEntitySet(MgTransformOverrule* a,GcDbEntity* pSubject,DBObjectCollection entitySet)
 	{
 		{
@@ -550,6 +552,7 @@ internal unsafe partial class Module1
 				return ajdc((GcDbTransformOverrule*)a, pSubject, entitySet.GetImpObj());
 		}
 	}
+#endif
 	internal static unsafe Boolean IsTransformable(MgTransformOverrule* a,GcDbEntity* pSubject)
 	{
 		{
@@ -579,6 +582,7 @@ internal unsafe partial class Module1
 				}
 		}
 	}
+#if WITH_DATABASESERVICES
 	/// <summary>
 	/// The slot stores a GCHandle as a 64-bit integer. The handle converts back and the target is
 	/// cast, so the target must be a TransformOverrule or null. A zeroed slot does not hold a valid
@@ -604,6 +608,7 @@ internal unsafe partial class Module1
 				handle.Target = t;
 				return a;
 	}
+#endif
 	internal static unsafe void ReleaseOverruleHandle(OverruleHandle* a)
 	{
 		{

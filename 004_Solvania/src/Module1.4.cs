@@ -5,27 +5,8 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.Versioning;
 using System.Security;
-using Solvania.Renvevel.CoreUtility;
 using Solvania.Renvevel.DatabaseServices;
-using Solvania.Renvevel.DatabaseServices.AcDbMgdInternalFactory;
-using Solvania.Renvevel.DatabaseServices.Interop;
-using Solvania.Renvevel.DatabaseServices.Interop.Common;
-using Solvania.Renvevel.DatabaseServices.Plotting;
-using Solvania.Renvevel.Geometry;
-using Solvania.Renvevel.Geometry.Interop.Gg;
-using Solvania.Renvevel.Geometry.Np;
-using Solvania.Renvevel.Internal;
-using Solvania.Renvevel.Internal.Security;
-using Solvania.Renvevel.Internal.Security.RightsManagement;
-using Solvania.Renvevel.Internal.Wrappers;
-using Solvania.Renvevel.Properties;
-using Solvania.Renvevel.PublicPerObject;
 using Solvania.Renvevel.Runtime;
-using Solvania.Renvevel.Runtime.Interop.Common;
-using Solvania.Renvevel.SchemaResource;
-using Solvania.Renvevel.Test.ConfigurableConfiguration.Interop;
-using Solvania.Renvevel.Test.FileRightsObjectTypes.Interop;
-using GcDbMgd;
 using Microsoft.Win32;
 
 internal partial class Module1
@@ -1081,6 +1062,7 @@ internal partial class Module1
         return self;
     }
 
+#if WITH_RUNTIME
     [SpecialName]
     internal unsafe static ObjectHandleHolder* AllocWrapperHandle(ObjectHandleHolder* self, DisposableWrapper t)
     {
@@ -1088,6 +1070,7 @@ internal partial class Module1
         *(long*)self = (long)intPtr.ToPointer();
         return self;
     }
+#endif
 
     [SpecialName]
     internal unsafe static void ReleaseMgdModule(MgdModuleHolder* self)

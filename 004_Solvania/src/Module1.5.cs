@@ -931,6 +931,7 @@ internal unsafe partial class Module1
         }
     }
  
+#if WITH_GRAPHICSINTERFACE
     [System.Security.SecuritySafeCritical]
 
     internal static Solvania.Renvevel.GraphicsInterface.Context abew(bri* self)
@@ -956,6 +957,7 @@ internal unsafe partial class Module1
         handle.Target = t;
         return self;
     }
+#endif
  
     internal static void abey(SlotRecord113* self)
     {
@@ -1264,6 +1266,7 @@ internal unsafe partial class Module1
         }
     }
  
+#if WITH_GRAPHICSINTERFACE
     [System.Security.SecuritySafeCritical]
 
     internal static Solvania.Renvevel.GraphicsInterface.Drawable abgs(bru* self)
@@ -1286,6 +1289,7 @@ internal unsafe partial class Module1
         handle.Target = t;
         return self;
     }
+#endif
  
     internal static void abgu(brs* self)
     {
@@ -1407,6 +1411,7 @@ internal unsafe partial class Module1
         }
     }
  
+#if WITH_GRAPHICSINTERFACE
     [System.Security.SecuritySafeCritical]
 
     internal static Solvania.Renvevel.GraphicsInterface.DrawableOverrule abhs(bry* self)
@@ -1429,6 +1434,7 @@ internal unsafe partial class Module1
         handle.Target = t;
         return self;
     }
+#endif
  
     internal static void abia(brw* self)
     {
@@ -1530,6 +1536,7 @@ internal unsafe partial class Module1
         }
     }
  
+#if WITH_GRAPHICSINTERFACE
     [System.Security.SecuritySafeCritical]
 
     internal static Solvania.Renvevel.GraphicsInterface.DrawableTraits abjs(DrawableTraitsHandle* self)
@@ -1539,4 +1546,5 @@ internal unsafe partial class Module1
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)hTarget;
         return (Solvania.Renvevel.GraphicsInterface.DrawableTraits)handle.Target;
     }
+#endif
 }

@@ -1,4 +1,6 @@
 using Solvania.Renvevel.GraphicsInterface;
+using Valrolio.Quavirel.GraphicsInterface;
+using GcGiMaterialTraits = Solvania.Renvevel.GraphicsInterface;
 using System;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
@@ -6,6 +8,7 @@ using System.Security;
 
 internal unsafe partial class Module1 {
 
+#if WITH_GRAPHICSINTERFACE
     [SecurityCritical]
     [DebuggerStepThrough]
     internal static DrawableTraitsHandle* AssignDrawableTraits( DrawableTraitsHandle* a, DrawableTraits t) {
@@ -19,6 +22,7 @@ internal unsafe partial class Module1 {
         invoker.Target = t;
         return a;
     }
+#endif
 
     internal static void ReleaseDrawableTraitsPtr( DrawableTraitsPtr* a) {
         // The smart pointer's first 64 bits hold the native object address, and zero means empty.
@@ -331,6 +335,7 @@ internal unsafe partial class Module1 {
         }
     }
 
+#if WITH_GRAPHICSINTERFACE
     [SecuritySafeCritical]
     internal static Glyph GetManagedGlyph( GlyphHandle* a) {
         // The slot must hold a live handle from AllocGlyphHandle. The cast throws
@@ -350,6 +355,7 @@ internal unsafe partial class Module1 {
         invoker.Target = t;
         return a;
     }
+#endif
 
     internal static void ReleaseGlyphRef( GlyphPtr* a) {
         ulong ptr = (ulong)(*(long*)a);
@@ -671,6 +677,7 @@ internal unsafe partial class Module1 {
         }
     }
 
+#if WITH_GRAPHICSINTERFACE
     [SecuritySafeCritical]
     internal static LightTraits GetManagedLightTraits( LightTraitsHandle* a) {
         // The slot must hold a live handle from AllocLightTraitsHandle. A target of another type
@@ -688,6 +695,7 @@ internal unsafe partial class Module1 {
         invoker.Target = t;
         return a;
     }
+#endif
 
     internal static void ReleaseLightTraitsRef( LightTraitsPtr* a) {
         ulong ptr = (ulong)(*(long*)a);

@@ -3,6 +3,11 @@ using System.Diagnostics;
 using System.Runtime.InteropServices;
 using System.Security;
 using Solvania.Renvevel.GraphicsInterface;
+using Valrolio.Quavirel.GraphicsInterface;
+using GcGiMaterialTraits = Solvania.Renvevel.GraphicsInterface;
+using GcGiQuitCondition = Solvania.Renvevel.GraphicsInterface.RapidRTQuitCondition;
+using GcGiLightingMode = Solvania.Renvevel.GraphicsInterface.RapidRTLightingMode;
+using GcGiFilterType = Solvania.Renvevel.GraphicsInterface.RapidRTFilterType;
 
 unsafe internal partial class Module1
 {
@@ -47,7 +52,7 @@ unsafe internal partial class Module1
     /// Casts the implementation pointer to its traits base before handing it to akts. The pointer
     /// must not be used after this call.
     /// </summary>
-    internal static void ReleaseMaterialTraits(GcGiMaterialTraitsImpl* a) { akts((GcGiMaterialTraits*)(a)); }
+    internal static void ReleaseMaterialTraits(GcGiMaterialTraitsImpl* a) { akts(a); }
     /// <summary>
     /// Bounds-checked copy that returns 0 on success or an errno code. The order of checks matters:
     /// a zero-length source returns 0 before any pointer check, so null pointers are accepted when
@@ -539,6 +544,7 @@ unsafe internal partial class Module1
     /// second call a no-op instead of a second release of the same object.
     /// </summary>
     internal static void ReleaseSubEntityTraitsHandle(SubEntityTraitsPtrHandle* a) { ulong dummy; dummy = (ulong)(*(void**)a); if (dummy != 0) { gcrxRelease(dummy); *(void**)a = null; } }
+#if WITH_GRAPHICSINTERFACE
     /// <summary>
     /// Casts the stored pointer back to a GCHandle and returns its target. The result is null while
     /// the handle still holds the null target set by AllocGcHandle. The slot must hold a live
@@ -554,6 +560,7 @@ unsafe internal partial class Module1
     [SecurityCritical]
     [DebuggerStepThrough]
     internal static GcHandleHolder2* SetSubEntityTraits(GcHandleHolder2* a, SubEntityTraits t) { GCHandle h = (GCHandle)(new IntPtr(*(void**)a)); h.Target = (object)(t); return a; }
+#endif
     /// <summary>
     /// Same guarded release as ReleaseSubEntityTraitsHandle: nothing happens on an empty slot, and
     /// the slot is cleared after release.

@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.Runtime.InteropServices;
 using System.Security;
 using Solvania.Renvevel.GraphicsInterface;
+using GcGiWebLightTraits = Solvania.Renvevel.GraphicsInterface;
 using Solvania.Renvevel.Runtime;
 
 internal partial class Module1
@@ -69,6 +70,7 @@ internal partial class Module1
         }
     }
 
+#if WITH_GRAPHICSINTERFACE
     /// <summary>
     /// The slot holds a GCHandle stored as a 64-bit integer. It must have been filled by
     /// AllocViewportHandle and not yet freed.
@@ -96,6 +98,7 @@ internal partial class Module1
         handle.Target = t;
         return a;
     }
+#endif
 
     internal unsafe static void ReleaseViewportRefAlt(ViewportRefHolder* a)
     {
@@ -159,6 +162,7 @@ internal partial class Module1
         }
     }
 
+#if WITH_GRAPHICSINTERFACE
     /// <summary>
     /// Reads the handle filled by AllocCommonDrawHandle and casts its target.
     /// </summary>
@@ -182,6 +186,7 @@ internal partial class Module1
         handle.Target = t;
         return a;
     }
+#endif
 
     internal unsafe static void ReleaseViewportDrawRefAlt(ViewportDrawRefHolder* a)
     {
@@ -199,6 +204,7 @@ internal partial class Module1
         return a;
     }
 
+#if WITH_GRAPHICSINTERFACE
     [SecuritySafeCritical]
     internal unsafe static CommonDraw GetCommonDrawTarget(CommonDrawGCHandle* a)
     {
@@ -206,6 +212,7 @@ internal partial class Module1
         GCHandle handle = GCHandle.FromIntPtr(handlePointer);
         return (CommonDraw)handle.Target;
     }
+#endif
 
     /// <summary>
     /// The slot must hold a live handle, and it is zeroed after the free.
@@ -286,6 +293,7 @@ internal partial class Module1
         return 0L;
     }
 
+#if WITH_RUNTIME
     /// <summary>
     /// Metafile drawing always throws NotSupportedInDwgApi. Callers must expect the exception and
     /// not a false result.
@@ -294,6 +302,7 @@ internal partial class Module1
     {
         throw new Solvania.Renvevel.Runtime.Exception(ErrorStatus.NotSupportedInDwgApi);
     }
+#endif
 
     /// <summary>
     /// Self-GDI drawables are accepted and ignored, so nothing is drawn and no error is raised.
@@ -368,6 +377,7 @@ internal partial class Module1
         }
     }
 
+#if WITH_GRAPHICSINTERFACE
     /// <summary>
     /// The handle must come from AllocGeometryHandle.
     /// </summary>
@@ -391,6 +401,7 @@ internal partial class Module1
         handle.Target = t;
         return a;
     }
+#endif
 
     internal unsafe static GcDbPolyline* ReadDbPolylinePointer(SlotRecord049* a)
     {
@@ -461,6 +472,7 @@ internal partial class Module1
         return a;
     }
 
+#if WITH_GRAPHICSINTERFACE
     [SecuritySafeCritical]
     internal unsafe static Geometry GetGeometryTarget(GeometryGCHandle* a)
     {
@@ -468,6 +480,7 @@ internal partial class Module1
         GCHandle handle = GCHandle.FromIntPtr(handlePointer);
         return (Geometry)handle.Target;
     }
+#endif
 
     internal unsafe static GcDbPolyline* ReadDbPolylineHandle(SlotRecord049* a)
     {
@@ -908,7 +921,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static GcGiWebLightTraits.WebFileType GetWebFileType(GcGiWebLightTraitsImpl* a)
     {
-        return GcGiWebLightTraits.WebFileType.kTypeC;
+        return GcGiWebLightTraits.WebFileType.TypeC;
     }
 
     internal unsafe static void SetWebSymmetry(GcGiWebLightTraitsImpl* a, GcGiWebLightTraits.WebSymmetry symmetry)
@@ -920,7 +933,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static GcGiWebLightTraits.WebSymmetry GetWebSymmetry(GcGiWebLightTraitsImpl* a)
     {
-        return GcGiWebLightTraits.WebSymmetry.kAxialSymmetry;
+        return GcGiWebLightTraits.WebSymmetry.AxialSymmetry;
     }
 
     internal unsafe static void SetWebRotated90To270(GcGiWebLightTraitsImpl* a, [MarshalAs(UnmanagedType.U1)] bool bIs90to270)
@@ -1045,7 +1058,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void DisposeWebLightTraits(GcGiWebLightTraitsImpl* a)
     {
-        akxn((GcGiWebLightTraits*)a);
+        akxn(a);
     }
 
     internal unsafe static int CheckedMemoryCopyFive(void* _Destination, ulong _DestinationSize, void* _Source, ulong _SourceSize)

@@ -28,6 +28,15 @@ partial class Module1
 		}
 	}
 
+	/// <summary>
+	/// The holders below store a raw object: adgx adds a reference to the new object and releases
+	/// the old one.
+	/// </summary>
+	internal unsafe static void AssignBaseObject(GcBaseObjectPtr* holder, GcRxObject* pObject)
+	{
+		adgx(holder, pObject);
+	}
+
 	internal unsafe static WorldGeometryHolder* AssignWorldGeometry(WorldGeometryHolder* holder, OdMgWorldGeometry* pObject, GcRxObjMod objMod)
 	{
 		// The objMod argument is ignored. Every assignment goes through AssignBaseObject, which
@@ -558,6 +567,7 @@ partial class Module1
 		_atexit_m((delegate*<void>)(&OnSelectionModuleExit));
 	}
 
+#if WITH_GRAPHICSSYSTEM
 	[SecuritySafeCritical]
 	internal unsafe static SelectionReactor GetSelectionReactor(SelectionReactorRoot* root)
 	{
@@ -584,6 +594,7 @@ partial class Module1
 
 		return root;
 	}
+#endif
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
@@ -904,6 +915,7 @@ partial class Module1
 		return 0;
 	}
 
+#if WITH_RUNTIME
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool ExtensionLoader_IsLoaded(char* fileName)
 	{
@@ -923,6 +935,7 @@ partial class Module1
 
             return retval;
 	}
+#endif
 
 	internal unsafe static GcRxObject* GetRxObject2(GcRxObjectPtr* objectPtr)
 	{
@@ -973,6 +986,7 @@ partial class Module1
 		*(long*)holder = 0;
 	}
 
+#if WITH_RUNTIME
 	[SecuritySafeCritical]
 	internal unsafe static DynamicLinker GetDynamicLinker(DynamicLinkerRoot* root)
 	{
@@ -994,6 +1008,7 @@ partial class Module1
 
 		return root;
 	}
+#endif
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
@@ -1059,6 +1074,7 @@ partial class Module1
 		gcedRestoreStatusBar();
 	}
 
+#if WITH_RUNTIME
 	[DebuggerStepThrough]
 	[SecurityCritical]
 	internal unsafe static NativeProgressMeterWrap* SetProgressMeter(NativeProgressMeterWrap* root, ProgressMeter t)
@@ -1071,6 +1087,7 @@ partial class Module1
 
 		return root;
 	}
+#endif
 
 	[SecurityCritical]
 	[DebuggerStepThrough]

@@ -27,16 +27,34 @@ internal static unsafe class EngineState
         if (p == null)
             return;
         lock (Gate)
-        {
             RefCounts.Remove((ulong)p);
-            var keys = new List<(ulong, string)>();
-            foreach (var key in Values.Keys)
-                if (key.Item1 == (ulong)p)
-                    keys.Add(key);
-            foreach (var key in keys)
-                Values.Remove(key);
-        }
+        Forget(p);
         Marshal.FreeHGlobal((IntPtr)p);
+    }
+
+    /// Drops the values kept for an object, as its destructor does; the memory stays with its owner.
+    internal static void Forget(void* p)
+    {
+        lock (Gate)
+            foreach (var key in KeysOf(p))
+                Values.Remove(key);
+    }
+
+    /// Gives a copy the values kept for the original.
+    internal static void CopyValues(void* from, void* to)
+    {
+        lock (Gate)
+            foreach (var key in KeysOf(from))
+                Values[((ulong)to, key.Item2)] = Values[key];
+    }
+
+    private static List<(ulong, string)> KeysOf(void* p)
+    {
+        var keys = new List<(ulong, string)>();
+        foreach (var key in Values.Keys)
+            if (key.Item1 == (ulong)p)
+                keys.Add(key);
+        return keys;
     }
 
     internal static int AddRef(ulong p)

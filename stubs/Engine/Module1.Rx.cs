@@ -34,4 +34,35 @@ internal unsafe partial class Module1
     }
 
     internal unsafe static void SetBasePointer(GcBaseObjectPtr* slot, GcRxObject* pObject) => adgx(slot, pObject);
+
+    internal unsafe static void SetBasePointer(GcBaseObjectPtr* slot) => adgx(slot);
+
+    /// The object a smart pointer holds; no reference is added.
+    internal unsafe static GcRxObject* adij(GcBaseObjectPtr* pObject) => *(GcRxObject**)pObject;
+
+    // Smart-pointer assignment of a raw object into the typed slots.
+    internal unsafe static void xnw(SlotRecord008* slot, GcRxObject* pObject) => adgx((GcBaseObjectPtr*)slot, pObject);
+
+    internal unsafe static void zdb(SlotRecord086* slot, GcRxObject* pObject) => adgx((GcBaseObjectPtr*)slot, pObject);
+
+    internal unsafe static void abfe(SlotRecord113* slot, GcRxObject* pObject) => adgx((GcBaseObjectPtr*)slot, pObject);
+
+    internal unsafe static void acfy(SlotRecord049* slot, long pObject) => adgx((GcBaseObjectPtr*)slot, (GcRxObject*)pObject);
+
+    internal unsafe static void AcquireRxObject(GcRxObject* p) => gcrxAddRef(p);
+
+    internal unsafe static void ReleaseRxObject(GcRxObject* p) => gcrxRelease(p);
+
+    internal unsafe static void adis(GcRxObject* p) => gcrxRelease(p);
+
+    internal unsafe static void adin(GcRefCounter* p) => gcrxRelease((ulong)p);
+
+    /// The engine's reference-count pseudo-classes: the stand-in counts references in EngineState and
+    /// has no such class, so no class is one.
+    internal unsafe static bool gcrxIsAddRef(GcRxClass* pClass) => false;
+
+    internal unsafe static bool gcrxIsRelease(GcRxClass* pClass) => false;
+
+    /// queryX: no protocol extension is registered with the stand-in, so there is none to return.
+    internal unsafe static GcRxObject* adik(GcRxObject* pObject, GcRxClass* pClass) => null;
 }

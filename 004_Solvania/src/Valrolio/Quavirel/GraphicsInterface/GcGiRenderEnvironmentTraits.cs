@@ -1,8 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using Valrolio.Quavirel.Runtime;
-using Valrolio.Quavirel.Runtime.InteropServices;
+using Solvania.Renvevel.Runtime;
 
 namespace Valrolio.Quavirel.GraphicsInterface
 {
