@@ -175,11 +175,8 @@ using System.Runtime.InteropServices;
 [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcMgdGiRenderSettingsTraitsImpl { private long storage; }
 [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcMgObjectFactoryBase { private long storage; }
 [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcRefCounter { private long storage; }
-[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcRxClass { private long storage; }
-[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcRxDictionary { private long storage; }
 [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcRxModule { private long storage; }
 [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcRxOverrule { private long storage; }
-[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcRxVariant { private long storage; }
 [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcString { private long storage; }
 [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcTransaction { private long storage; }
 [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcUnderlayLayer { private long storage; }
