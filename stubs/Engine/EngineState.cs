@@ -67,6 +67,21 @@ internal static unsafe class EngineState
                 Values[((ulong)to, key.Item2)] = Values[key];
     }
 
+    /// Whether two objects keep the same members with equal values.
+    internal static bool SameValues(void* a, void* b)
+    {
+        lock (Gate)
+        {
+            var keys = KeysOf(a);
+            if (keys.Count != KeysOf(b).Count)
+                return false;
+            foreach (var key in keys)
+                if (!Values.TryGetValue(((ulong)b, key.Item2), out object value) || !Equals(Values[key], value))
+                    return false;
+            return true;
+        }
+    }
+
     private static List<(ulong, string)> KeysOf(void* p)
     {
         var keys = new List<(ulong, string)>();

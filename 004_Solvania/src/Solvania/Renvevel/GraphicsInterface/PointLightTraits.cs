@@ -42,7 +42,7 @@ namespace Solvania.Renvevel.GraphicsInterface
         }
 
 
-        public abstract Geometry.Point3d TargetLocation
+        public abstract Solvania.Renvevel.Geometry.Point3d TargetLocation
         {
             get;
             set;
@@ -73,7 +73,7 @@ namespace Solvania.Renvevel.GraphicsInterface
         }
 
 
-        public abstract Geometry.Point3d Position
+        public abstract Solvania.Renvevel.Geometry.Point3d Position
         {
             get;
             set;

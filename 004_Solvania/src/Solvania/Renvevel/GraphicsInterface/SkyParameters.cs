@@ -59,11 +59,11 @@ namespace Solvania.Renvevel.GraphicsInterface
         /// <summary>
         /// A new vector is built from the native sun direction on every read.
         /// </summary>
-        public unsafe Geometry.Vector3d SunDirection
+        public unsafe Solvania.Renvevel.Geometry.Vector3d SunDirection
         {
             get
             {
-                Geometry.Vector3d sunDirection = new Geometry.Vector3d(Graphics.SkylightBackground.GetSunDirection(this.GetImpObj()));
+                Solvania.Renvevel.Geometry.Vector3d sunDirection = new Solvania.Renvevel.Geometry.Vector3d(Graphics.SkylightBackground.GetSunDirection(this.GetImpObj()));
                 return sunDirection;
             }
         }

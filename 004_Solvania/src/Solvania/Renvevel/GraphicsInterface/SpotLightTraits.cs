@@ -76,14 +76,14 @@ namespace Solvania.Renvevel.GraphicsInterface
         public abstract System.Boolean SetHotspotAndFalloff(System.Double hotspot, System.Double falloff);
 
 
-        public abstract Geometry.Point3d TargetLocation
+        public abstract Solvania.Renvevel.Geometry.Point3d TargetLocation
         {
             get;
             set;
         }
 
 
-        public abstract Geometry.Point3d Position
+        public abstract Solvania.Renvevel.Geometry.Point3d Position
         {
             get;
             set;

@@ -61,7 +61,7 @@ namespace Solvania.Renvevel.GraphicsInterface
         }
 
 
-        public abstract Geometry.Vector3d WebRotation
+        public abstract Solvania.Renvevel.Geometry.Vector3d WebRotation
         {
             get;
             set;

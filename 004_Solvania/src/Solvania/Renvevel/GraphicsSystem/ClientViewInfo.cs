@@ -22,7 +22,7 @@ namespace Solvania.Renvevel.GraphicsSystem
 
     internal ClientViewInfo(IntPtr unmanagedPointer)
     {
-      throw new Exception(ErrorStatus.NotImplementedYet);
+      throw new Exception(Runtime.ErrorStatus.NotImplementedYet);
     }
 
     internal void init()

@@ -63,39 +63,39 @@ namespace Solvania.Renvevel.GraphicsSystem
         {
             get
             {
-                throw new Exception(ErrorStatus.NotImplementedYet);
+                throw new Exception(Runtime.ErrorStatus.NotImplementedYet);
             }
             set
             {
-                throw new Exception(ErrorStatus.NotImplementedYet);
+                throw new Exception(Runtime.ErrorStatus.NotImplementedYet);
             }
         }
 
         public ObjectId ViewportObjectId
         {
-            get { throw new Exception(ErrorStatus.NotImplementedYet); }
+            get { throw new Exception(Runtime.ErrorStatus.NotImplementedYet); }
         }
 
         public int AcadWindowId
         {
-            get { throw new Exception(ErrorStatus.NotImplementedYet); }
+            get { throw new Exception(Runtime.ErrorStatus.NotImplementedYet); }
         }
 
         public IntPtr ViewportId
         {
-            get { throw new Exception(ErrorStatus.NotImplementedYet); }
+            get { throw new Exception(Runtime.ErrorStatus.NotImplementedYet); }
         }
 
         [Obsolete("Use void FreezeLayer(System::IntPtr layerId)")]
         public void FreezeLayer(long layerId)
         {
-            throw new Exception(ErrorStatus.NotImplementedYet);
+            throw new Exception(Runtime.ErrorStatus.NotImplementedYet);
         }
 
         [Obsolete("Use void ThawLayer(System::IntPtr layerId)")]
         public void ThawLayer(long layerId)
         {
-            throw new Exception(ErrorStatus.NotImplementedYet);
+            throw new Exception(Runtime.ErrorStatus.NotImplementedYet);
         }
 
         /// <summary>
@@ -104,7 +104,7 @@ namespace Solvania.Renvevel.GraphicsSystem
         /// </summary>
         public static View Create(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete, [MarshalAs(UnmanagedType.U1)] bool autoCADView, IntPtr graphicsKernelPointer)
         {
-            throw new Exception(ErrorStatus.NotImplementedYet);
+            throw new Exception(Runtime.ErrorStatus.NotImplementedYet);
         }
 
         public static View Create(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete, [MarshalAs(UnmanagedType.U1)] bool autoCADView)
@@ -143,7 +143,7 @@ namespace Solvania.Renvevel.GraphicsSystem
 
         public Bitmap RenderToImage(Solvania.Renvevel.GraphicsInterface.Drawable settings, Rectangle rectScreen, [MarshalAs(UnmanagedType.U1)] bool flipImage)
         {
-            throw new Exception(ErrorStatus.NotImplementedYet);
+            throw new Exception(Runtime.ErrorStatus.NotImplementedYet);
         }
 
         /// <summary>
@@ -161,7 +161,7 @@ namespace Solvania.Renvevel.GraphicsSystem
         }
         public void SetViewportClipRegion(int contours, int[] counts, Point[] points)
         {
-            throw new Exception(ErrorStatus.NotImplementedYet);
+            throw new Exception(Runtime.ErrorStatus.NotImplementedYet);
         }
         /// <summary>
         /// Always returns true, for any point.
@@ -174,12 +174,12 @@ namespace Solvania.Renvevel.GraphicsSystem
 
         public Model GetModel(Solvania.Renvevel.GraphicsInterface.Drawable drw)
         {
-            throw new Exception(ErrorStatus.NotImplementedYet);
+            throw new Exception(Runtime.ErrorStatus.NotImplementedYet);
         }
 
         public Model[] GetModelList()
         {
-            throw new Exception(ErrorStatus.NotImplementedYet);
+            throw new Exception(Runtime.ErrorStatus.NotImplementedYet);
         }
     }
 }
