@@ -21,6 +21,8 @@ using System.Runtime.InteropServices;
 [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcGiPolyline { private long storage; }
 [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcGiProceduralTexture { private long storage; }
 [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcGiRasterImageDesc { private long storage; }
+[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcGiPlotStyleDescriptor { private long storage; }
+[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcGiSubEntityTraits { private long storage; }
 [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcGiTextStyle { private long storage; }
 [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcGiToneOperatorParameters { private long storage; }
 [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcGiTransientManager { private long storage; }

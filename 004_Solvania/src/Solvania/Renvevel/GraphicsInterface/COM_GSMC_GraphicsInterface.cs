@@ -303,11 +303,11 @@ namespace Solvania.Renvevel.GraphicsInterface {
         }
     }
 
-    public sealed class JigImpViewportDraw : ViewportDraw {
+    public sealed partial class JigImpViewportDraw : ViewportDraw {
         nint m_thisImp;
 
         unsafe GcGiViewportDraw* GetThisImpObj() => 
-            (GcGiViewportDraw*)m_thisImp.ToPointer();
+            (GcGiViewportDraw*)((IntPtr)m_thisImp).ToPointer();
         /// <summary>
         /// Keeps its own copy of the native pointer in m_thisImp for GetThisImpObj, in addition to
         /// the one the base class holds.
@@ -330,11 +330,11 @@ namespace Solvania.Renvevel.GraphicsInterface {
         }
     }
 
-    public sealed class JigImpWorldDraw : WorldDraw {
+    public sealed partial class JigImpWorldDraw : WorldDraw {
         nint m_thisImp;
 
         unsafe GcGiWorldDraw* GetThisImpObj() => 
-            (GcGiWorldDraw*)m_thisImp.ToPointer();
+            (GcGiWorldDraw*)((IntPtr)m_thisImp).ToPointer();
         /// <summary>
         /// Same construction rule as JigImpViewportDraw: a null pointer throws and the half-built
         /// wrapper is disposed in finally.

@@ -192,7 +192,7 @@ namespace Solvania.Renvevel.GraphicsInterface
     // Implementation of abstract methods and classes to allow us to
     // instantiate objects of this type.  These should not show up in the interface
     // documentation.
-    sealed internal class ImpViewportDraw : ViewportDraw
+    sealed internal partial class ImpViewportDraw : ViewportDraw
     {
         /// <summary>
         /// Only forwards the native pointer and the ownership flag to the base class.
@@ -205,7 +205,7 @@ namespace Solvania.Renvevel.GraphicsInterface
     // Implementation of abstract methods and classes to allow us to
     // instantiate objects of this type.  These should not show up in the interface
     // documentation.
-    internal class ImpWorldDraw : WorldDraw
+    internal partial class ImpWorldDraw : WorldDraw
     {
         /// <summary>
         /// Only forwards the native pointer and the ownership flag to the base class.

@@ -13,7 +13,7 @@ namespace Solvania.Renvevel.GraphicsInterface
 /// This is the default viewport implementation. Several overrides are sealed no-ops, so further
 /// subclasses cannot change them.
 /// </summary>
-internal class ImpViewportGeometry 
+internal partial class ImpViewportGeometry 
 		: ViewportGeometry
 {  	
   	public ImpViewportGeometry(IntPtr unmanagedPointer, bool autoDelete) 

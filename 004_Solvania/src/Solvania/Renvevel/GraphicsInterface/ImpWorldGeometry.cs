@@ -13,7 +13,7 @@ namespace Solvania.Renvevel.GraphicsInterface
 /// This is the default world-space implementation. Its overrides are sealed and mostly return fixed
 /// values.
 /// </summary>
-internal class ImpWorldGeometry 
+internal partial class ImpWorldGeometry 
 		: WorldGeometry
 {  	
   	public ImpWorldGeometry(IntPtr unmanagedPointer, bool autoDelete) 

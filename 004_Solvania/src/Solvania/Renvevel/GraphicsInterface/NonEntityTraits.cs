@@ -4,6 +4,7 @@ using Solvania.Renvevel.Internal;
 using Solvania.Renvevel.Geometry;
 using Solvania.Renvevel.Colors;
 using Solvania.Renvevel.Runtime;
+using Solvania.Renvevel.DatabaseServices;
 using Exception = Solvania.Renvevel.Runtime.Exception;
 
 namespace Solvania.Renvevel.GraphicsInterface

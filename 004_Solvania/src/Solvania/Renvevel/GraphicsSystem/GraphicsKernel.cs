@@ -22,7 +22,7 @@ namespace Solvania.Renvevel.GraphicsSystem
 		{
 		}
 
-		protected unsafe GcGiGraphicsKernel* GetImpObj()
+		internal unsafe GcGiGraphicsKernel* GetImpObj()
 		{
 			return (GcGiGraphicsKernel*)UnmanagedObject.ToPointer();
 		}

@@ -31,7 +31,7 @@ namespace Solvania.Renvevel.GraphicsSystem
 	/// Typed list of PageParams entries. CollectionBase calls OnValidate on every insert and set
 	/// that goes through the IList interface.
 	/// </summary>
-	internal class PageParamsCollection : CollectionBase
+	internal class PageParamsCollection : CollectionBase, IList
 	{
 		public int Add(PageParams value)
 		{

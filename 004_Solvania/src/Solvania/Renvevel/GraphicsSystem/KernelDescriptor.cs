@@ -16,7 +16,7 @@ namespace Solvania.Renvevel.GraphicsSystem
 
 		public static UniqueString RapidRTRendering3D;
 
-		protected unsafe GcGiKernelDescriptor* GetImpObj()
+		internal unsafe GcGiKernelDescriptor* GetImpObj()
 		{
 			return (GcGiKernelDescriptor*)UnmanagedObject.ToPointer();
 		}

@@ -1,0 +1,10 @@
+using Solvania.Renvevel.Runtime;
+
+namespace Solvania.Renvevel.GraphicsInterface
+{
+    [Wrapper("AcGiSubEntityTraits::HighlightProperty")]
+    public enum HighlightProperty
+    {
+        VertexRolloverHighlightSize = 0
+    }
+}
