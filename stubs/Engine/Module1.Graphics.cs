@@ -188,3 +188,61 @@ internal unsafe partial class Module1
         return result;
     }
 }
+
+internal unsafe partial class Module1
+{
+    /// A new native graphics object of the given size, with one reference.
+    internal static void* GiNew(int size) => EngineState.Allocate((ulong)size);
+
+    /// The converted image is a new image with the original's values and the conversion's settings.
+    internal static GcGiRasterImage* GiRasterImageConvert(GcGiRasterImage* image, bool convertPaletteToRGB, double brightness, double contrast, double fade, int backgroundColor, bool flipX, bool flipY, bool rotate90)
+    {
+        void* converted = EngineState.Clone(image);
+        EngineState.Set(converted, "convert", new object[] { convertPaletteToRGB, brightness, contrast, fade, backgroundColor, flipX, flipY, rotate90 });
+        return (GcGiRasterImage*)converted;
+    }
+
+    internal static void GsViewSetView(GcGsViewEx* view, Point3d position, Point3d target, Vector3d upVector, double fieldWidth, double fieldHeight, Solvania.Renvevel.GraphicsSystem.Projection projection)
+    {
+        EngineState.Set(view, "position", position);
+        EngineState.Set(view, "target", target);
+        EngineState.Set(view, "upVector", upVector);
+        EngineState.Set(view, "fieldWidth", fieldWidth);
+        EngineState.Set(view, "fieldHeight", fieldHeight);
+        EngineState.Set(view, "projection", projection);
+    }
+
+    internal static GcGsDevice* GsViewDevice(GcGsViewEx* view) => (GcGsDevice*)EngineState.Get<ulong>(view, "device");
+
+    /// The page parameters are six doubles: paper width and height, then the left, right, top and
+    /// bottom margins.
+    internal static void GsPageParamsSet(OdGsPageParams* p, double width, double height, double left, double right, double top, double bottom)
+    {
+        double* values = (double*)p;
+        values[0] = width;
+        values[1] = height;
+        values[2] = left;
+        values[3] = right;
+        values[4] = top;
+        values[5] = bottom;
+    }
+
+    /// The device has drawn nothing of its own: every pixel of the rectangle is its background colour.
+    internal static void GsDeviceGetSnapshot(GcGsDevice* device, System.Drawing.Bitmap bitmap, System.Drawing.Rectangle rectangle)
+    {
+        System.Drawing.Color background = System.Drawing.Color.FromArgb(EngineState.Get<int>(device, "background"));
+        for (int y = 0; y < bitmap.Height; y++)
+            for (int x = 0; x < bitmap.Width; x++)
+                bitmap.SetPixel(x, y, background);
+    }
+
+    /// Sets up the active layout's views on the device: a layout helper over it, for the database of
+    /// the context.
+    internal static GcGsLayoutHelper* akyd(GcGsDevice* device, GcGiContextForDbDatabase* context)
+    {
+        void* helper = EngineState.Allocate(8);
+        EngineState.Set(helper, "device", (ulong)device);
+        EngineState.Set(helper, "database", EngineState.Get<ulong>(context, "database"));
+        return (GcGsLayoutHelper*)helper;
+    }
+}

@@ -561,7 +561,7 @@ namespace Solvania.Renvevel.GraphicsInterface {
     }
 
     [Wrapper("AcGiClipBoundary")]
-    public sealed class ClipBoundary : DisposableWrapper {
+    public sealed partial class ClipBoundary : DisposableWrapper {
         internal ClipBoundary(nint unmanagedPointer,
             [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(unmanagedPointer,
                 autoDelete) {
@@ -717,7 +717,7 @@ namespace Solvania.Renvevel.GraphicsInterface {
     }
 
     [Wrapper("AcGiPolyline")]
-    public class Polyline : DisposableWrapper {
+    public partial class Polyline : DisposableWrapper {
         internal unsafe GcGiPolyline* GetImpObj() {
             return (GcGiPolyline*)UnmanagedObject.ToPointer();
         }

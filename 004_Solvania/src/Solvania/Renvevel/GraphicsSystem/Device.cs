@@ -41,5 +41,20 @@ namespace Solvania.Renvevel.GraphicsSystem
       return new Device(unmanagedPointer, autoDelete);
     }
 
+    /// <summary>
+    /// The device's pixels in the rectangle, as the native device gives them.
+    /// </summary>
+    public unsafe System.Drawing.Bitmap GetSnapshot(System.Drawing.Rectangle rectangle)
+    {
+      System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(rectangle.Width, rectangle.Height);
+      Module1.GsDeviceGetSnapshot(GetImpObj(), bitmap, rectangle);
+      return bitmap;
+    }
+
+    protected override unsafe void DeleteUnmanagedObject()
+    {
+      Module1.delete(GetImpObj());
+    }
+
   }
 }

@@ -20,5 +20,10 @@ namespace Solvania.Renvevel.GraphicsSystem
 		{
 			return (GcGiKernelDescriptor*)UnmanagedObject.ToPointer();
 		}
+
+		protected override unsafe void DeleteUnmanagedObject()
+		{
+			Module1.delete(GetImpObj(), (ulong)sizeof(GcGiKernelDescriptor));
+		}
 	}
 }

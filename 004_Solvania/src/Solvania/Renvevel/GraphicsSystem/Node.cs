@@ -31,5 +31,10 @@ namespace Solvania.Renvevel.GraphicsSystem
 				return null;
 			}
 		}
+
+		protected override unsafe void DeleteUnmanagedObject()
+		{
+			Module1.delete(GetImpObj());
+		}
 	}
 }

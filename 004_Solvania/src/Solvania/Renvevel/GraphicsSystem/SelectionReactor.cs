@@ -22,5 +22,10 @@ namespace Solvania.Renvevel.GraphicsSystem
             : base(unmanagedPointer, autoDelete)
         {
         }
+
+        protected override unsafe void DeleteUnmanagedObject()
+        {
+            Module1.delete(GetImpObj());
+        }
     }
 }
