@@ -95,6 +95,15 @@ internal static unsafe class EngineState
             Values[((ulong)obj, member)] = value;
     }
 
+    /// Copies every value kept for one object to another.
+    internal static void CopyValues(void* from, void* to)
+    {
+        lock (Gate)
+            foreach (var pair in new List<KeyValuePair<(ulong, string), object>>(Values))
+                if (pair.Key.Item1 == (ulong)from)
+                    Values[((ulong)to, pair.Key.Item2)] = pair.Value;
+    }
+
     internal static T Get<T>(void* obj, string member, T fallback = default)
     {
         lock (Gate)

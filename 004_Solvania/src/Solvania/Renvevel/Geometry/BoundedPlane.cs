@@ -53,6 +53,12 @@ namespace Solvania.Renvevel.Geometry
 			Tolerance toler = Tolerance.Global;
 			return IntersectWith(plane, toler);
 		}
+
+		public unsafe LineSegment3d IntersectWith(BoundedPlane plane, Tolerance tolerance)
+		{
+			GcGeLineSeg3d* pSegment = Module1.GePlanarIntersectBounded((GcGePlanarEnt*)GetImpObj(), plane.GetImpObj(), tolerance);
+			return pSegment == null ? null : LineSegment3d.Create((IntPtr)pSegment, true);
+		}
 		#endregion // Public Methods
 	}
 }

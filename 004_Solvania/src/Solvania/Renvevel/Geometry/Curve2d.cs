@@ -1,5 +1,4 @@
 using Solvania.Renvevel.DatabaseServices;
-using Solvania.Renvevel.GraphicsInterface;
 using System;
 using Solvania.Renvevel.Runtime;
 using Solvania.Renvevel.Colors;
@@ -22,6 +21,14 @@ namespace Solvania.Renvevel.Geometry
         }
         private protected Curve2d(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
         {
+        }
+
+        /// <summary>
+        /// A wrapper that does not own the native curve.
+        /// </summary>
+        internal static unsafe Curve2d Create(GcGeCurve2d* unmanagedPointer)
+        {
+            return (Curve2d)Create((IntPtr)unmanagedPointer, false);
         }
 
     }

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using Solvania.Renvevel.Runtime;
 using Solvania.Renvevel.Geometry;
-using Solvania.Renvevel.Interop.Common;
 using Solvania.Renvevel.Internal;
 
 namespace Solvania.Renvevel.Geometry
@@ -68,5 +67,94 @@ namespace Solvania.Renvevel.Geometry
         }
 
         object ICollection.SyncRoot => null;
+
+        /// <summary>
+        /// A new, empty native array owned by this wrapper.
+        /// </summary>
+        public unsafe Curve2dCollection() : base((IntPtr)Module1.GeArrayNew(), true)
+        {
+        }
+
+        public unsafe int Count => Module1.GeArrayLength(GetImpObj());
+
+        /// <summary>
+        /// A wrapper that does not own the native curve, which stays with whoever added it.
+        /// </summary>
+        public unsafe Curve2d this[int index]
+        {
+            get
+            {
+                if (index < 0 || index >= Count)
+                    throw new ArgumentOutOfRangeException("index");
+                return Curve2d.Create(*(GcGeCurve2d**)Module1.GeArrayAt(GetImpObj(), index, sizeof(GcGeCurve2d*)));
+            }
+            set
+            {
+                if (index < 0 || index >= Count)
+                    throw new ArgumentOutOfRangeException("index");
+                *(GcGeCurve2d**)Module1.GeArrayAt(GetImpObj(), index, sizeof(GcGeCurve2d*)) = value.GetImpObj();
+            }
+        }
+
+        /// <summary>
+        /// Keeps the curve's native pointer; returns the index it was stored at.
+        /// </summary>
+        public unsafe int Add(Curve2d value)
+        {
+            GcGeCurve2d* pCurve = value.GetImpObj();
+            return Module1.GeArrayInsertAt(GetImpObj(), Count, &pCurve, sizeof(GcGeCurve2d*));
+        }
+
+        public unsafe void Clear()
+        {
+            Module1.GeArraySetLength(GetImpObj(), 0, sizeof(GcGeCurve2d*));
+        }
+
+        public bool Contains(Curve2d value)
+        {
+            return IndexOf(value) >= 0;
+        }
+
+        /// <summary>
+        /// Curves compare by native pointer.
+        /// </summary>
+        public unsafe int IndexOf(Curve2d value)
+        {
+            for (int i = 0; i < Count; i++)
+                if (*(GcGeCurve2d**)Module1.GeArrayAt(GetImpObj(), i, sizeof(GcGeCurve2d*)) == value.GetImpObj())
+                    return i;
+            return -1;
+        }
+
+        /// <summary>
+        /// The index may be Count, which appends.
+        /// </summary>
+        public unsafe void Insert(int index, Curve2d value)
+        {
+            if (index < 0 || index > Count)
+                throw new ArgumentOutOfRangeException("index");
+            GcGeCurve2d* pCurve = value.GetImpObj();
+            Module1.GeArrayInsertAt(GetImpObj(), index, &pCurve, sizeof(GcGeCurve2d*));
+        }
+
+        public void Remove(Curve2d value)
+        {
+            int index = IndexOf(value);
+            if (index >= 0)
+                RemoveAt(index);
+        }
+
+        public unsafe void RemoveAt(int index)
+        {
+            if (index < 0 || index >= Count)
+                throw new ArgumentOutOfRangeException("index");
+            Module1.GeArrayRemoveAt(GetImpObj(), index, sizeof(GcGeCurve2d*));
+        }
+
+        void ICollection.CopyTo(Array array, int index)
+        {
+            for (int i = 0; i < Count; i++)
+                array.SetValue(this[i], i + index);
+        }
     }
 }

@@ -27,5 +27,18 @@ namespace Solvania.Renvevel.Geometry
         {
             m_i = -1;
         }
+
+        /// <summary>
+        /// Only the upper bound is checked; before the first MoveNext the indexer gets -1.
+        /// </summary>
+        public virtual object Current
+        {
+            get
+            {
+                if (m_i >= m_col.Count)
+                    throw new InvalidOperationException();
+                return m_col[m_i];
+            }
+        }
     }
 }

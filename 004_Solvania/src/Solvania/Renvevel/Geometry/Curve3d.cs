@@ -117,6 +117,99 @@ namespace Solvania.Renvevel.Geometry {
 			return IsPlanar (out plane, tol);
 		}
 
+		/// <summary>
+		/// The tolerance overloads ask the engine; entities it hands back belong to their new
+		/// wrappers.
+		/// </summary>
+		public unsafe double GetArea (double startParameter, double endParameter, Tolerance tolerance) {
+			return Module1.GeCurve3dArea (GetImpObj (), startParameter, endParameter, tolerance);
+		}
+
+		public unsafe PointOnCurve3d GetNormalPoint (Point3d point, Tolerance tolerance) {
+			GcGePointOnCurve3d* pPoint = Module1.GeCurve3dNormalPoint (GetImpObj (), point, tolerance);
+			return pPoint == null ? null : PointOnCurve3d.Create ((IntPtr)pPoint, true);
+		}
+
+		public unsafe Entity3d GetOrthoProjectEntity (Plane projectionPlane, Tolerance tolerance) {
+			return Entity3d.Create ((IntPtr)Module1.GeCurve3dProjectedEntity (GetImpObj (), projectionPlane.GetImpObj (), null, tolerance), true);
+		}
+
+		public unsafe double GetParameterOf (Point3d point, Tolerance tolerance) {
+			return Module1.GeCurve3dParameterOf (GetImpObj (), point, tolerance);
+		}
+
+		public unsafe PointOnCurve3d GetProjectedClosestPointTo (Point3d point, Vector3d projectDirection, Tolerance tolerance) {
+			GcGePointOnCurve3d* pPoint = Module1.GeCurve3dProjectedClosestPoint (GetImpObj (), point, projectDirection, tolerance);
+			return pPoint == null ? null : PointOnCurve3d.Create ((IntPtr)pPoint, true);
+		}
+
+		public unsafe PointOnCurve3d[] GetProjectedClosestPointTo (Curve3d curve3d, Vector3d projectDirection, Tolerance tolerance) {
+			IntPtr[] points = Module1.GeCurve3dProjectedClosestPoints (GetImpObj (), curve3d.GetImpObj (), projectDirection, tolerance);
+			PointOnCurve3d[] result = new PointOnCurve3d[points.Length];
+			for (int i = 0; i < points.Length; i++)
+				result[i] = PointOnCurve3d.Create (points[i], true);
+			return result;
+		}
+
+		public unsafe Entity3d GetProjectedEntity (Plane projectionPlane, Vector3d projectDirection, Tolerance tolerance) {
+			return Entity3d.Create ((IntPtr)Module1.GeCurve3dProjectedEntity (GetImpObj (), projectionPlane.GetImpObj (), &projectDirection, tolerance), true);
+		}
+
+		public unsafe Curve3d [] GetTrimmedOffset (double distance, Vector3d planeNormal, OffsetCurveExtensionType extensionType, Tolerance tolerance) {
+			IntPtr[] curves = Module1.GeCurve3dTrimmedOffset (GetImpObj (), distance, planeNormal, (int)extensionType, tolerance);
+			Curve3d[] result = new Curve3d[curves.Length];
+			for (int i = 0; i < curves.Length; i++)
+				result[i] = (Curve3d)Entity3d.Create (curves[i], true);
+			return result;
+		}
+
+		public unsafe bool IsClosed (Tolerance tolerance) {
+			return Module1.GeCurve3dIsClosed (GetImpObj (), tolerance);
+		}
+
+		public unsafe bool IsCoplanarWith (Curve3d curve3d, out Plane plane, Tolerance tolerance) {
+			GcGePlane* pPlane = Module1.GeCurve3dCoplanarPlane (GetImpObj (), curve3d.GetImpObj (), tolerance);
+			plane = pPlane == null ? null : Plane.Create ((IntPtr)pPlane, true);
+			return pPlane != null;
+		}
+
+		public unsafe bool IsDegenerate (out Entity3d result, Tolerance tolerance) {
+			result = Entity3d.Create ((IntPtr)Module1.GeCurve3dDegenerateEntity (GetImpObj (), tolerance), true);
+			return result != null;
+		}
+
+		public unsafe bool IsLinear (out Line3d line, Tolerance tolerance) {
+			GcGeLine3d* pLine = Module1.GeCurve3dLine (GetImpObj (), tolerance);
+			line = pLine == null ? null : Line3d.Create ((IntPtr)pLine, true);
+			return pLine != null;
+		}
+
+		public unsafe bool IsOn (Point3d point, out double value, Tolerance tolerance) {
+			value = Module1.GeCurve3dParameterOf (GetImpObj (), point, tolerance);
+			return Module1.GeCurve3dIsOn (GetImpObj (), point, tolerance);
+		}
+
+		public unsafe bool IsOn (double value, Tolerance tolerance) {
+			return Module1.GeCurve3dIsOnParameter (GetImpObj (), value, tolerance);
+		}
+
+		public unsafe bool IsOn (Point3d point, Tolerance tolerance) {
+			return Module1.GeCurve3dIsOn (GetImpObj (), point, tolerance);
+		}
+
+		public unsafe bool IsPlanar (out Plane plane, Tolerance tolerance) {
+			GcGePlane* pPlane = Module1.GeCurve3dCoplanarPlane (GetImpObj (), GetImpObj (), tolerance);
+			plane = pPlane == null ? null : Plane.Create ((IntPtr)pPlane, true);
+			return pPlane != null;
+		}
+
+		/// <summary>
+		/// A wrapper that does not own the native curve.
+		/// </summary>
+		internal static unsafe Curve3d Create (GcGeCurve3d* unmanagedPointer) {
+			return (Curve3d)Entity3d.Create ((IntPtr)unmanagedPointer, false);
+		}
+
 		#endregion // Public Methods
 	}
 }

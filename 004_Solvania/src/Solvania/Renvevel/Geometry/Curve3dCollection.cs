@@ -33,8 +33,8 @@ namespace Solvania.Renvevel.Geometry
             // the native calls.
             if (impObj != null)
             {
-                NativeBlock041.remove_thiscall_ofs0_AcOpenEntity_AddrOf_purgeBuffer(impObj, 0);
-                Framework.Unmarshaller.impl_ofs24_N8Geometry8Entities24Curve3dCollectionOperator_void_AddrOf_delete((void*)impObj);
+                NativeMethods.destroyCurve3dArray(impObj, 0);
+                NativeMethods.delete((void*)impObj, 24);
             }
         }
 
@@ -111,6 +111,88 @@ namespace Solvania.Renvevel.Geometry
         {
             // Returns null, so callers cannot lock on a shared root object for this collection.
             get { return null; }
+        }
+
+        public unsafe int Count => Module1.GeArrayLength(GetImpObj());
+
+        /// <summary>
+        /// A wrapper that does not own the native curve, which stays with whoever added it.
+        /// </summary>
+        public unsafe Curve3d this[int index]
+        {
+            get
+            {
+                if (index < 0 || index >= Count)
+                    throw new ArgumentOutOfRangeException("index");
+                return Curve3d.Create(*(GcGeCurve3d**)Module1.GeArrayAt(GetImpObj(), index, sizeof(GcGeCurve3d*)));
+            }
+            set
+            {
+                if (index < 0 || index >= Count)
+                    throw new ArgumentOutOfRangeException("index");
+                *(GcGeCurve3d**)Module1.GeArrayAt(GetImpObj(), index, sizeof(GcGeCurve3d*)) = value.GetImpObj();
+            }
+        }
+
+        /// <summary>
+        /// Keeps the curve's native pointer; returns the index it was stored at.
+        /// </summary>
+        public unsafe int Add(Curve3d value)
+        {
+            GcGeCurve3d* pCurve = value.GetImpObj();
+            return Module1.GeArrayInsertAt(GetImpObj(), Count, &pCurve, sizeof(GcGeCurve3d*));
+        }
+
+        public unsafe void Clear()
+        {
+            Module1.GeArraySetLength(GetImpObj(), 0, sizeof(GcGeCurve3d*));
+        }
+
+        public bool Contains(Curve3d value)
+        {
+            return IndexOf(value) >= 0;
+        }
+
+        /// <summary>
+        /// Curves compare by native pointer.
+        /// </summary>
+        public unsafe int IndexOf(Curve3d value)
+        {
+            for (int i = 0; i < Count; i++)
+                if (*(GcGeCurve3d**)Module1.GeArrayAt(GetImpObj(), i, sizeof(GcGeCurve3d*)) == value.GetImpObj())
+                    return i;
+            return -1;
+        }
+
+        /// <summary>
+        /// The index may be Count, which appends.
+        /// </summary>
+        public unsafe void Insert(int index, Curve3d value)
+        {
+            if (index < 0 || index > Count)
+                throw new ArgumentOutOfRangeException("index");
+            GcGeCurve3d* pCurve = value.GetImpObj();
+            Module1.GeArrayInsertAt(GetImpObj(), index, &pCurve, sizeof(GcGeCurve3d*));
+        }
+
+        public void Remove(Curve3d value)
+        {
+            int index = IndexOf(value);
+            if (index >= 0)
+                RemoveAt(index);
+        }
+
+        public unsafe void RemoveAt(int index)
+        {
+            if (index < 0 || index >= Count)
+                throw new ArgumentOutOfRangeException("index");
+            Module1.GeArrayRemoveAt(GetImpObj(), index, sizeof(GcGeCurve3d*));
+        }
+
+        void ICollection.CopyTo(Array array, int index)
+        {
+            for (int i = 0; i < Count; i++)
+                array.SetValue(this[i], i + index);
         }
     }
 }

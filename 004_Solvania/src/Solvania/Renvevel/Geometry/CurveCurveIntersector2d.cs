@@ -41,5 +41,19 @@ namespace Solvania.Renvevel.Geometry
 			Tolerance tolerance = Tolerance.Global;
 			Set(curve1, curve2, tolerance);
 		}
+
+		/// <summary>
+		/// Hands the curves, their ranges and the tolerance to the native intersector, which keeps
+		/// them.
+		/// </summary>
+		public unsafe void Set(Curve2d curve1, Curve2d curve2, Interval range1, Interval range2, Tolerance tolerance)
+		{
+			Module1.GeCurveCurveIntSet(GetImpObj(), curve1.GetImpObj(), curve2.GetImpObj(), range1.GetImpObj(), range2.GetImpObj(), null, tolerance);
+		}
+
+		public unsafe void Set(Curve2d curve1, Curve2d curve2, Tolerance tolerance)
+		{
+			Module1.GeCurveCurveIntSet(GetImpObj(), curve1.GetImpObj(), curve2.GetImpObj(), null, null, null, tolerance);
+		}
 	}
 }

@@ -41,5 +41,19 @@ namespace Solvania.Renvevel.Geometry
 			Tolerance tolerance = Tolerance.Global;
 			Set(curve1, curve2, planeNormal, tolerance);
 		}
+
+		/// <summary>
+		/// Hands the curves, their ranges, the plane normal and the tolerance to the native
+		/// intersector, which keeps them.
+		/// </summary>
+		public unsafe void Set(Curve3d curve1, Curve3d curve2, Interval range1, Interval range2, Vector3d planeNormal, Tolerance tolerance)
+		{
+			Module1.GeCurveCurveIntSet(GetImpObj(), curve1.GetImpObj(), curve2.GetImpObj(), range1.GetImpObj(), range2.GetImpObj(), &planeNormal, tolerance);
+		}
+
+		public unsafe void Set(Curve3d curve1, Curve3d curve2, Vector3d planeNormal, Tolerance tolerance)
+		{
+			Module1.GeCurveCurveIntSet(GetImpObj(), curve1.GetImpObj(), curve2.GetImpObj(), null, null, &planeNormal, tolerance);
+		}
 	}
 }

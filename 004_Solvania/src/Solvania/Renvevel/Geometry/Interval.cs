@@ -44,6 +44,17 @@ namespace Solvania.Renvevel.Geometry
     {}
 
     /// <summary>
+    /// A new native interval, unbounded on both sides.
+    /// </summary>
+    public unsafe Interval() : base((IntPtr)Module1.GeIntervalNew(), true)
+    {}
+
+    protected override unsafe void DeleteUnmanagedObject()
+    {
+      Module1.GeEntityDelete(GetImpObj());
+    }
+
+    /// <summary>
     /// Returns a new instance on every access.
     /// </summary>
     public static Interval Unbounded { get { return (new Interval()); } }

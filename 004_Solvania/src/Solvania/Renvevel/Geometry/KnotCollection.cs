@@ -211,6 +211,38 @@ namespace Solvania.Renvevel.Geometry
             throw new ArgumentOutOfRangeException();
         }
 
+        /// <summary>
+        /// A new, empty native knot vector owned by this wrapper.
+        /// </summary>
+        public unsafe KnotCollection() : base((IntPtr)Module1.GeKnotVectorNew(), true)
+        {
+        }
+
+        public unsafe int Count => Module1.afwr(GetImpObj());
+
+        int IList.Add(object value)
+        {
+            return Add((double)value);
+        }
+
+        bool IList.Contains(object value)
+        {
+            return Contains((double)value);
+        }
+
+        int IList.IndexOf(object value)
+        {
+            for (int i = 0; i < Count; i++)
+                if (get_Item(i) == (double)value)
+                    return i;
+            return -1;
+        }
+
+        void IList.Insert(int index, object value)
+        {
+            Insert(index, (double)value);
+        }
+
         object ICollection.SyncRoot => null;
 
         bool IList.IsFixedSize => false;

@@ -92,6 +92,64 @@ namespace Solvania.Renvevel.Geometry
 			Tolerance toler = Tolerance.Global;
 			return ProjectedIntersectWith(line, projectionDirection, toler);
 		}
+
+		public unsafe Point3d[] IntersectWith(PlanarEntity plane, Tolerance tolerance)
+		{
+			return Module1.GePlanarIntersectLine(plane.GetImpObj(), GetImpObj(), tolerance);
+		}
+
+		public unsafe Point3d[] IntersectWith(LinearEntity3d line, Tolerance tolerance)
+		{
+			return Module1.GeLinearIntersect(GetImpObj(), line.GetImpObj(), null, tolerance);
+		}
+
+		public unsafe bool IsColinearTo(LinearEntity3d line, Tolerance tolerance)
+		{
+			return Module1.GeLinearIsColinear(GetImpObj(), line.GetImpObj(), tolerance);
+		}
+
+		public unsafe bool IsOn(Plane plane, Tolerance tolerance)
+		{
+			return Module1.GePlanarContainsLine((GcGePlanarEnt*)plane.GetImpObj(), GetImpObj(), tolerance);
+		}
+
+		public unsafe bool IsParallelTo(PlanarEntity plane, Tolerance tolerance)
+		{
+			return Module1.GePlanarIsParallelToLine(plane.GetImpObj(), GetImpObj(), tolerance);
+		}
+
+		public unsafe bool IsParallelTo(LinearEntity3d line, Tolerance tolerance)
+		{
+			return Module1.GeLinearIsParallel(GetImpObj(), line.GetImpObj(), tolerance);
+		}
+
+		public unsafe bool IsPerpendicularTo(PlanarEntity plane, Tolerance tolerance)
+		{
+			return Module1.GePlanarIsPerpendicularToLine(plane.GetImpObj(), GetImpObj(), tolerance);
+		}
+
+		public unsafe bool IsPerpendicularTo(LinearEntity3d line, Tolerance tolerance)
+		{
+			return Module1.GeLinearIsPerpendicular(GetImpObj(), line.GetImpObj(), tolerance);
+		}
+
+		/// <summary>
+		/// The part the two colinear entities share, owned by its new wrapper; null when they share
+		/// none.
+		/// </summary>
+		public unsafe LinearEntity3d Overlap(LinearEntity3d line, Tolerance tolerance)
+		{
+			return (LinearEntity3d)Entity3d.Create((IntPtr)Module1.GeLinearOverlap(GetImpObj(), line.GetImpObj(), tolerance), true);
+		}
+
+		/// <summary>
+		/// The point on this entity and the point on the other that meet when seen along
+		/// projectionDirection; empty when their projections do not meet.
+		/// </summary>
+		public unsafe Point3d[] ProjectedIntersectWith(LinearEntity3d line, Vector3d projectionDirection, Tolerance tolerance)
+		{
+			return Module1.GeLinearIntersect(GetImpObj(), line.GetImpObj(), &projectionDirection, tolerance);
+		}
 		#endregion // Public Methods
 	}
 }

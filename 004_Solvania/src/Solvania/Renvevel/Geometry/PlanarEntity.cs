@@ -67,5 +67,51 @@ namespace Solvania.Renvevel.Geometry
       Geometry.Tolerance tolerance = Solvania.Renvevel.Geometry.Tolerance.Global;
       return this.IsPerpendicularTo (linearEntity, tolerance);
     }
+
+    /// <summary>
+    /// The closest point on this plane and the closest point on the line.
+    /// </summary>
+    public unsafe Point3d[] ClosestPointToLinearEntity (LinearEntity3d line, Tolerance tolerance)
+    {
+      return Module1.GePlanarClosestToLine (GetImpObj (), line.GetImpObj (), tolerance);
+    }
+
+    /// <summary>
+    /// The closest point on this plane and the closest point on the other.
+    /// </summary>
+    public unsafe Point3d[] ClosestPointToPlanarEntity (PlanarEntity otherPlane, Tolerance tolerance)
+    {
+      return Module1.GePlanarClosestToPlanar (GetImpObj (), otherPlane.GetImpObj (), tolerance);
+    }
+
+    public unsafe Point3d[] IntersectWith (LinearEntity3d linearEntity, Tolerance tolerance)
+    {
+      return Module1.GePlanarIntersectLine (GetImpObj (), linearEntity.GetImpObj (), tolerance);
+    }
+
+    public unsafe bool IsCoplanarTo (PlanarEntity otherPlanarEntity, Tolerance tolerance)
+    {
+      return Module1.GePlanarIsCoplanar (GetImpObj (), otherPlanarEntity.GetImpObj (), tolerance);
+    }
+
+    public unsafe bool IsParallelTo (PlanarEntity otherPlanarEntity, Tolerance tolerance)
+    {
+      return Module1.GePlanarIsParallel (GetImpObj (), otherPlanarEntity.GetImpObj (), tolerance);
+    }
+
+    public unsafe bool IsParallelTo (LinearEntity3d linearEntity, Tolerance tolerance)
+    {
+      return Module1.GePlanarIsParallelToLine (GetImpObj (), linearEntity.GetImpObj (), tolerance);
+    }
+
+    public unsafe bool IsPerpendicularTo (PlanarEntity linearEntity, Tolerance tolerance)
+    {
+      return Module1.GePlanarIsPerpendicular (GetImpObj (), linearEntity.GetImpObj (), tolerance);
+    }
+
+    public unsafe bool IsPerpendicularTo (LinearEntity3d linearEntity, Tolerance tolerance)
+    {
+      return Module1.GePlanarIsPerpendicularToLine (GetImpObj (), linearEntity.GetImpObj (), tolerance);
+    }
   }
 }

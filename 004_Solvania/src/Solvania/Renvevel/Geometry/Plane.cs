@@ -52,6 +52,21 @@ namespace Solvania.Renvevel.Geometry
 		{
 			Module1.akkc(GetImpObj(),a,b,c,d);
 		}
+
+		/// <summary>
+		/// The line the two planes share, owned by its new wrapper; null for parallel planes.
+		/// </summary>
+		public unsafe Line3d IntersectWith(Plane otherPlane, Tolerance toler)
+		{
+			GcGeLine3d* pLine = Module1.GePlaneIntersectPlane(GetImpObj(), otherPlane.GetImpObj(), toler);
+			return pLine == null ? null : Line3d.Create((IntPtr)pLine, true);
+		}
+
+		public unsafe LineSegment3d IntersectWith(BoundedPlane boundPlane, Tolerance toler)
+		{
+			GcGeLineSeg3d* pSegment = Module1.GePlanarIntersectBounded((GcGePlanarEnt*)GetImpObj(), boundPlane.GetImpObj(), toler);
+			return pSegment == null ? null : LineSegment3d.Create((IntPtr)pSegment, true);
+		}
 		#endregion
 	}
 }

@@ -91,8 +91,124 @@ namespace Solvania.Renvevel.Geometry
 			{
 				return this[index];
 			}
+			set
+			{
+				this[index] = (Point2d)value;
+			}
 		}
+
+		int IList.Add(object value) { return Add((Point2d)value); }
+		bool IList.Contains(object value) { return Contains((Point2d)value); }
+		int IList.IndexOf(object value) { return IndexOf((Point2d)value); }
+		void IList.Insert(int index, object value) { Insert(index, (Point2d)value); }
+		void IList.Remove(object value) { Remove((Point2d)value); }
 		#endregion
+
+		/// <summary>
+		/// A new, empty native array owned by this wrapper.
+		/// </summary>
+		public unsafe Point2dCollection() : base((IntPtr)Module1.GeArrayNew(), true)
+		{
+		}
+
+		protected override unsafe void DeleteUnmanagedObject()
+		{
+			Module1.GeArrayDelete(GetImpObj());
+		}
+
+		public unsafe int Count => Module1.GeArrayLength(GetImpObj());
+
+		public unsafe Point2d this[int index]
+		{
+			get
+			{
+				if (index < 0 || index >= Count)
+					throw new ArgumentOutOfRangeException("index");
+				return *(Point2d*)Module1.GeArrayAt(GetImpObj(), index, sizeof(Point2d));
+			}
+			set
+			{
+				if (index < 0 || index >= Count)
+					throw new ArgumentOutOfRangeException("index");
+				*(Point2d*)Module1.GeArrayAt(GetImpObj(), index, sizeof(Point2d)) = value;
+			}
+		}
+
+		/// <summary>
+		/// Returns the index the point was stored at.
+		/// </summary>
+		public unsafe int Add(Point2d value)
+		{
+			return Module1.GeArrayInsertAt(GetImpObj(), Count, &value, sizeof(Point2d));
+		}
+
+		public void AddRange(Point2d[] range)
+		{
+			foreach (Point2d point in range)
+				Add(point);
+		}
+
+		public unsafe void Clear()
+		{
+			Module1.GeArraySetLength(GetImpObj(), 0, sizeof(Point2d));
+		}
+
+		public bool Contains(Point2d value)
+		{
+			return IndexOf(value) >= 0;
+		}
+
+		public void CopyTo(Point2d[] array, int index)
+		{
+			for (int i = 0; i < Count; i++)
+				array[i + index] = this[i];
+		}
+
+		/// <summary>
+		/// Points compare as the engine's points do, within the global tolerance.
+		/// </summary>
+		public int IndexOf(Point2d value)
+		{
+			Tolerance tolerance = Tolerance.Global;
+			for (int i = 0; i < Count; i++)
+				if (this[i].IsEqualTo(value, tolerance))
+					return i;
+			return -1;
+		}
+
+		/// <summary>
+		/// The index may be Count, which appends.
+		/// </summary>
+		public unsafe void Insert(int index, Point2d value)
+		{
+			if (index < 0 || index > Count)
+				throw new ArgumentOutOfRangeException("index");
+			Module1.GeArrayInsertAt(GetImpObj(), index, &value, sizeof(Point2d));
+		}
+
+		/// <summary>
+		/// Removes the first equal point, if there is one.
+		/// </summary>
+		public void Remove(Point2d value)
+		{
+			int index = IndexOf(value);
+			if (index >= 0)
+				RemoveAt(index);
+		}
+
+		public unsafe void RemoveAt(int index)
+		{
+			if (index < 0 || index >= Count)
+				throw new ArgumentOutOfRangeException("index");
+			Module1.GeArrayRemoveAt(GetImpObj(), index, sizeof(Point2d));
+		}
+
+		public Point2d[] ToArray()
+		{
+			Point2d[] array = new Point2d[Count];
+			CopyTo(array, 0);
+			return array;
+		}
 
 		/// <summary>
 		/// Rebuilds the native storage at exactly Count elements; for example 3 points in a buffer

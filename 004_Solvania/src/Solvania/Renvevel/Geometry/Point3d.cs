@@ -37,6 +37,32 @@ namespace Solvania.Renvevel.Geometry
     }
 
     /// <summary>
+    /// Writes "(x,y,z)", each coordinate formatted with format and provider.
+    /// </summary>
+    public string ToString(string format, IFormatProvider provider)
+    {
+      return "(" + x.ToString(format, provider) + "," + y.ToString(format, provider) + "," + z.ToString(format, provider) + ")";
+    }
+
+    /// <summary>
+    /// Equal when the distance between the points is within tolerance.EqualPoint.
+    /// </summary>
+    public bool IsEqualTo(Point3d point, Tolerance tolerance)
+    {
+      return Math.Sqrt((this - point).LengthSqrd) <= tolerance.EqualPoint;
+    }
+
+    public static Point3d operator +(Point3d point, Vector3d vector)
+    {
+      return new Point3d(point.x + vector.m_x, point.y + vector.m_y, point.z + vector.m_z);
+    }
+
+    public static Vector3d operator -(Point3d a, Point3d b)
+    {
+      return new Vector3d(a.x - b.x, a.y - b.y, a.z - b.z);
+    }
+
+    /// <summary>
     /// Returns the value as a formatted string using the format information of the
     /// specified format provider.
     /// </summary>

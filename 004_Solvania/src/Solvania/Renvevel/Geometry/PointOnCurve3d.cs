@@ -41,6 +41,15 @@ namespace Solvania.Renvevel.Geometry
          return IsSingular(tol);
       }
 
+
+      /// <summary>
+      /// Singular where the curve's first derivative vanishes at this point.
+      /// </summary>
+      public unsafe bool IsSingular(Tolerance tol)
+      {
+         return Module1.GePointOnCurve3dIsSingular(GetImpObj(), tol);
+      }
+
       #endregion // Public Methods
 
       #region Public Properties

@@ -30,6 +30,28 @@ namespace Solvania.Renvevel.Geometry
             Tolerance tol = Tolerance.Global;
             return IsProportional(tol);
         }
+        /// <summary>
+        /// Equal when the factors differ by at most tolerance.EqualVector, taken as a vector.
+        /// </summary>
+        public bool IsEqualTo(Scale2d other, Tolerance tol)
+        {
+            double dx = m_x - other.m_x, dy = m_y - other.m_y;
+            return Math.Sqrt(dx * dx + dy * dy) <= tol.EqualVector;
+        }
+        /// <summary>
+        /// Proportional (uniform) when both factors are equal within tolerance.EqualVector.
+        /// </summary>
+        public bool IsProportional(Tolerance tol)
+        {
+            return Math.Abs(m_x - m_y) <= tol.EqualVector;
+        }
+        public static Scale2d operator *(Scale2d scale, double factor)
+        {
+            Scale2d result;
+            result.m_x = scale.m_x * factor;
+            result.m_y = scale.m_y * factor;
+            return result;
+        }
         public Scale2d MultiplyBy(double factor)
         {
             return this * factor;

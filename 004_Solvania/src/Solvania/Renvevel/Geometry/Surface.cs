@@ -7,7 +7,7 @@ using Solvania.Renvevel.ComponentModel;
 
 namespace Solvania.Renvevel.Geometry
 {
-  [TypeDescriptionProvider(typeof(Solvania.Renvevel.ComponentModel.TypeDescriptionProvider<Solvania.Renvevel.DatabaseServices.Surface>))]
+  [TypeDescriptionProvider(typeof(Solvania.Renvevel.ComponentModel.TypeDescriptionProvider<Surface>))]
   [Wrapper("AcGeSurface")]
   public abstract partial class Surface: Entity3d
   {
@@ -71,6 +71,50 @@ namespace Solvania.Renvevel.Geometry
     {
       Geometry.Tolerance tolerance = Solvania.Renvevel.Geometry.Tolerance.Global;
       return this.ParameterOf (point, tolerance);
+    }
+
+    unsafe internal static Surface Create (IntPtr unmanagedPointer, bool autoDelete)
+    {
+      return (Surface) Entity3d.Create (unmanagedPointer, autoDelete);
+    }
+
+    public unsafe Point3d ClosestPointTo (Point3d point, Tolerance tolerance)
+    {
+      return Module1.GeSurfaceClosestPoint (GetImpObj (), point, tolerance);
+    }
+
+    public unsafe double DistanceTo (Point3d point, Tolerance tolerance)
+    {
+      return Module1.GeSurfaceDistanceTo (GetImpObj (), point, tolerance);
+    }
+
+    public unsafe PointOnSurface GetClosestPointTo (Point3d point, Tolerance tolerance)
+    {
+      return PointOnSurface.Create ((IntPtr) Module1.GeSurfacePointOn (GetImpObj (), point, tolerance), true);
+    }
+
+    public unsafe bool IsClosedInU (Tolerance tolerance)
+    {
+      return Module1.GeSurfaceIsClosed (GetImpObj (), false, tolerance);
+    }
+
+    public unsafe bool IsClosedInV (Tolerance tolerance)
+    {
+      return Module1.GeSurfaceIsClosed (GetImpObj (), true, tolerance);
+    }
+
+    /// <summary>
+    /// parameterPoint stands for the native call's out argument, which this signature passes by
+    /// value; it is not read.
+    /// </summary>
+    public unsafe bool IsOn (Point3d point, Geometry.Point2d parameterPoint, Tolerance tolerance)
+    {
+      return Module1.GeSurfaceIsOn (GetImpObj (), point, tolerance);
+    }
+
+    public unsafe Geometry.Point2d ParameterOf (Point3d point, Tolerance tolerance)
+    {
+      return Module1.GeSurfaceParameterOf (GetImpObj (), point, tolerance);
     }
   }
 }

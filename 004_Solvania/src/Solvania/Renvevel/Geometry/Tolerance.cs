@@ -9,11 +9,27 @@ namespace Solvania.Renvevel.Geometry
   public struct Tolerance
   {
     /// <summary>
-    /// Both fields stay zero unless set inside the assembly, since no public setter or constructor
-    /// exists here.
+    /// Both fields are set only by the constructor, since no public setter exists here.
     /// </summary>
     internal double m_equalVector;
     internal double m_equalPoint;
+
+    public Tolerance(double equalVector, double equalPoint)
+    {
+      m_equalVector = equalVector;
+      m_equalPoint = equalPoint;
+    }
+
+    /// <summary>
+    /// The engine's global tolerance (AcGeContext::gTol): 1e-10 for points and for vectors.
+    /// </summary>
+    public static Tolerance Global
+    {
+      get
+      {
+        return new Tolerance(1E-10, 1E-10);
+      }
+    }
 
     /// <summary>
     /// Returns the tolerance for comparing points.

@@ -132,7 +132,13 @@ namespace Solvania.Renvevel.Geometry
 		/// IList exposes only a getter here, so nongeneric callers cannot assign through this
 		/// indexer.
 		/// </summary>
-		object IList.this[int index] => this[index];
+		object IList.this[int index] { get => this[index]; set => throw new NotSupportedException(); }
+
+		int IList.Add(object value) { return Add((value is Vector2d) ? (Vector2d)value : new Vector2d()); }
+		bool IList.Contains(object value) { return Contains((value is Vector2d) ? (Vector2d)value : new Vector2d()); }
+		int IList.IndexOf(object value) { return IndexOf((value is Vector2d) ? (Vector2d)value : new Vector2d()); }
+		void IList.Insert(int index, object value) { Insert(index, (value is Vector2d) ? (Vector2d)value : new Vector2d()); }
+		void IList.Remove(object value) { Remove((value is Vector2d) ? (Vector2d)value : new Vector2d()); }
 
 		/// <summary>
 		/// Gets an object that can be used to synchronize access to the collection.

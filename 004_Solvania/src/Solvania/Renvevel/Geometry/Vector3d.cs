@@ -24,6 +24,42 @@ namespace Solvania.Renvevel.Geometry
       m_z = xyz[2];
     }
 
+    public Vector3d(double x, double y, double z)
+    {
+      m_x = x;
+      m_y = y;
+      m_z = z;
+    }
+
+    /// <summary>
+    /// Writes "(x,y,z)", each coordinate formatted with format and provider.
+    /// </summary>
+    public string ToString(string format, IFormatProvider provider)
+    {
+      return "(" + m_x.ToString(format, provider) + "," + m_y.ToString(format, provider) + "," + m_z.ToString(format, provider) + ")";
+    }
+
+    /// <summary>
+    /// Equal when the length of the difference is within tolerance.EqualVector.
+    /// </summary>
+    public bool IsEqualTo(Vector3d vector, Tolerance tolerance)
+    {
+      return Math.Sqrt(new Vector3d(m_x - vector.m_x, m_y - vector.m_y, m_z - vector.m_z).LengthSqrd) <= tolerance.EqualVector;
+    }
+
+    /// <summary>
+    /// Exact comparison of the components, without tolerance.
+    /// </summary>
+    public static bool operator ==(Vector3d a, Vector3d b)
+    {
+      return a.m_x == b.m_x && a.m_y == b.m_y && a.m_z == b.m_z;
+    }
+
+    public static bool operator !=(Vector3d a, Vector3d b)
+    {
+      return !(a == b);
+    }
+
     /// <summary>
     /// Returns the value as a string, using provider.
     /// </summary>

@@ -87,7 +87,13 @@ namespace Solvania.Renvevel.Geometry
 			}
 		}
 
-		object IList.this[int index] => this[index];
+		object IList.this[int index] { get => this[index]; set => throw new NotSupportedException(); }
+
+		int IList.Add(object value) { return Add((value is Vector3d) ? (Vector3d)value : new Vector3d()); }
+		bool IList.Contains(object value) { return Contains((value is Vector3d) ? (Vector3d)value : new Vector3d()); }
+		int IList.IndexOf(object value) { return IndexOf((value is Vector3d) ? (Vector3d)value : new Vector3d()); }
+		void IList.Insert(int index, object value) { Insert(index, (value is Vector3d) ? (Vector3d)value : new Vector3d()); }
+		void IList.Remove(object value) { Remove((value is Vector3d) ? (Vector3d)value : new Vector3d()); }
 
 		public virtual object SyncRoot => this;
 
