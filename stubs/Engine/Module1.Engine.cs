@@ -156,7 +156,6 @@ internal unsafe partial class Module1
 
     internal static void akcd(GcGeSurface* p) => EngineState.Forget(p);
 
-    internal static void akde(GcGeKnotVector* p) => EngineState.Forget(p);
 
     internal static void aeoz(GcGePlane* p) => EngineState.Forget(p);
 
