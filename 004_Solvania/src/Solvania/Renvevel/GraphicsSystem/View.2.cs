@@ -29,25 +29,4 @@ namespace Solvania.Renvevel.GraphicsSystem
             Module1.delete(GetImpObj());
         }
     }
-
-    internal sealed partial class PageParams
-    {
-        public unsafe void setParams(double dPaperWidth, double dPaperHeight, double dLeftMargin, double dRightMargin, double dTopMargin, double dBottomMargin)
-        {
-            Module1.GsPageParamsSet(GetImpObj(), dPaperWidth, dPaperHeight, dLeftMargin, dRightMargin, dTopMargin, dBottomMargin);
-        }
-
-        protected override unsafe void DeleteUnmanagedObject()
-        {
-            Module1.delete(GetImpObj(), (ulong)sizeof(OdGsPageParams));
-        }
-    }
-
-    public unsafe partial class Model
-    {
-        protected override void DeleteUnmanagedObject()
-        {
-            Module1.delete(GetImpObj());
-        }
-    }
 }
