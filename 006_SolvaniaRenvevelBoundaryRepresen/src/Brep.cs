@@ -21,6 +21,15 @@ public sealed class Brep : BrepEntity
     {
     }
 
+    /// <summary>
+    /// Wraps a new native solid, standing for nothing until the engine sets it.
+    /// </summary>
+    public unsafe Brep() : this((nint)Module1.@new(8), true)
+    {
+        // The wrapper took its own reference, so the one the new object came with goes.
+        Module1.gcrxRelease((GcRxObject*)GetImpObj());
+    }
+
     // Methods
     public BrepShellCollection GetShellsStartingFrom(Shell startFrom)
     {

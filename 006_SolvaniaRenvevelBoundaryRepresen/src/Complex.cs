@@ -22,6 +22,15 @@ public sealed class Complex : BrepEntity
     {
     }
 
+    /// <summary>
+    /// Wraps a new native complex, standing for nothing until the engine sets it.
+    /// </summary>
+    public unsafe Complex() : this((nint)Module1.@new(8), true)
+    {
+        // The wrapper took its own reference, so the one the new object came with goes.
+        Module1.gcrxRelease((GcRxObject*)GetImpObj());
+    }
+
     // Properties
     public ComplexShellCollection Shells => new ComplexShellCollection(this, null);
 

@@ -22,6 +22,15 @@ public sealed class Edge : BrepEntity
     {
     }
 
+    /// <summary>
+    /// Wraps a new native edge, standing for nothing until the engine sets it.
+    /// </summary>
+    public unsafe Edge() : this((nint)Module1.@new(8), true)
+    {
+        // The wrapper took its own reference, so the one the new object came with goes.
+        Module1.gcrxRelease((GcRxObject*)GetImpObj());
+    }
+
     // Methods
 
     public EdgeLoopCollection GetLoopsStartingFrom(BoundaryLoop startFrom)

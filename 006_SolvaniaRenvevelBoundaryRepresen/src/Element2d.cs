@@ -19,6 +19,15 @@ public sealed class Element2d : Element
 
     }
 
+    /// <summary>
+    /// Wraps a new native 2d mesh element, standing for nothing until the engine sets it.
+    /// </summary>
+    public unsafe Element2d() : base((nint)Module1.@new(8), true)
+    {
+        // The wrapper took its own reference, so the one the new object came with goes.
+        Module1.gcrxRelease((GcRxObject*)GetImpObj());
+    }
+
     // Properties
 
     public Element2dNodeCollection Nodes => new Element2dNodeCollection(this, null);

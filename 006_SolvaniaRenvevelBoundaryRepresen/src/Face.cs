@@ -22,6 +22,15 @@ public sealed class Face : BrepEntity
     {
     }
 
+    /// <summary>
+    /// Wraps a new native face, standing for nothing until the engine sets it.
+    /// </summary>
+    public unsafe Face() : this((nint)Module1.@new(8), true)
+    {
+        // The wrapper took its own reference, so the one the new object came with goes.
+        Module1.gcrxRelease((GcRxObject*)GetImpObj());
+    }
+
     // Properties
     public unsafe Shell Shell
     {

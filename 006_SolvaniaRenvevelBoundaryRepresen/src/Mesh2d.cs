@@ -18,6 +18,15 @@ public sealed class Mesh2d : Mesh
 
     }
 
+    /// <summary>
+    /// Wraps a new native 2d mesh, standing for nothing until the engine sets it.
+    /// </summary>
+    public unsafe Mesh2d() : base((nint)Module1.@new(8), true)
+    {
+        // The wrapper took its own reference, so the one the new object came with goes.
+        Module1.gcrxRelease((GcRxObject*)GetImpObj());
+    }
+
     public Mesh2dElement2dCollection Element2ds => new Mesh2dElement2dCollection(this, null);
 
     /// <summary>

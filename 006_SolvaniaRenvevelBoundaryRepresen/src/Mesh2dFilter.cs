@@ -18,4 +18,9 @@ public sealed class Mesh2dFilter : DisposableWrapper
         return (GcBrMesh2dFilter*)UnmanagedObject.ToPointer();
 
     }
+
+    protected override unsafe void DeleteUnmanagedObject()
+    {
+        Module1.delete(GetImpObj(), 8);
+    }
 }

@@ -22,6 +22,15 @@ public sealed class Shell : BrepEntity
     {
     }
 
+    /// <summary>
+    /// Wraps a new native shell, standing for nothing until the engine sets it.
+    /// </summary>
+    public unsafe Shell() : this((nint)Module1.@new(8), true)
+    {
+        // The wrapper took its own reference, so the one the new object came with goes.
+        Module1.gcrxRelease((GcRxObject*)GetImpObj());
+    }
+
     // Methods
 
     public ShellFaceCollection GetFacesStartingFrom(Face startFrom)

@@ -22,6 +22,15 @@ public sealed class Vertex : BrepEntity
     {
     }
 
+    /// <summary>
+    /// Wraps a new native vertex, standing for nothing until the engine sets it.
+    /// </summary>
+    public unsafe Vertex() : this((nint)Module1.@new(8), true)
+    {
+        // The wrapper took its own reference, so the one the new object came with goes.
+        Module1.gcrxRelease((GcRxObject*)GetImpObj());
+    }
+
     // Methods
 
     public VertexLoopCollection GetLoopsStartingFrom(BoundaryLoop startFrom)
