@@ -6,6 +6,7 @@
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using Solvania.Renvevel.Geometry;
 
 namespace GcBr
 {
@@ -44,7 +45,7 @@ internal sealed class GcBrElement
     internal readonly List<GcBrElement> Parts = new List<GcBrElement>();
 
     /// Where a vertex or node lies.
-    internal double[] Position = new double[3];
+    internal Point3d Position;
 
     /// Counts the changes to a topology, on its root; an object set on an older count sees a changed solid.
     internal int Version;
@@ -70,7 +71,7 @@ internal sealed class GcBrElement
     internal GcBrElement AddVertex(double x, double y, double z)
     {
         GcBrElement vertex = Add(GcBr.ElementKind.Vertex);
-        vertex.Position = new[] { x, y, z };
+        vertex.Position = new Point3d(x, y, z);
         return vertex;
     }
 

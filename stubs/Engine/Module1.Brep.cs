@@ -1,8 +1,10 @@
 // Stand-in for the engine's boundary-representation calls (GcBr, not rebuilt here). Each GcBr object
 // stands for the topology element (GcBrElement, Brep.cs) kept for it in EngineState; one that stands for
 // none is null. Owner lookups, edge ends, bounds and traversals read the topology it was given.
+using System;
 using System.Collections.Generic;
 using GcBr;
+using Solvania.Renvevel.Geometry;
 
 internal unsafe partial class Module1
 {
@@ -55,6 +57,30 @@ internal unsafe partial class Module1
         GcBrSetElement(brep, element.Root);
         return ErrorStatus.OK;
     }
+
+    /// Fills the block with the box around the vertices of the entity (or the vertex itself).
+    internal static ErrorStatus cfz(GcBrEntity* entity, GcGeBoundBlock3d* block)
+    {
+        GcBrElement element = GcBrElementOf(entity);
+        if (element == null)
+            return ErrorStatus.NullObjectPointer;
+        List<GcBrElement> vertices = element.Kind == ElementKind.Vertex ? new List<GcBrElement> { element } : element.Walk(ElementKind.Vertex);
+        if (vertices.Count == 0)
+            return ErrorStatus.InvalidInput;
+        Point3d min = vertices[0].Position, max = min;
+        foreach (GcBrElement vertex in vertices)
+        {
+            Point3d p = vertex.Position;
+            min = new Point3d(Math.Min(min.x, p.x), Math.Min(min.y, p.y), Math.Min(min.z, p.z));
+            max = new Point3d(Math.Max(max.x, p.x), Math.Max(max.y, p.y), Math.Max(max.z, p.z));
+        }
+        EngineState.Set(block, "minPoint", min);
+        EngineState.Set(block, "maxPoint", max);
+        return ErrorStatus.OK;
+    }
+
+    /// A new bounding block, which holds its corners once filled (its own entity class, as GeStandIn makes them).
+    internal static GcGeBoundBlock3d* GeBoundBlock3dNew() => (GcGeBoundBlock3d*)GeStandIn.NewEntity("AcGeBoundBlock3d");
 
     internal static ErrorStatus che(GcBrEdge* edge, GcBrVertex* vertex) => GcBrGetVertex(edge, 0, vertex);
 

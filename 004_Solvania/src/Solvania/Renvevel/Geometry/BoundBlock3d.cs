@@ -23,6 +23,13 @@ namespace Solvania.Renvevel.Geometry
     }
 
     /// <summary>
+    /// A new native block, empty until the engine fills it.
+    /// </summary>
+    public unsafe BoundBlock3d() : this((IntPtr)Module1.GeBoundBlock3dNew(), true)
+    {
+    }
+
+    /// <summary>
     /// Public factory so that callers outside the assembly can wrap an existing native pointer.
     /// </summary>
     static public BoundBlock3d Create(IntPtr unmanagedPointer, bool autoDelete)
