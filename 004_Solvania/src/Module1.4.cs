@@ -1062,7 +1062,6 @@ internal partial class Module1
         return self;
     }
 
-#if WITH_RUNTIME
     [SpecialName]
     internal unsafe static ObjectHandleHolder* AllocWrapperHandle(ObjectHandleHolder* self, DisposableWrapper t)
     {
@@ -1070,7 +1069,6 @@ internal partial class Module1
         *(long*)self = (long)intPtr.ToPointer();
         return self;
     }
-#endif
 
     [SpecialName]
     internal unsafe static void ReleaseMgdModule(MgdModuleHolder* self)

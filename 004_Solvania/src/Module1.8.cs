@@ -293,7 +293,6 @@ internal partial class Module1
         return 0L;
     }
 
-#if WITH_RUNTIME
     /// <summary>
     /// Metafile drawing always throws NotSupportedInDwgApi. Callers must expect the exception and
     /// not a false result.
@@ -302,7 +301,6 @@ internal partial class Module1
     {
         throw new Solvania.Renvevel.Runtime.Exception(ErrorStatus.NotSupportedInDwgApi);
     }
-#endif
 
     /// <summary>
     /// Self-GDI drawables are accepted and ignored, so nothing is drawn and no error is raised.

@@ -567,7 +567,6 @@ partial class Module1
 		_atexit_m((delegate*<void>)(&OnSelectionModuleExit));
 	}
 
-#if WITH_GRAPHICSSYSTEM
 	[SecuritySafeCritical]
 	internal unsafe static SelectionReactor GetSelectionReactor(SelectionReactorRoot* root)
 	{
@@ -594,7 +593,6 @@ partial class Module1
 
 		return root;
 	}
-#endif
 
 	[DebuggerStepThrough]
 	[SecurityCritical]
@@ -915,7 +913,6 @@ partial class Module1
 		return 0;
 	}
 
-#if WITH_RUNTIME
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool ExtensionLoader_IsLoaded(char* fileName)
 	{
@@ -935,7 +932,6 @@ partial class Module1
 
             return retval;
 	}
-#endif
 
 	internal unsafe static GcRxObject* GetRxObject2(GcRxObjectPtr* objectPtr)
 	{
@@ -986,7 +982,6 @@ partial class Module1
 		*(long*)holder = 0;
 	}
 
-#if WITH_RUNTIME
 	[SecuritySafeCritical]
 	internal unsafe static DynamicLinker GetDynamicLinker(DynamicLinkerRoot* root)
 	{
@@ -1008,7 +1003,6 @@ partial class Module1
 
 		return root;
 	}
-#endif
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
@@ -1074,7 +1068,6 @@ partial class Module1
 		gcedRestoreStatusBar();
 	}
 
-#if WITH_RUNTIME
 	[DebuggerStepThrough]
 	[SecurityCritical]
 	internal unsafe static NativeProgressMeterWrap* SetProgressMeter(NativeProgressMeterWrap* root, ProgressMeter t)
@@ -1087,7 +1080,6 @@ partial class Module1
 
 		return root;
 	}
-#endif
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
