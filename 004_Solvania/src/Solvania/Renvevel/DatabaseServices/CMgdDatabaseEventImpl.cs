@@ -1,5 +1,3 @@
-using GcDbMgd;
-using GcMgd;
 using System;
 
 namespace Solvania.Renvevel.DatabaseServices

@@ -310,7 +310,7 @@ namespace Solvania.Renvevel.DatabaseServices
           // subscriber then simply gets no notifications.
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.AbortDxfIn += value; 
+              eventImpl.add_AbortDxfIn(value); 
       } 
       remove
         {
@@ -318,7 +318,7 @@ namespace Solvania.Renvevel.DatabaseServices
           // object even when no handler was ever added.
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.AbortDxfIn -= value;
+              eventImpl.remove_AbortDxfIn(value);
       } 
     }
 
@@ -327,13 +327,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add { 
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.AbortDxfOut += value; 
+              eventImpl.add_AbortDxfOut(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.AbortDxfOut -= value;
+              eventImpl.remove_AbortDxfOut(value);
       } 
     }
 
@@ -342,13 +342,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.AbortSave += value; 
+              eventImpl.add_AbortSave(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.AbortSave -= value;
+              eventImpl.remove_AbortSave(value);
       } 
     }
 
@@ -361,13 +361,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.BeginDeepClone += value; 
+              eventImpl.add_BeginDeepClone(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.BeginDeepClone -= value;
+              eventImpl.remove_BeginDeepClone(value);
       } 
     }
 
@@ -376,13 +376,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.BeginDeepCloneTranslation += value; 
+              eventImpl.add_BeginDeepCloneTranslation(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.BeginDeepCloneTranslation -= value;
+              eventImpl.remove_BeginDeepCloneTranslation(value);
       } 
     }
 
@@ -391,13 +391,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.BeginDxfIn += value; 
+              eventImpl.add_BeginDxfIn(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.BeginDxfIn -= value;
+              eventImpl.remove_BeginDxfIn(value);
       } 
     }
 
@@ -406,13 +406,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.BeginDxfOut += value; 
+              eventImpl.add_BeginDxfOut(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.BeginDxfOut -= value;
+              eventImpl.remove_BeginDxfOut(value);
       } 
     }
 
@@ -421,13 +421,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.BeginInsert += value; 
+              eventImpl.add_BeginInsert(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.BeginInsert -= value;
+              eventImpl.remove_BeginInsert(value);
       } 
     }
 
@@ -436,13 +436,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.BeginSave += value; 
+              eventImpl.add_BeginSave(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.BeginSave -= value;
+              eventImpl.remove_BeginSave(value);
       } 
     }
 
@@ -451,13 +451,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.BeginWblockBlock += value; 
+              eventImpl.add_BeginWblockBlock(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.BeginWblockBlock -= value;
+              eventImpl.remove_BeginWblockBlock(value);
       } 
     }
 
@@ -466,13 +466,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.BeginWblockEntireDatabase += value; 
+              eventImpl.add_BeginWblockEntireDatabase(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.BeginWblockEntireDatabase -= value;
+              eventImpl.remove_BeginWblockEntireDatabase(value);
       } 
     }
 
@@ -481,13 +481,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add { 
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.BeginWblockObjects += value; 
+              eventImpl.add_BeginWblockObjects(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.BeginWblockObjects -= value;
+              eventImpl.remove_BeginWblockObjects(value);
       } 
     }
 
@@ -496,13 +496,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add { 
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.BeginWblockSelectedObjects += value; 
+              eventImpl.add_BeginWblockSelectedObjects(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.BeginWblockSelectedObjects -= value;
+              eventImpl.remove_BeginWblockSelectedObjects(value);
       } 
     }
 
@@ -527,13 +527,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add { 
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.DatabaseToBeDestroyed += value; 
+              eventImpl.add_DatabaseToBeDestroyed(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.DatabaseToBeDestroyed -= value;
+              eventImpl.remove_DatabaseToBeDestroyed(value);
       } 
     }
 
@@ -542,13 +542,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.DeepCloneAborted += value; 
+              eventImpl.add_DeepCloneAborted(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.DeepCloneAborted -= value;
+              eventImpl.remove_DeepCloneAborted(value);
       } 
     }
 
@@ -557,13 +557,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.DeepCloneEnded += value; 
+              eventImpl.add_DeepCloneEnded(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.DeepCloneEnded -= value;
+              eventImpl.remove_DeepCloneEnded(value);
       } 
     }
 
@@ -576,13 +576,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.Disposed += value; 
+              eventImpl.add_Disposed(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.Disposed -= value;
+              eventImpl.remove_Disposed(value);
       } 
     }
 
@@ -591,13 +591,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.DwgFileOpened += value; 
+              eventImpl.add_DwgFileOpened(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.DwgFileOpened -= value;
+              eventImpl.remove_DwgFileOpened(value);
       } 
     }
 
@@ -606,13 +606,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.DxfInComplete += value; 
+              eventImpl.add_DxfInComplete(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.DxfInComplete -= value;
+              eventImpl.remove_DxfInComplete(value);
       } 
     }
 
@@ -621,13 +621,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add { 
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.DxfOutComplete += value; 
+              eventImpl.add_DxfOutComplete(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.DxfOutComplete -= value;
+              eventImpl.remove_DxfOutComplete(value);
       } 
     }
 
@@ -636,13 +636,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.InitialDwgFileOpenComplete += value; 
+              eventImpl.add_InitialDwgFileOpenComplete(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.InitialDwgFileOpenComplete -= value;
+              eventImpl.remove_InitialDwgFileOpenComplete(value);
       } 
     }
 
@@ -651,13 +651,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.InsertAborted += value; 
+              eventImpl.add_InsertAborted(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.InsertAborted -= value;
+              eventImpl.remove_InsertAborted(value);
       } 
     }
 
@@ -666,13 +666,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add { 
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.InsertEnded += value; 
+              eventImpl.add_InsertEnded(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.InsertEnded -= value;
+              eventImpl.remove_InsertEnded(value);
       } 
     }
 
@@ -681,13 +681,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add { 
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.InsertMappingAvailable += value; 
+              eventImpl.add_InsertMappingAvailable(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.InsertMappingAvailable -= value;
+              eventImpl.remove_InsertMappingAvailable(value);
       } 
     }
 
@@ -696,13 +696,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.ObjectAppended += value; 
+              eventImpl.add_ObjectAppended(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.ObjectAppended -= value;
+              eventImpl.remove_ObjectAppended(value);
       } 
     }
 
@@ -711,13 +711,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.ObjectErased += value; 
+              eventImpl.add_ObjectErased(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.ObjectErased -= value;
+              eventImpl.remove_ObjectErased(value);
       } 
     }
 
@@ -726,13 +726,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add { 
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.ObjectModified += value; 
+              eventImpl.add_ObjectModified(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.ObjectModified -= value;
+              eventImpl.remove_ObjectModified(value);
       } 
     }
 
@@ -741,13 +741,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add { 
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.ObjectOpenedForModify += value; 
+              eventImpl.add_ObjectOpenedForModify(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.ObjectOpenedForModify -= value;
+              eventImpl.remove_ObjectOpenedForModify(value);
       } 
     }
 
@@ -756,13 +756,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add { 
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.ObjectReappended += value; 
+              eventImpl.add_ObjectReappended(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.ObjectReappended -= value;
+              eventImpl.remove_ObjectReappended(value);
       } 
     }
 
@@ -771,13 +771,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add { 
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.ObjectUnappended += value; 
+              eventImpl.add_ObjectUnappended(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.ObjectUnappended -= value;
+              eventImpl.remove_ObjectUnappended(value);
       } 
     }
 
@@ -786,13 +786,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add { 
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.PartialOpenNotice += value; 
+              eventImpl.add_PartialOpenNotice(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.PartialOpenNotice -= value;
+              eventImpl.remove_PartialOpenNotice(value);
       } 
     }
 
@@ -801,13 +801,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.ProxyResurrectionCompleted += value; 
+              eventImpl.add_ProxyResurrectionCompleted(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.ProxyResurrectionCompleted -= value;
+              eventImpl.remove_ProxyResurrectionCompleted(value);
       } 
     }
 
@@ -816,13 +816,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.SaveComplete += value; 
+              eventImpl.add_SaveComplete(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.SaveComplete -= value;
+              eventImpl.remove_SaveComplete(value);
       } 
     }
 
@@ -831,13 +831,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.SystemVariableChanged += value; 
+              eventImpl.add_SystemVariableChanged(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.SystemVariableChanged -= value;
+              eventImpl.remove_SystemVariableChanged(value);
       } 
     }
 
@@ -846,13 +846,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add { 
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.SystemVariableWillChange += value; 
+              eventImpl.add_SystemVariableWillChange(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.SystemVariableWillChange -= value;
+              eventImpl.remove_SystemVariableWillChange(value);
       } 
     }
 
@@ -861,13 +861,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.WblockAborted += value; 
+              eventImpl.add_WblockAborted(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.WblockAborted -= value;
+              eventImpl.remove_WblockAborted(value);
       } 
     }
 
@@ -876,13 +876,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.WblockEnded += value; 
+              eventImpl.add_WblockEnded(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.WblockEnded -= value;
+              eventImpl.remove_WblockEnded(value);
       } 
     }
 
@@ -891,13 +891,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add { 
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.WblockMappingAvailable += value; 
+              eventImpl.add_WblockMappingAvailable(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.WblockMappingAvailable -= value;
+              eventImpl.remove_WblockMappingAvailable(value);
       } 
     }
 
@@ -906,13 +906,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add { 
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.WblockNotice += value; 
+              eventImpl.add_WblockNotice(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.WblockNotice -= value;
+              eventImpl.remove_WblockNotice(value);
       } 
     }
 
@@ -933,13 +933,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add { 
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.XrefAttachEnded += value; 
+              eventImpl.add_XrefAttachEnded(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.XrefAttachEnded -= value;
+              eventImpl.remove_XrefAttachEnded(value);
       } 
     }
 
@@ -952,13 +952,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.XrefBeginAttached += value; 
+              eventImpl.add_XrefBeginAttached(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.XrefBeginAttached -= value;
+              eventImpl.remove_XrefBeginAttached(value);
       } 
     }
 
@@ -967,13 +967,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add { 
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.XrefBeginOtherAttached += value; 
+              eventImpl.add_XrefBeginOtherAttached(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.XrefBeginOtherAttached -= value;
+              eventImpl.remove_XrefBeginOtherAttached(value);
       } 
     }
 
@@ -982,13 +982,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add { 
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.XrefBeginRestore += value; 
+              eventImpl.add_XrefBeginRestore(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.XrefBeginRestore -= value;
+              eventImpl.remove_XrefBeginRestore(value);
       } 
     }
 
@@ -997,13 +997,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.XrefComandeered += value; 
+              eventImpl.add_XrefComandeered(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.XrefComandeered -= value;
+              eventImpl.remove_XrefComandeered(value);
       } 
     }
 
@@ -1012,13 +1012,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.XrefPreXrefLockFile += value; 
+              eventImpl.add_XrefPreXrefLockFile(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.XrefPreXrefLockFile -= value;
+              eventImpl.remove_XrefPreXrefLockFile(value);
       } 
     }
 
@@ -1027,13 +1027,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.XrefRedirected += value; 
+              eventImpl.add_XrefRedirected(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.XrefRedirected -= value;
+              eventImpl.remove_XrefRedirected(value);
       } 
     }
 
@@ -1042,13 +1042,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.XrefRestoreAborted += value; 
+              eventImpl.add_XrefRestoreAborted(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.XrefRestoreAborted -= value;
+              eventImpl.remove_XrefRestoreAborted(value);
       } 
     }
 
@@ -1057,13 +1057,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.XrefRestoreEnded += value; 
+              eventImpl.add_XrefRestoreEnded(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.XrefRestoreEnded -= value;
+              eventImpl.remove_XrefRestoreEnded(value);
       } 
     }
 
@@ -1076,13 +1076,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add { 
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.XrefSubCommandAborted += value; 
+              eventImpl.add_XrefSubCommandAborted(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.XrefSubCommandAborted -= value;
+              eventImpl.remove_XrefSubCommandAborted(value);
       } 
     }
 
@@ -1091,13 +1091,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.XrefSubCommandStart += value; 
+              eventImpl.add_XrefSubCommandStart(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.XrefSubCommandStart -= value;
+              eventImpl.remove_XrefSubCommandStart(value);
       } 
     }
 
@@ -1106,13 +1106,13 @@ namespace Solvania.Renvevel.DatabaseServices
       add {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.XrefSubCommandEnd += value; 
+              eventImpl.add_XrefSubCommandEnd(value); 
       } 
       remove
         {
           var eventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
           if (eventImpl != null)
-              eventImpl.XrefSubCommandEnd -= value;
+              eventImpl.remove_XrefSubCommandEnd(value);
       } 
     }
 

@@ -14,7 +14,7 @@ using Solvania.Renvevel.Internal.DatabaseServices;
 namespace Solvania.Renvevel.DatabaseServices
 {
     [Wrapper("AcDbSymUtilServices")]
-    public sealed class SymbolUtilityServices
+    public sealed partial class SymbolUtilityServices
     {
         /// <summary>
         /// Extensions are tried in the order DXF then DWG, so "C:\\p\\Door.dwg" gives "Door".
