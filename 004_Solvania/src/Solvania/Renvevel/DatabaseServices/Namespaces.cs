@@ -12,8 +12,6 @@ namespace Solvania.Renvevel.Brep { }
 
 namespace Solvania.Renvevel.Publishing { }
 
-namespace Solvania.Renvevel.Interop { }
-
 namespace Solvania.Renvevel.Customization { }
 
 namespace Solvania.Renvevel.Windows { }
