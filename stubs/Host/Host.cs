@@ -1,6 +1,7 @@
 // Stand-in for the host, the CAD program that loads the layer (not here): it starts the layer as the host
 // does, loads each plug-in assembly named on its command line so that the layer's own loader initializes
-// it, says what it loaded, and ends the applications when it exits.
+// it, says what it loaded, and ends the applications when it exits. Its main window (a WinForms form) is made
+// when the layer first asks for it.
 using System;
 using System.Reflection;
 using Solvania.Renvevel.Runtime;
@@ -10,6 +11,8 @@ internal static class Host
     private static int Main(string[] args)
     {
         ExtensionLoader.Initialize();
+        System.Windows.Forms.Form mainWindow = null;
+        Module1.HostMainWindow = () => (mainWindow ?? (mainWindow = new System.Windows.Forms.Form { Text = "Host" })).Handle;
         int failures = 0;
         try
         {

@@ -7,7 +7,6 @@ using System.Windows.Media;
 using System.Windows.Media.Animation;
 using System.Windows;
 using Solvania.Renvevel.Colors;
-using Solvania.Renvevel.Runtime.DotNetEx;
 using DataBindings = Solvania.Renvevel.Windows.Data.DataBindings;
 
 namespace Solvania.Renvevel.ApplicationServices

@@ -5,6 +5,8 @@ namespace Solvania.Renvevel.Windows;
 
 public sealed partial class PaletteAddContextMenuEventArgs : EventArgs
 {
+	private List<MenuItem> m_menuitems;
+
 	private List<int> m_removeMenuItems;
 
 	private int m_nHitFlag;

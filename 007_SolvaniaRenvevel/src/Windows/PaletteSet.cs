@@ -468,7 +468,6 @@ namespace Solvania.Renvevel.Windows
     /// using a grip in a dockable window, set it to false.</para>
     /// </summary>
     /// <value>The value is <c>bool</c> converted to an <c>int</c>.</value>
-  [PermissionSet(SecurityAction.LinkDemand, Name="FullTrust")]
   public virtual bool KeepFocus {
       // The flag is kept as an int, 0 or 1. Any nonzero value reads as true.
       [PermissionSet(SecurityAction.LinkDemand, Name="FullTrust")]
@@ -516,7 +515,6 @@ namespace Solvania.Renvevel.Windows
     /// The DockSides flags are passed as their raw unsigned value to the native call, with no range
     /// check here.
     /// </summary>
-    [PermissionSet(SecurityAction.LinkDemand, Name="FullTrust")]
   public DockSides DockEnabled {
       [PermissionSet(SecurityAction.LinkDemand, Name="FullTrust")]
       set {

@@ -17,7 +17,7 @@ public sealed class PaletteSetMoveEventArgs : EventArgs
 		mnY = y;
 	}
 
-	public int y => mnX;
+	public int y => mnY;
 
-	public int X => mnY;
+	public int X => mnX;
 }
