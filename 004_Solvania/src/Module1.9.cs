@@ -28,6 +28,15 @@ partial class Module1
 		}
 	}
 
+	/// <summary>
+	/// The holders below store a raw object: adgx adds a reference to the new object and releases
+	/// the old one.
+	/// </summary>
+	internal unsafe static void AssignBaseObject(GcBaseObjectPtr* holder, GcRxObject* pObject)
+	{
+		adgx(holder, pObject);
+	}
+
 	internal unsafe static WorldGeometryHolder* AssignWorldGeometry(WorldGeometryHolder* holder, OdMgWorldGeometry* pObject, GcRxObjMod objMod)
 	{
 		// The objMod argument is ignored. Every assignment goes through AssignBaseObject, which

@@ -34,13 +34,8 @@ internal static unsafe class EngineState
         {
             RefCounts.Remove((ulong)p);
             Sizes.Remove((ulong)p);
-            var keys = new List<(ulong, string)>();
-            foreach (var key in Values.Keys)
-                if (key.Item1 == (ulong)p)
-                    keys.Add(key);
-            foreach (var key in keys)
-                Values.Remove(key);
         }
+        Forget(p);
         Marshal.FreeHGlobal((IntPtr)p);
     }
 
@@ -52,11 +47,48 @@ internal static unsafe class EngineState
             bytes = Sizes[(ulong)p];
         void* copy = Allocate((ulong)bytes);
         Buffer.MemoryCopy(p, copy, bytes, bytes);
-        lock (Gate)
-            foreach (var pair in new List<KeyValuePair<(ulong, string), object>>(Values))
-                if (pair.Key.Item1 == (ulong)p)
-                    Values[((ulong)copy, pair.Key.Item2)] = pair.Value;
+        CopyValues(p, copy);
         return copy;
+    }
+
+    /// Drops the values kept for an object, as its destructor does; the memory stays with its owner.
+    internal static void Forget(void* p)
+    {
+        lock (Gate)
+            foreach (var key in KeysOf(p))
+                Values.Remove(key);
+    }
+
+    /// Gives a copy the values kept for the original.
+    internal static void CopyValues(void* from, void* to)
+    {
+        lock (Gate)
+            foreach (var key in KeysOf(from))
+                Values[((ulong)to, key.Item2)] = Values[key];
+    }
+
+    /// Whether two objects keep the same members with equal values.
+    internal static bool SameValues(void* a, void* b)
+    {
+        lock (Gate)
+        {
+            var keys = KeysOf(a);
+            if (keys.Count != KeysOf(b).Count)
+                return false;
+            foreach (var key in keys)
+                if (!Values.TryGetValue(((ulong)b, key.Item2), out object value) || !Equals(Values[key], value))
+                    return false;
+            return true;
+        }
+    }
+
+    private static List<(ulong, string)> KeysOf(void* p)
+    {
+        var keys = new List<(ulong, string)>();
+        foreach (var key in Values.Keys)
+            if (key.Item1 == (ulong)p)
+                keys.Add(key);
+        return keys;
     }
 
     internal static int AddRef(ulong p)

@@ -1,7 +1,4 @@
-// Build file, not a stand-in: the namespaces that 007 and 008 import and that the geometry, dbcore and
-// gi branches fill (Colors, Geometry, DatabaseServices, GraphicsInterface), declared empty until those
-// branches are merged; delete this file at that merge.
-namespace Solvania.Renvevel.Colors { }
-namespace Solvania.Renvevel.Geometry { }
+// Build file, not a stand-in: the namespaces that 007 imports and whose folders are not in the build yet
+// (DatabaseServices, GraphicsInterface), declared empty until they come in; delete this file then.
 namespace Solvania.Renvevel.DatabaseServices { }
 namespace Solvania.Renvevel.GraphicsInterface { }

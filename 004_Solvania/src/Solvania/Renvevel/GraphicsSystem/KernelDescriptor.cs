@@ -16,9 +16,14 @@ namespace Solvania.Renvevel.GraphicsSystem
 
 		public static UniqueString RapidRTRendering3D;
 
-		protected unsafe GcGiKernelDescriptor* GetImpObj()
+		internal unsafe GcGiKernelDescriptor* GetImpObj()
 		{
 			return (GcGiKernelDescriptor*)UnmanagedObject.ToPointer();
+		}
+
+		protected override unsafe void DeleteUnmanagedObject()
+		{
+			Module1.delete(GetImpObj(), (ulong)sizeof(GcGiKernelDescriptor));
 		}
 	}
 }
