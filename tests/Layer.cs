@@ -11,6 +11,8 @@ namespace Security.Tests
         static Layer()
         {
             ExtensionLoader.Initialize();
+            // The host opens a drawing, which becomes the working database.
+            Module1.HostOpenDrawing();
             Module1.HostMainWindow = () => (MainWindow ?? (MainWindow = new System.Windows.Forms.Form { Text = "Host" })).Handle;
         }
 

@@ -32,6 +32,13 @@ internal unsafe partial class Module1
         new[] { "AcDbSymbolTable", "AcDbObject" },
         new[] { "AcDbSymbolTableRecord", "AcDbObject" },
         new[] { "AcDbDictionaryIterator", "AcRxObject" },
+        new[] { "AcDbXrecordIterator", "AcRxObject" },
+        new[] { "AcDbBlockTableRecordIterator", "AcRxObject" },
+        new[] { "AcDbLayerTable", "AcDbSymbolTable" },
+        new[] { "AcDbRegAppTable", "AcDbSymbolTable" },
+        new[] { "AcDbLayerTableRecord", "AcDbSymbolTableRecord" },
+        new[] { "AcDbRegAppTableRecord", "AcDbSymbolTableRecord" },
+        new[] { "AcDbBlockTableRecord", "AcDbSymbolTableRecord" },
     };
 
     private static GcDbHostAppServices* hostServices;

@@ -58,7 +58,7 @@ using System.Runtime.InteropServices;
 [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcDbMlineStyle { private long storage; }
 [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcDbMText { private long storage; }
 [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 344)] internal struct GcDbMTextFragment { private long storage; }
-[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcDbMultiModesGripPE { private long storage; }
+[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal partial struct GcDbMultiModesGripPE { private long storage; }
 [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcDbObject { private long storage; }
 [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcDbObjectContext { private long storage; }
 [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcDbObjectContextManager { private long storage; }
@@ -81,7 +81,7 @@ using System.Runtime.InteropServices;
 [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcDbTableIterator { private long storage; }
 [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcDbTableStyle { private long storage; }
 [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcDbTableTemplate { private long storage; }
-[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcDbTextEditorParagraph { private long storage; }
+[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal partial struct GcDbTextEditorParagraph { private long storage; }
 [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcDbTextStyleTableRecord { private long storage; }
 [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcDbTrace { private long storage; }
 [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcDbTransformOverrule { private long storage; }
@@ -144,7 +144,7 @@ using System.Runtime.InteropServices;
 [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcGiViewport { private long storage; }
 [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcGiViewportDraw { private long storage; }
 [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcGiViewportTraits { private long storage; }
-[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcGiVisualStyle { private long storage; }
+[NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal partial struct GcGiVisualStyle { private long storage; }
 [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcGiWebLightTraitsImpl { private long storage; }
 [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcGiWorldDraw { private long storage; }
 [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcGsColor { private long storage; }

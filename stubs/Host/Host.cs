@@ -11,6 +11,8 @@ internal static class Host
     private static int Main(string[] args)
     {
         ExtensionLoader.Initialize();
+        // The host opens a drawing, which becomes the working database.
+        Module1.HostOpenDrawing();
         System.Windows.Forms.Form mainWindow = null;
         Module1.HostMainWindow = () => (mainWindow ?? (mainWindow = new System.Windows.Forms.Form { Text = "Host" })).Handle;
         int failures = 0;

@@ -59,7 +59,7 @@ public class P : IExtensionApplication
         public void ApplicationThatFailsToInitializeIsNotKept()
         {
             string fileName = Build(Application.Replace("BODY", "throw new System.InvalidOperationException();"));
-            Record.Exception(() => Assembly.LoadFrom(fileName));
+            Xunit.Record.Exception(() => Assembly.LoadFrom(fileName));
             Assert.False(ExtensionLoader.IsLoaded(fileName));
         }
 

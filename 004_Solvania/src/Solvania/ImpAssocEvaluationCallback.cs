@@ -10,11 +10,41 @@ namespace DatabaseServices
 internal sealed class ImpAssocEvaluationCallback : AssocEvaluationCallback
 {
 	/// <summary>
-	/// The constructor body is empty, so the pointer and the autoDelete flag are not stored
-	/// anywhere.
+	/// The base keeps the pointer and the autoDelete flag.
 	/// </summary>
 	public unsafe ImpAssocEvaluationCallback(GcDbAssocEvaluationCallback* unmanagedObjPtr, bool autoDelete)
+		: base(unmanagedObjPtr, autoDelete)
 	{
+	}
+
+	public override void SetActionEvaluationErrorStatus(AssocAction action, Solvania.Renvevel.Runtime.ErrorStatus errorStatus, ObjectId objectId, DBObject obj, System.IntPtr errorInfo)
+	{
+		throw new Solvania.Renvevel.Runtime.Exception(Solvania.Renvevel.Runtime.ErrorStatus.NotImplementedYet);
+	}
+
+	public override bool CancelActionEvaluation()
+	{
+		throw new Solvania.Renvevel.Runtime.Exception(Solvania.Renvevel.Runtime.ErrorStatus.NotImplementedYet);
+	}
+
+	public override void BeginActionEvaluation(AssocAction action)
+	{
+		throw new Solvania.Renvevel.Runtime.Exception(Solvania.Renvevel.Runtime.ErrorStatus.NotImplementedYet);
+	}
+
+	public override void BeginActionEvaluationUsingObject(AssocAction pAction, ObjectId objectId, bool objectIsGoingToBeUsed, bool objectIsGoingToBeModified, DBObject substituteObject)
+	{
+		throw new Solvania.Renvevel.Runtime.Exception(Solvania.Renvevel.Runtime.ErrorStatus.NotImplementedYet);
+	}
+
+	public override void EndActionEvaluation(AssocAction action)
+	{
+		throw new Solvania.Renvevel.Runtime.Exception(Solvania.Renvevel.Runtime.ErrorStatus.NotImplementedYet);
+	}
+
+	public override void EndActionEvaluationUsingObject(AssocAction action, ObjectId objectId, DBObject obj)
+	{
+		throw new Solvania.Renvevel.Runtime.Exception(Solvania.Renvevel.Runtime.ErrorStatus.NotImplementedYet);
 	}
 }
 }

@@ -20,6 +20,11 @@ namespace Solvania.Renvevel.EditorInput
             return (GcDbCamera*)((void*)intPtr);
         }
 
+        protected internal Camera(System.IntPtr unmanagedPointer, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool autoDelete)
+            : base(unmanagedPointer, autoDelete)
+        {
+        }
+
         /// <summary>
         /// The UnitType attributes tell property displays how to format and convert each value.
         /// Unitless means the value is shown without unit conversion.

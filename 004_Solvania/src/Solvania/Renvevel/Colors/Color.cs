@@ -6,7 +6,7 @@ namespace Solvania.Renvevel.Colors
   /// A colour as the native AcCmColor holds it.
   /// </summary>
   [Wrapper("AcCmColor")]
-  public sealed class Color
+  public sealed partial class Color
   {
   }
 }

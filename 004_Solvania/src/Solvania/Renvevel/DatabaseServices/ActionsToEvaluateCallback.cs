@@ -36,6 +36,16 @@ namespace Solvania.Renvevel.DatabaseServices
 
 
         /// <summary>
+        /// Deletes the native callback when this wrapper owns it; the pointer is dropped either way.
+        /// </summary>
+        private unsafe void ReleaseUnmanagedObject()
+        {
+            if (m_bAutoDelete && m_pImpObj != null)
+                Module1.delete(m_pImpObj);
+            m_pImpObj = null;
+        }
+
+        /// <summary>
         /// Native release happens only on an explicit Dispose, never from a finalizer path.
         /// </summary>
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

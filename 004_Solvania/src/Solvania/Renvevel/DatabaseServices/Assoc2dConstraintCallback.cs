@@ -57,6 +57,15 @@ namespace Solvania.Renvevel.DatabaseServices
 		/// here.
 		/// </summary>
 		protected virtual void Dispose([MarshalAs(UnmanagedType.I1)] bool disposing) { if (disposing) amhu(); }
+		/// <summary>
+		/// Deletes the native callback when this wrapper owns it; the pointer is dropped either way.
+		/// </summary>
+		private unsafe void amhu()
+		{
+			if (m_bAutoDelete && m_pImpObj != null)
+				Module1.delete(m_pImpObj);
+			m_pImpObj = null;
+		}
 		public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
 	}
 }

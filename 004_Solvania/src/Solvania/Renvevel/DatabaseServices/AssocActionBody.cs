@@ -24,7 +24,7 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             // The handle is read once into a local so that the cast and the read see the same
             // value.
-            nint intPtr = UnmanagedObject;
+            System.IntPtr intPtr = UnmanagedObject;
             return (GcDbAssocActionBody*)intPtr.ToPointer();
         }
 
@@ -287,6 +287,16 @@ namespace Solvania.Renvevel.DatabaseServices
             return SetValueParam(paramName, param, silentMode, 0);
         }
 
+        public ValueParam GetValueParam(string paramName, int valueIndex)
+        {
+            throw new Exception(ErrorStatus.NotImplementedYet);
+        }
+
+        public string SetValueParam(string paramName, ValueParam param, [MarshalAs(UnmanagedType.U1)] bool silentMode, int valueIndex)
+        {
+            throw new Exception(ErrorStatus.NotImplementedYet);
+        }
+
         /// <summary>
         /// A plain holder for a value, its expression and its evaluator id. Nothing is validated
         /// and nulls are kept as given. Because it is a struct, setting a property on a copy leaves
@@ -345,6 +355,11 @@ namespace Solvania.Renvevel.DatabaseServices
     {
         public ImpAssocActionBody(nint unmanagedObjPtr, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(unmanagedObjPtr, autoDelete)
         {
+        }
+
+        public override void EvaluateOverride()
+        {
+            throw new Exception(ErrorStatus.NotImplementedYet);
         }
     }
 }

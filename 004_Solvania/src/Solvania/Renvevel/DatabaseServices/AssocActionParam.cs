@@ -14,6 +14,11 @@ namespace Solvania.Renvevel.DatabaseServices
     [TypeDescriptionProvider(typeof(Solvania.Renvevel.ComponentModel.TypeDescriptionProvider<AssocActionParam>))]
     public class AssocActionParam : DBObject
     {
+        protected internal AssocActionParam(System.IntPtr unmanagedObjPtr, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
+            : base(unmanagedObjPtr, autoDelete)
+        {
+        }
+
         /// <summary>
         ///Function to get the action param name
         /// </summary>

@@ -19,7 +19,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// </summary>
         internal unsafe GcDbAssocArrayPathParameters* GetImpObj()
         {
-            nint intPtr = UnmanagedObject;
+            IntPtr intPtr = UnmanagedObject;
             return (GcDbAssocArrayPathParameters*)intPtr.ToPointer();
         }
 

@@ -22,7 +22,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// </summary>
         internal unsafe GcDbAssocArrayPolarParameters* GetImpObj()
         {
-            nint intPtr = UnmanagedObject;
+            System.IntPtr intPtr = UnmanagedObject;
             return (GcDbAssocArrayPolarParameters*)intPtr.ToPointer();
         }
 

@@ -19,7 +19,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// </summary>
         internal unsafe GcDbAssocArrayRectangularParameters* GetImpObj()
         {
-            nint intPtr = UnmanagedObject;
+            IntPtr intPtr = UnmanagedObject;
             return (GcDbAssocArrayRectangularParameters*)intPtr.ToPointer();
         }
 

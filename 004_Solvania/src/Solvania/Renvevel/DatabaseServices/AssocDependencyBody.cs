@@ -182,6 +182,11 @@ namespace Solvania.Renvevel.DatabaseServices
         {
         }
 
+        public override void EvaluateOverride()
+        {
+            throw new Runtime.Exception(ErrorStatus.NotImplementedYet);
+        }
+
 
     }
 }

@@ -18,6 +18,16 @@ namespace Solvania.Renvevel.DatabaseServices
 	[Wrapper("AcDbAssocDimDependencyBody")]
 	public class AssocDimDependencyBody : AssocDimDependencyBodyBase
 	{
+		protected internal AssocDimDependencyBody(IntPtr unmanagedObjPtr, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
+			: base(unmanagedObjPtr, autoDelete)
+		{
+		}
+
+		public override void EvaluateOverride()
+		{
+			throw new Exception(ErrorStatus.NotImplementedYet);
+		}
+
 		public override string EntityTextOverride
 		{
 			get

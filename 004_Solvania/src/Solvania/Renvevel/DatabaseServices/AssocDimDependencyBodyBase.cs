@@ -19,6 +19,11 @@ namespace Solvania.Renvevel.DatabaseServices
 	{
 		private bool mbImpObjIsRCW;
 
+		protected internal AssocDimDependencyBodyBase(IntPtr unmanagedObjPtr, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
+			: base(unmanagedObjPtr, autoDelete)
+		{
+		}
+
 		/// <summary>
 		///  Obtained whether the attachment has been changed.
 		///  

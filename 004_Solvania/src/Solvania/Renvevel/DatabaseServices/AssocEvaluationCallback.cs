@@ -82,6 +82,18 @@ namespace Solvania.Renvevel.DatabaseServices
             throw new Solvania.Renvevel.Runtime.Exception(Solvania.Renvevel.Runtime.ErrorStatus.NotImplementedYet);
         }
         /// <summary>
+        /// Deletes the native callback when this wrapper owns it; the pointer is dropped either way.
+        /// </summary>
+        private void DisposeManaged()
+        {
+            if (m_bAutoDelete && m_pImpObj != null)
+                Module1.delete(m_pImpObj);
+            m_pImpObj = null;
+        }
+
+        private void FinalizeNative() => DisposeManaged();
+
+        /// <summary>
         /// The true path runs DisposeManaged and the false path runs FinalizeNative; these are two
         /// separate paths, so finalizer-time cleanup never goes through DisposeManaged.
         /// </summary>

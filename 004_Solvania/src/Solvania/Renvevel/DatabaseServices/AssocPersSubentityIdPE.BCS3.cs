@@ -19,5 +19,10 @@ namespace Solvania.Renvevel.DatabaseServices
 		}
 
 		private bool mbImpObjIsRCW;
+
+		protected internal AssocPersSubentityIdPE(IntPtr unmanagedObjPtr, bool autoDelete)
+			: base(unmanagedObjPtr, autoDelete)
+		{
+		}
 	}
 }

@@ -55,6 +55,15 @@ namespace Solvania.Renvevel.DatabaseServices
         /// touches no native state.
         /// </summary>
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) { if (disposing) DisposeImpObj(); }
+        /// <summary>
+        /// Deletes the native callback when this wrapper owns it; the pointer is dropped either way.
+        /// </summary>
+        private unsafe void DisposeImpObj()
+        {
+            if (m_bautoDelete && m_pImpObj != null)
+                Module1.delete(m_pImpObj);
+            m_pImpObj = null;
+        }
         public void Dispose()
         {
             Dispose(true);

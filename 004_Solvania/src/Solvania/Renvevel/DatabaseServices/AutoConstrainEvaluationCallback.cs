@@ -70,6 +70,15 @@ namespace Solvania.Renvevel.DatabaseServices
 		/// The native cleanup runs only when Dispose is called explicitly.
 		/// </summary>
 		protected virtual void Dispose([MarshalAs(UnmanagedType.I1)] bool disposing) { if (disposing) amja(); }
+		/// <summary>
+		/// Deletes the native callback when this wrapper owns it; the pointer is dropped either way.
+		/// </summary>
+		private unsafe void amja()
+		{
+			if (m_bAutoDelete && m_pImpObj != null)
+				Module1.delete(m_pImpObj);
+			m_pImpObj = null;
+		}
 		public void Dispose() { Dispose(true); GC.SuppressFinalize(this); }
 	}
 }

@@ -29,6 +29,7 @@ namespace Solvania.Renvevel.DatabaseServices
 		/// hence the suppressed warning.
 		/// </summary>
 		AttributeCollection mpAttColl;
+		DynamicBlockReferencePropertyCollection mpDynColl;
 #pragma warning restore CA2213 // Disposable fields should be disposed
 		internal unsafe GcDbBlockReference* GetImpObj()
 		{
@@ -76,6 +77,17 @@ namespace Solvania.Renvevel.DatabaseServices
 		{
 			var matrix3d = Matrix3d.Identity;
 			return GeometryExtentsBestFit(matrix3d);
+		}
+
+		/// <summary>
+		/// The extents of the reference's geometry in the frame the matrix gives.
+		/// </summary>
+		public unsafe Extents3d GeometryExtentsBestFit(Matrix3d parentXform)
+		{
+			Extents3d extents = default(Extents3d);
+			extents.init();
+			Interop.Check(Module1.DbBlockReferenceGeomExtentsBestFit(GetImpObj(), &extents, &parentXform));
+			return extents;
 		}
 
 		/// <summary>

@@ -337,6 +337,11 @@ namespace Solvania.Renvevel.DatabaseServices
         public Cell this[int row, int column] => new Cell(m_table, row, column);
 
         /// <summary>
+        /// True when the range spans one row and one column.
+        /// </summary>
+        internal bool IsSingleCell => mnTopRow == mnBottomRow && mnLeftColumn == mnRightColumn;
+
+        /// <summary>
         /// Setting the parent casts the value to Table, so a non-Table value throws
         /// InvalidCastException.
         /// </summary>

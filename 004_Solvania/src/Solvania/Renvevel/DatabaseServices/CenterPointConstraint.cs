@@ -6,7 +6,6 @@ using Solvania.Renvevel;
 using Solvania.Renvevel.Runtime;
 using Solvania.Renvevel.Colors;
 using Solvania.Renvevel.Geometry;
-using Solvania.Renvevel.Interop.Gc;
 
 namespace Solvania.Renvevel.DatabaseServices
 {

@@ -100,6 +100,11 @@ namespace Solvania.Renvevel.DatabaseServices
 		#endregion
 
 		/// <summary>
+		/// Gets the number of columns of the table, as the engine reports it now
+		/// </summary>
+		public unsafe int Count => NativeMethods.GcDbTable_numColumns(m_table.GetImpObj());
+
+		/// <summary>
 		/// Gets a Column object for a given index
 		/// </summary>
 		public Solvania.Renvevel.DatabaseServices.Column this[int i]

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 using Solvania.Renvevel;
 using Solvania.Renvevel.Colors;
-using Solvania.Renvevel.Interop.Gc;
 using Solvania.Renvevel.Runtime;
 
 namespace Solvania.Renvevel.DatabaseServices

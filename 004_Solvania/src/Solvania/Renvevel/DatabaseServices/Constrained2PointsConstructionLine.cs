@@ -12,5 +12,10 @@ namespace Solvania.Renvevel.DatabaseServices
 		{
 			return (GcConstrained2PointsConstructionLine*)this.UnmanagedObject.ToPointer();
 		}
+
+		protected internal Constrained2PointsConstructionLine(System.IntPtr unmanagedObjPtr, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool autoDelete)
+			: base(unmanagedObjPtr, autoDelete)
+		{
+		}
 	}
 }

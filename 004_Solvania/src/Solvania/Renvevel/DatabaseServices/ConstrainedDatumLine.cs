@@ -12,5 +12,10 @@ namespace Solvania.Renvevel.DatabaseServices
 		{
 			return (GcConstrainedDatumLine*)this.UnmanagedObject.ToPointer();
 		}
+
+		protected internal ConstrainedDatumLine(System.IntPtr unmanagedObjPtr, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool autoDelete)
+			: base(unmanagedObjPtr, autoDelete)
+		{
+		}
 	}
 }

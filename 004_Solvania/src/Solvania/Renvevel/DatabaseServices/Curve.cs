@@ -33,6 +33,28 @@ namespace Solvania.Renvevel.DatabaseServices
 		/// Uses the global tolerance at the moment of the call.
 		/// </summary>
 		public Curve3d GetGeCurve() { var toleranceGlobal0 = Tolerance.Global; return GetGeCurve(toleranceGlobal0); }
+		/// <summary>
+		/// A new geometry curve of the engine's, owned by the wrapper returned.
+		/// </summary>
+		public unsafe Curve3d GetGeCurve(Tolerance tolerance)
+		{
+			void* geCurve;
+			Interop.Check(Module1.DbCurveGetGeCurve(GetImpObj(), tolerance, &geCurve));
+			return (Curve3d)Entity3d.Create(new IntPtr(geCurve), true);
+		}
+		/// <summary>
+		/// Parameters are set only on curves that allow it (Ellipse); here the setter refuses.
+		/// </summary>
+		public virtual unsafe double StartParam
+		{
+			get { double value; Interop.Check(Module1.DbCurveStartParam(GetImpObj(), &value)); return value; }
+			set => throw new Solvania.Renvevel.Runtime.Exception(ErrorStatus.NotApplicable);
+		}
+		public virtual unsafe double EndParam
+		{
+			get { double value; Interop.Check(Module1.DbCurveEndParam(GetImpObj(), &value)); return value; }
+			set => throw new Solvania.Renvevel.Runtime.Exception(ErrorStatus.NotApplicable);
+		}
 	}
 	internal sealed class ImpCurve : Curve
 	{

@@ -17,6 +17,20 @@ namespace Solvania.Renvevel.DatabaseServices
         {
         }
 
+        [Category("Text")]
+        public unsafe TextHorizontalMode HorizontalMode
+        {
+            get => Module1.DbTextHorizontalMode(GetImpObj());
+            set => Module1.DbTextSetHorizontalMode(GetImpObj(), value);
+        }
+
+        [Category("Text")]
+        public unsafe TextVerticalMode VerticalMode
+        {
+            get => Module1.DbTextVerticalMode(GetImpObj());
+            set => Module1.DbTextSetVerticalMode(GetImpObj(), value);
+        }
+
         /// <summary>
         /// Both members always throw NotImplementedYet.
         /// </summary>

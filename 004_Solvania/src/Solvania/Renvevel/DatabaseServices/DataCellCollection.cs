@@ -22,6 +22,51 @@ namespace Solvania.Renvevel.DatabaseServices
         {
         }
 
+        /// <summary>
+        /// The native array is the wrapper's own when autoDelete is set; the engine frees it.
+        /// </summary>
+        protected override unsafe void DeleteUnmanagedObject()
+        {
+            NativeMethods.GcDbDataCellArray_Delete(GetImpObj());
+        }
+
+        public unsafe int Count => NativeMethods.GcDbDataCellArray_length(GetImpObj());
+
+        /// <summary>
+        /// Each read wraps the array's cell anew; the array keeps owning it.
+        /// </summary>
+        public unsafe DataCell this[int index]
+        {
+            get
+            {
+                if (index < 0 || index >= Count)
+                    throw new ArgumentOutOfRangeException("index");
+                return new DataCell(new IntPtr(NativeMethods.GcDbDataCellArray_at(GetImpObj(), index)), false);
+            }
+            set
+            {
+                if (index < 0 || index >= Count)
+                    throw new ArgumentOutOfRangeException("index");
+                NativeMethods.GcDbDataCellArray_setAt(GetImpObj(), index, value.GetImpObj());
+            }
+        }
+
+        public unsafe int Add(DataCell value) => NativeMethods.GcDbDataCellArray_append(GetImpObj(), value.GetImpObj());
+
+        public unsafe int IndexOf(DataCell value) => NativeMethods.GcDbDataCellArray_find(GetImpObj(), value.GetImpObj());
+
+        public unsafe void Insert(int index, DataCell value) => NativeMethods.GcDbDataCellArray_insertAt(GetImpObj(), index, value.GetImpObj());
+
+        public unsafe void Remove(DataCell value) => NativeMethods.GcDbDataCellArray_remove(GetImpObj(), value.GetImpObj());
+
+        public unsafe void RemoveAt(int index) => NativeMethods.GcDbDataCellArray_removeAt(GetImpObj(), index);
+
+        public unsafe void Clear() => NativeMethods.GcDbDataCellArray_removeAll(GetImpObj());
+
+        public IEnumerator GetEnumerator() => new DataCellCollectionEnumerator(this);
+
+        internal void ICollectionCopyTo(DataCell[] array, int index) => ((ICollection)this).CopyTo(array, index);
+
         public bool Contains(DataCell value)
         {
             return IndexOf(value) != -1;

@@ -44,6 +44,11 @@ namespace Solvania.Renvevel.DatabaseServices
             return (GcDbHomeView *)UnmanagedObject.ToPointer();
         }
 
+        protected override unsafe void DeleteUnmanagedObject()
+        {
+            Module1.DbDeleteHomeView(GetImpObj());
+        }
+
         /// <summary>
         /// Both operators return false for any inputs, so a == b and a != b are false together.
         /// </summary>

@@ -59,5 +59,32 @@ namespace Solvania.Renvevel.DatabaseServices
 		{
 			return this.Post(dimId, true);
 		}
+
+		public unsafe void AddToDimensionReactor(bool isAdd)
+		{
+			Interop.Check(Module1.DimAssocAddToDimensionReactor(GetImpObj(), isAdd));
+		}
+
+		public unsafe void RemoveAssociativity(bool force)
+		{
+			Interop.Check(Module1.DimAssocRemoveAssociativity(GetImpObj(), force));
+		}
+
+		public unsafe void RemovePointRef(bool force)
+		{
+			Interop.Check(Module1.DimAssocRemovePointRef(GetImpObj(), force));
+		}
+
+		public unsafe void UpdateDimension(bool update, bool skipReactors)
+		{
+			Interop.Check(Module1.DimAssocUpdateDimension(GetImpObj(), update, skipReactors));
+		}
+
+		public unsafe ObjectId Post(ObjectId dimId, bool isActive)
+		{
+			GcDbObjectId id;
+			Interop.Check(Module1.DimAssocPost(GetImpObj(), dimId, isActive, &id));
+			return new ObjectId(&id);
+		}
 	}
 }

@@ -19,6 +19,9 @@ namespace Solvania.Renvevel.DatabaseServices
         protected internal DimStyleTableRecord(IntPtr obj, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(obj, autoDelete) { }
 
 
+        [UnitType(UnitType.Unitless)]
+        public unsafe double Dimcen => Module1.DbDimStyleGetDouble(GetImpObj(), "dimcen");
+
         /// <summary>
         /// Read-only; asks the native style whether it was changed in a way that needs dimensions
         /// recomputed.

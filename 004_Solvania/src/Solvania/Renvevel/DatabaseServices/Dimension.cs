@@ -17,6 +17,24 @@ namespace Solvania.Renvevel.DatabaseServices
         protected internal Dimension(IntPtr unmanagedObjPtr, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(unmanagedObjPtr, autoDelete) { }
 
         /// <summary>
+        /// The dimension's own values of the dimension variables, read from and written to the native
+        /// dimension on every access.
+        /// </summary>
+        public unsafe string Dimapost { get => Module1.DbDimensionGetString(GetImpObj(), "dimapost"); set => Module1.DbDimensionSetString(GetImpObj(), "dimapost", value); }
+        public unsafe string Dimpost { get => Module1.DbDimensionGetString(GetImpObj(), "dimpost"); set => Module1.DbDimensionSetString(GetImpObj(), "dimpost", value); }
+        public unsafe int Dimaltz { get => Module1.DbDimensionGetInt(GetImpObj(), "dimaltz"); set => Module1.DbDimensionSetInt(GetImpObj(), "dimaltz", value); }
+        public unsafe int Dimalttz { get => Module1.DbDimensionGetInt(GetImpObj(), "dimalttz"); set => Module1.DbDimensionSetInt(GetImpObj(), "dimalttz", value); }
+        public unsafe int Dimazin { get => Module1.DbDimensionGetInt(GetImpObj(), "dimazin"); set => Module1.DbDimensionSetInt(GetImpObj(), "dimazin", value); }
+        public unsafe int Dimtzin { get => Module1.DbDimensionGetInt(GetImpObj(), "dimtzin"); set => Module1.DbDimensionSetInt(GetImpObj(), "dimtzin", value); }
+        public unsafe int Dimzin { get => Module1.DbDimensionGetInt(GetImpObj(), "dimzin"); set => Module1.DbDimensionSetInt(GetImpObj(), "dimzin", value); }
+        public unsafe double Dimcen { get => Module1.DbDimensionGetDouble(GetImpObj(), "dimcen"); set => Module1.DbDimensionSetDouble(GetImpObj(), "dimcen", value); }
+
+        /// <summary>
+        /// A new style record, not in any database, holding the values the dimension draws with.
+        /// </summary>
+        public unsafe DimStyleTableRecord GetDimstyleData() => new DimStyleTableRecord(new IntPtr(Module1.DbDimensionGetDimstyleData(GetImpObj())), true);
+
+        /// <summary>
         /// Always non-negative because the stored value is passed through Math.Abs.
         /// </summary>
         [UnitType(UnitType.Unitless)]
@@ -365,6 +383,22 @@ namespace Solvania.Renvevel.DatabaseServices
                 return previousValue | 4;
             else
                 return previousValue & -5;
+        }
+
+        /// <summary>
+        /// Sets the feet flag and keeps the inches one, giving the code of the pair: 0 both suppressed,
+        /// 1 neither, 2 inches only, 3 feet only.
+        /// </summary>
+        static int WriteSuppressZeroFeet(int previousValue, [MarshalAs(UnmanagedType.U1)] bool newValue) =>
+            WriteSuppressZeroFeetAndInches(previousValue, newValue, ReadSuppressZeroInches(previousValue));
+
+        static int WriteSuppressZeroInches(int previousValue, [MarshalAs(UnmanagedType.U1)] bool newValue) =>
+            WriteSuppressZeroFeetAndInches(previousValue, ReadSuppressZeroFeet(previousValue), newValue);
+
+        static int WriteSuppressZeroFeetAndInches(int previousValue, bool feet, bool inches)
+        {
+            int code = feet ? (inches ? 0 : 3) : (inches ? 2 : 1);
+            return (previousValue & -4) | code;
         }
 
         /// <summary>

@@ -76,5 +76,7 @@ namespace Solvania.Renvevel.DatabaseServices
 		}
 
 		private int mIndex;
+
+		private DynamicBlockReferencePropertyCollection mpArray;
 	}
 }

@@ -24,16 +24,40 @@ namespace Solvania.Renvevel.DatabaseServices
             }
         }
 
+        private BlockReference mpRef;
+
+        /// <summary>
+        /// The native array of properties goes with the collection.
+        /// </summary>
+        protected override unsafe void DeleteUnmanagedObject()
+        {
+            Module1.GeArrayDelete(GetImpObj());
+        }
+
+        public unsafe int Count => Module1.GeArrayLength(GetImpObj());
+
+        void System.Collections.ICollection.CopyTo(System.Array array, int index)
+        {
+            for (int i = 0; i < Count; i++)
+            {
+                array.SetValue(new DynamicBlockReferenceProperty(this, i), index + i);
+            }
+        }
+
+        object System.Collections.ICollection.SyncRoot => get_SyncRoot();
+
+        bool System.Collections.ICollection.IsSynchronized => get_IsSynchronized();
+
         public void CopyTo(DynamicBlockReferenceProperty[] array, int index)
         {
             ((System.Collections.ICollection)this).CopyTo((System.Array)array, index);
         }
 
-        internal unsafe NativeDynBlockReferencePropertyArray* GetImpObj()
+        internal unsafe NativeBlock016* GetImpObj()
         {
             // KeepAlive holds the wrapper reachable until the pointer has been read, so its
             // finalizer cannot run in between.
-            NativeDynBlockReferencePropertyArray* impObj = (NativeDynBlockReferencePropertyArray*)UnmanagedObject.ToPointer();
+            NativeBlock016* impObj = (NativeBlock016*)UnmanagedObject.ToPointer();
             System.GC.KeepAlive(this);
             return impObj;
         }

@@ -48,5 +48,7 @@ namespace Solvania.Renvevel.DatabaseServices
 		}
 
 		private int m_i;
+
+		private DynamicBlockReferencePropertyCollection m_col;
 	}
 }

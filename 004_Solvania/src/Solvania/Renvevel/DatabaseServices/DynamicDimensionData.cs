@@ -14,6 +14,11 @@ namespace Solvania.Renvevel.DatabaseServices
 		{
 		}
 
+		protected override unsafe void DeleteUnmanagedObject()
+		{
+			Module1.delete(GetImpObj());
+		}
+
 		internal unsafe GcDbDimData* GetImpObj()
 		{
 			return (GcDbDimData*)((void*)base.UnmanagedObject);

@@ -20,6 +20,23 @@ namespace Solvania.Renvevel.DatabaseServices
       return (NativeBlock015*)this.UnmanagedObject.ToPointer();
     }
 
+    /// <summary>
+    /// The native array of dimension data is deleted with the collection; the data it points at are
+    /// not.
+    /// </summary>
+    protected override unsafe void DeleteUnmanagedObject()
+    {
+      Module1.GeArrayDelete(GetImpObj());
+    }
+
+    public unsafe int Count => Module1.GeArrayLength(GetImpObj());
+
+    /// <summary>
+    /// A wrapper over the native data at index that does not own it.
+    /// </summary>
+    public unsafe DynamicDimensionData this[int index] =>
+      new DynamicDimensionData(new IntPtr(*(GcDbDimData**)Module1.GeArrayAt(GetImpObj(), index, sizeof(GcDbDimData*))), false);
+
     public void CopyTo(DynamicDimensionData[] array, int index)
     {
       ((System.Collections.ICollection) this).CopyTo((Array) array, index);

@@ -20,7 +20,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// </summary>
         internal unsafe GcDbEdgeRef* GetImpObj()
         {
-            nint intPtr = UnmanagedObject;
+            IntPtr intPtr = UnmanagedObject;
             return (GcDbEdgeRef*)intPtr.ToPointer();
         }
 

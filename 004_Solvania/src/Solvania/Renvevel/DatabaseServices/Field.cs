@@ -60,4 +60,39 @@ public partial class Field : DBObject
 		// Passes the zero value of FieldCodeFlags, so no flag bits are set.
 		SetFieldCodeWithChildren(default(FieldCodeFlags), fieldCode);
 	}
+
+	/// <summary>
+	/// The field's code as the engine gives it for the flags.
+	/// </summary>
+	public unsafe string GetFieldCode(FieldCodeFlags flags)
+	{
+		return NativeMethods.GcDbField_getFieldCode(GetImpObj(), (int)flags);
+	}
+
+	/// <summary>
+	/// The child fields, each wrapped anew; the field keeps owning them.
+	/// </summary>
+	public unsafe Field[] GetChildren()
+	{
+		Field[] children = new Field[NativeMethods.GcDbField_childCount(GetImpObj())];
+		for (int i = 0; i < children.Length; i++)
+			children[i] = new Field(new IntPtr(NativeMethods.GcDbField_getChild(GetImpObj(), i)), false);
+		return children;
+	}
+
+	public unsafe void SetData(string key, object data, bool sendNotification)
+	{
+		Interop.Check(NativeMethods.GcDbField_setData(GetImpObj(), key, data, sendNotification));
+	}
+
+	/// <summary>
+	/// Sets the code and the child fields that its field references stand for.
+	/// </summary>
+	public unsafe void SetFieldCodeWithChildren(string fieldCode, FieldCodeFlags flags, Field[] children)
+	{
+		ulong[] pointers = new ulong[children == null ? 0 : children.Length];
+		for (int i = 0; i < pointers.Length; i++)
+			pointers[i] = (ulong)children[i].UnmanagedObject.ToInt64();
+		Interop.Check(NativeMethods.GcDbField_setFieldCode(GetImpObj(), fieldCode, (int)flags, pointers));
+	}
 }

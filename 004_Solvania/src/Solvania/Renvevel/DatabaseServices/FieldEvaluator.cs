@@ -16,6 +16,11 @@ internal abstract class FieldEvaluator : RXObject
 		return (GcFdFieldEvaluator*)UnmanagedObject.ToPointer();
 	}
 
+	internal FieldEvaluator(nint unmanagedPointer, bool autoDelete)
+		: base(unmanagedPointer, autoDelete)
+	{
+	}
+
 	public abstract string EvaluatorId(Field pField);
 
 	public abstract string EvaluatorId();

@@ -15,6 +15,11 @@ namespace Solvania.Renvevel.DatabaseServices
   /// </summary>
   internal class FieldEvaluatorLoaderImp : FieldEvaluatorLoader
   {
+    internal FieldEvaluatorLoaderImp(nint unmanagedPointer, bool autoDelete)
+      : base(unmanagedPointer, autoDelete)
+    {
+    }
+
     public override FieldEvaluator GetEvaluator(string pszEvalId)
     {
       return (FieldEvaluator) null;

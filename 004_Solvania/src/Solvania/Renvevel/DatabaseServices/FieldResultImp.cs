@@ -15,5 +15,20 @@ namespace Solvania.Renvevel.DatabaseServices
     {
       return (GcFdFieldResult*) this.UnmanagedObject.ToPointer();
     }
+
+    internal FieldResultImp(nint unmanagedPointer, bool autoDelete)
+      : base(unmanagedPointer, autoDelete)
+    {
+    }
+
+    public override unsafe void SetFieldValue(object pValue)
+    {
+      NativeMethods.GcFdFieldResult_setFieldValue(this.GetImpObj(), pValue);
+    }
+
+    public override unsafe void setEvaluationStatus(FieldEvaluationStatus errorStatus, int errorCode, string errorMessage)
+    {
+      NativeMethods.GcFdFieldResult_setEvaluationStatus(this.GetImpObj(), (int)errorStatus, errorCode, errorMessage);
+    }
   }
 }

@@ -29,6 +29,34 @@ namespace Solvania.Renvevel.DatabaseServices
              : base(unmanagedObjPtr, autoDelete)
         {
         }
+
+        public BlendOptions()
+             : this(new IntPtr(Module1.ConstructBlendOptions((GcDbBlendOptions*)Module1.@new(8))), true)
+        {
+        }
+
+        /// <summary>
+        /// Copies the native options, so the new object and the given one change independently.
+        /// </summary>
+        public BlendOptions(BlendOptions value)
+             : this(new IntPtr(Module1.CopyBlendOptions((GcDbBlendOptions*)Module1.@new(8), value.GetImpObj())), true)
+        {
+        }
+
+        public object Clone()
+        {
+            return new BlendOptions(this);
+        }
+
+        protected override void DeleteUnmanagedObject()
+        {
+            GcDbBlendOptions* pThis = GetImpObj();
+            if (pThis != null)
+            {
+                Module1.DestroyBlendOptions(pThis);
+                Module1.delete(pThis, 8);
+            }
+        }
         #endregion
 
 
@@ -101,7 +129,7 @@ namespace Solvania.Renvevel.DatabaseServices
     /// This is a typed list of BulgeVertex. OnValidate rejects any other type on add, insert and
     /// set, including sets through the untyped IList indexer.
     /// </summary>
-    public class BulgeVertexCollection : System.Collections.CollectionBase
+    public class BulgeVertexCollection : System.Collections.CollectionBase, System.Collections.IList
     {
         public BulgeVertexCollection()
         {

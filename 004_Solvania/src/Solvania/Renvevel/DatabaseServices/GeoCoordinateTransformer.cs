@@ -26,4 +26,12 @@ public class GeoCoordinateTransformer : DisposableWrapper
         : base(unmanagedPointer, autoDelete)
     {
     }
+
+    protected override void DeleteUnmanagedObject()
+    {
+        unsafe
+        {
+            Module1.delete(GetImpObj());
+        }
+    }
 }

@@ -19,7 +19,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// </summary>
         internal unsafe GcDbGeomRef* GetImpObj()
         {
-            nint intPtr = UnmanagedObject;
+            IntPtr intPtr = UnmanagedObject;
             return (GcDbGeomRef*)intPtr.ToPointer();
         }
 

@@ -23,6 +23,11 @@ namespace Solvania.Renvevel.DatabaseServices
             : base(unmanagedPointer, autoDelete)
         {
         }
+
+        protected override unsafe void DeleteUnmanagedObject()
+        {
+            Module1.delete(GetImpObj());
+        }
     }
 }
 

@@ -24,6 +24,11 @@ namespace Solvania.Renvevel.DatabaseServices
              : base(unmanagedPointer, autoDelete)
         {
         }
+
+        protected override unsafe void DeleteUnmanagedObject()
+        {
+            Module1.delete(GetImpObj());
+        }
         #endregion
 
     }

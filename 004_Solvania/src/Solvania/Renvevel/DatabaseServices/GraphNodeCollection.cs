@@ -25,10 +25,12 @@ public sealed class ObjectIdGraphNode : GraphNode
     public ObjectId Id => default(ObjectId);
 
     public ObjectIdGraphNode(ObjectId id)
+        : base(IntPtr.Zero, false)
     {
     }
 
     internal ObjectIdGraphNode(IntPtr unmanagedObjPtr, bool autoDelete)
+        : base(unmanagedObjPtr, autoDelete)
     {
     }
 
@@ -44,6 +46,8 @@ public sealed class ObjectIdGraphNode : GraphNode
 internal partial class GraphNodeEnumerator : IEnumerator
 {
     private int m_i;
+
+    private GraphNodeCollection m_col;
 
     public virtual object Current
     {

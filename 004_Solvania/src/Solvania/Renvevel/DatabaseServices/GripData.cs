@@ -17,6 +17,12 @@ namespace Solvania.Renvevel.DatabaseServices
   {
     internal unsafe NativeGripData* GetImpRaw() => (NativeGripData*) this.UnmanagedObject.ToPointer();
 
+    protected override unsafe void DeleteUnmanagedObject()
+    {
+      if (this.GetImpRaw() != null)
+        Module1.delete((void*) this.GetImpRaw(), 8UL);
+    }
+
     /// <summary>
     /// True when the runtime type redeclares the named method. GetMethod returns null for an
     /// unknown name, and the DeclaringType access then throws, so the name must match an existing

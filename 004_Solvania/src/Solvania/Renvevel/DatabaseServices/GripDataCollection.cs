@@ -20,6 +20,36 @@ namespace Solvania.Renvevel.DatabaseServices
     /// </summary>
     private bool m_readOnly;
 
+    private readonly List<GripData> m_items = new List<GripData>();
+
+    public int Count => this.m_items.Count;
+
+    public GripData this[int index] => this.m_items[index];
+
+    public void Add(GripData item)
+    {
+      this.ThrowIfReadOnly();
+      this.m_items.Add(item);
+    }
+
+    public void Clear()
+    {
+      this.ThrowIfReadOnly();
+      this.m_items.Clear();
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public bool Contains(GripData item) => this.m_items.Contains(item);
+
+    public void CopyTo(GripData[] array, int arrayIndex) => this.m_items.CopyTo(array, arrayIndex);
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public bool Remove(GripData item)
+    {
+      this.ThrowIfReadOnly();
+      return this.m_items.Remove(item);
+    }
+
     private void ThrowIfReadOnly()
     {
       if (this.m_readOnly)

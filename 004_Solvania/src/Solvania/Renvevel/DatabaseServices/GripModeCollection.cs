@@ -90,5 +90,45 @@ public sealed partial class GripModeCollection : DisposableWrapper, ICollection<
     /// </summary>
     public GripMode this[int i] => m_newItems[i];
 
+    public GripModeCollection()
+    {
+        m_newItems = new List<GripMode>();
+    }
+
+    /// <summary>
+    /// The native array, when the collection has one, goes with it.
+    /// </summary>
+    protected override unsafe void DeleteUnmanagedObject()
+    {
+        if (GetImpObj() != null)
+        {
+            Module1.GeArrayDelete(GetImpObj());
+        }
+    }
+
+    public int Count => m_newItems.Count;
+
+    public void Add(GripMode item)
+    {
+        ThrowIfReadOnly();
+        m_newItems.Add(item);
+    }
+
+    public void Clear()
+    {
+        ThrowIfReadOnly();
+        m_newItems.Clear();
+    }
+
+    public bool Contains(GripMode item) => m_newItems.Contains(item);
+
+    public void CopyTo(GripMode[] array, int arrayIndex) => m_newItems.CopyTo(array, arrayIndex);
+
+    public bool Remove(GripMode item)
+    {
+        ThrowIfReadOnly();
+        return m_newItems.Remove(item);
+    }
+
     public bool IsReadOnly => m_readOnly;
 }

@@ -7,7 +7,6 @@ using System.Runtime.InteropServices;
 using Solvania.Renvevel.Runtime;
 using System.ComponentModel;
 using System.Security;
-using Solvania.Renvevel.Interop.Common;
 using Solvania.Renvevel.Internal;
 
 namespace Solvania.Renvevel.DatabaseServices

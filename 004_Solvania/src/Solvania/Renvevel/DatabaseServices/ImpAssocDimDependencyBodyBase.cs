@@ -14,5 +14,24 @@ namespace Solvania.Renvevel.DatabaseServices
 			: base(unmanagedObjPtr, autoDelete)
 		{
 		}
+
+		public override void EvaluateOverride()
+		{
+			throw new Runtime.Exception(Runtime.ErrorStatus.NotImplementedYet);
+		}
+
+		public override bool IsEntityAttachmentChangedOverride
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get => throw new Runtime.Exception(Runtime.ErrorStatus.NotImplementedYet);
+		}
+
+		public override double EntityMeasurementOverride => throw new Runtime.Exception(Runtime.ErrorStatus.NotImplementedYet);
+
+		public override string EntityTextOverride
+		{
+			get => throw new Runtime.Exception(Runtime.ErrorStatus.NotImplementedYet);
+			set => throw new Runtime.Exception(Runtime.ErrorStatus.NotImplementedYet);
+		}
 	}
 }

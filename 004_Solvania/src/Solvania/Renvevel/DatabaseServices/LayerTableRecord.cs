@@ -4,7 +4,6 @@ using Solvania.Renvevel.Runtime;
 using Solvania.Renvevel.Colors;
 using System.Security;
 using System.Runtime.InteropServices;
-using Solvania.Renvevel.Interop.Common;
 using Solvania.Renvevel.Internal;
 
 namespace Solvania.Renvevel.DatabaseServices
@@ -20,6 +19,11 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             
             return (GcDbLayerTableRecord*)UnmanagedObject.ToPointer();
+        }
+
+        protected internal LayerTableRecord(System.IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
+            : base(unmanagedPointer, autoDelete)
+        {
         }
 
         /// <summary>

@@ -26,6 +26,29 @@ namespace Solvania.Renvevel.DatabaseServices
         }
 
         /// <summary>
+        /// Attaches the shared reactor to the native manager on first use and counts one more handler
+        /// of the event with the given bit.
+        /// </summary>
+        private void reactorAddRef(int eventBit)
+        {
+            if (m_pReactor == null)
+                m_pReactor = Module1.NewLayoutManagerReactor(GetImpObj());
+            Module1.LayoutManagerReactorAddRef(m_pReactor, eventBit);
+        }
+
+        /// <summary>
+        /// Drops the event's bit; the reactor is detached and deleted when no handler is left.
+        /// </summary>
+        private void reactorRelease(int eventBit)
+        {
+            if (m_pReactor != null && Module1.LayoutManagerReactorRelease(m_pReactor, eventBit) == 0)
+            {
+                Module1.DeleteLayoutManagerReactor(GetImpObj(), m_pReactor);
+                m_pReactor = null;
+            }
+        }
+
+        /// <summary>
         /// Passes autoDelete false to the base, so disposing this wrapper never deletes the native
         /// manager.
         /// </summary>

@@ -24,6 +24,20 @@ namespace Solvania.Renvevel.DatabaseServices
 			return (GcDbLine*)((void*)intPtr);
 		}
 
+		[Category("Geometry")]
+		public unsafe Point3d StartPoint
+		{
+			get => Module1.DbLineStartPoint(GetImpObj());
+			set => Module1.DbLineSetStartPoint(GetImpObj(), value);
+		}
+
+		[Category("Geometry")]
+		public unsafe Point3d EndPoint
+		{
+			get => Module1.DbLineEndPoint(GetImpObj());
+			set => Module1.DbLineSetEndPoint(GetImpObj(), value);
+		}
+
 		/// <summary>
 		/// Straight-line distance between the endpoints, for example (0,0,0) to (3,4,0) gives 5.
 		/// </summary>

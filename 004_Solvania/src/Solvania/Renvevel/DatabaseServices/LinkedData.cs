@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 
 using Solvania.Renvevel;
 using Solvania.Renvevel.Colors;
-using Solvania.Renvevel.Interop.Gc;
 using Solvania.Renvevel.Runtime;
 
 namespace Solvania.Renvevel.DatabaseServices
@@ -23,7 +22,7 @@ namespace Solvania.Renvevel.DatabaseServices
 
 		protected internal static LinkedTableData Create(System.IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
 		{
-			return new LinkedTableData();
+			return new LinkedTableData(unmanagedPointer, autoDelete);
 		}
 
 		protected internal LinkedTableData(System.IntPtr unmanagedObjPtr, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(unmanagedObjPtr, autoDelete)

@@ -151,6 +151,17 @@ namespace Solvania.Renvevel.DatabaseServices
         {
         }
 
+        /// <summary>
+        /// The check that SweepOptions.CheckSweepCurve runs: the engine checks the curve and fills the
+        /// fields; a failing status is thrown.
+        /// </summary>
+        internal unsafe SweepOptionsCheckSweepCurveOut(SweepOptions options, Entity sweepEnt, bool displayErrorMessages)
+        {
+            int planarity;
+            Runtime.Interop.Check((int)GcDbSweepOptions.checkSweepCurve(options.GetImpObj(), sweepEnt.GetImpObj(), &planarity, ref m_pnt, ref m_vec, ref m_closed, ref m_approxArcLength, displayErrorMessages));
+            m_planarity = (Planarity)planarity;
+        }
+
         [SuppressMessage("Microsoft.Usage", "CA2200:RethrowToPreserveStackDetails")]
         [UnitType(UnitType.Distance)]
         public double ApproximateArcLength => m_approxArcLength;

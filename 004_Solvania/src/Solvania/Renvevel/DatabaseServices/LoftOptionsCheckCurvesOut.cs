@@ -6,7 +6,7 @@ namespace Solvania.Renvevel.DatabaseServices
     /// Holds the results of a loft curve check. A default-constructed instance reports false for
     /// all three flags.
     /// </summary>
-    public class LoftOptionsCheckCurvesOut
+    public partial class LoftOptionsCheckCurvesOut
     {
         internal bool m_allClosed;
         internal bool m_allOpen;

@@ -14,6 +14,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// </summary>
         internal unsafe GcDbMTextFragment* GetImpObj() => (GcDbMTextFragment*)this.UnmanagedObject.ToPointer();
         internal MTextFragment(IntPtr buffer) : base(buffer, true) { }
+        protected override unsafe void DeleteUnmanagedObject() => Module1.delete(GetImpObj());
 
     }
     #endregion

@@ -1104,7 +1104,7 @@ namespace Solvania.Renvevel.DatabaseServices
   /// <wrapper>AcDbMultiModesGripPE</wrapper>
 
   [Wrapper("AcDbMultiModesGripPE")]
-  public abstract class MultiModesGripPE : RXObject
+  public abstract partial class MultiModesGripPE : RXObject
   {
     internal unsafe GcDbMultiModesGripPE* GetImpObj()
     {

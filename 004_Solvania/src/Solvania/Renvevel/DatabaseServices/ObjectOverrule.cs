@@ -1,10 +1,7 @@
 using System;
 using Solvania.Renvevel.Geometry;
 using Solvania.Renvevel.Internal;
-using Solvania.Renvevel.Interop;
 using Solvania.Renvevel.Runtime;
-using Solvania.Renvevel.Runtime.Interop;
-using GsmgdInterop;
 
 namespace Solvania.Renvevel.DatabaseServices
 {

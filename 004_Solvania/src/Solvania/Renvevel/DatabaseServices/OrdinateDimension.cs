@@ -3,7 +3,6 @@ using System.ComponentModel;
 using Solvania.Renvevel.ApplicationServices;
 using Solvania.Renvevel.ComponentModel;
 using Solvania.Renvevel.Geometry;
-using Solvania.Renvevel.Interop.Common;
 using Solvania.Renvevel.Runtime;
 using GsmgdInterop;
 

@@ -1,9 +1,6 @@
 using System;
 using Solvania.Renvevel.Internal;
-using Solvania.Renvevel.Interop;
 using Solvania.Renvevel.Runtime;
-using Solvania.Renvevel.Runtime.Interop;
-using GsmgdInterop;
 
 namespace Solvania.Renvevel.DatabaseServices
 {

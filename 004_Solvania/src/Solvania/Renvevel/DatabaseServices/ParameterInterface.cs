@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using Solvania.Renvevel.ComponentModel;
 using Solvania.Renvevel.Internal;
 using Solvania.Renvevel.Runtime;
-using GsmgdInterop;
 
 namespace Solvania.Renvevel.DatabaseServices
 {
@@ -16,6 +15,11 @@ namespace Solvania.Renvevel.DatabaseServices
 	[TypeDescriptionProvider(typeof(TypeDescriptionProvider<ParameterInterface>))]
 	internal class ParameterInterface : RXObject
 	{
+		internal ParameterInterface(IntPtr unmanagedPointer, bool autoDelete)
+			: base(unmanagedPointer, autoDelete)
+		{
+		}
+
 		/// <summary>
 		/// The bool is marshalled as a single byte to match the native boolean.
 		/// </summary>

@@ -1,9 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using Solvania.Renvevel.Internal;
-using Solvania.Renvevel.Interop;
 using Solvania.Renvevel.Runtime;
-using GsmgdInterop;
 
 namespace Solvania.Renvevel.DatabaseServices
 {

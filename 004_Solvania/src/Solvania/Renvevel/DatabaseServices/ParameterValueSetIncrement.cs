@@ -2,9 +2,7 @@ using System;
 using Solvania.Renvevel.Colors;
 using Solvania.Renvevel.Geometry;
 using Solvania.Renvevel.Internal;
-using Solvania.Renvevel.Interop.Common;
 using Solvania.Renvevel.Runtime;
-using GsmgdInterop;
 
 namespace Solvania.Renvevel.DatabaseServices
 {

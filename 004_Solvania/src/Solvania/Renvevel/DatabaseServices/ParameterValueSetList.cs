@@ -3,12 +3,8 @@ using Solvania.Renvevel.Colors;
 using Solvania.Renvevel.DatabaseServices;
 using Solvania.Renvevel.Geometry;
 using Solvania.Renvevel.Internal;
-using Solvania.Renvevel.Interop.Common;
-using Solvania.Renvevel.Interop.Windows;
-using Solvania.Renvevel.Interop;
 using Solvania.Renvevel.Runtime;
 using Solvania.Renvevel.Windows;
-using GsmgdInterop;
 
 namespace Solvania.Renvevel.DatabaseServices
 {

@@ -4,14 +4,10 @@ using System.Runtime.CompilerServices;
 using Solvania.Renvevel.ApplicationServices;
 using Solvania.Renvevel.Colors;
 using Solvania.Renvevel.ComponentModel;
-using Solvania.Renvevel.CustomObjects;
 using Solvania.Renvevel.Geometry;
 using Solvania.Renvevel.Internal;
-using Solvania.Renvevel.Interop.Common;
-using Solvania.Renvevel.Interop;
 using Solvania.Renvevel.Runtime;
 using Solvania.Renvevel.Windows;
-using GsmgdInterop;
 
 namespace Solvania.Renvevel.DatabaseServices
 {

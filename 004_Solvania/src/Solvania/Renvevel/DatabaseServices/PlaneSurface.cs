@@ -1,9 +1,7 @@
 using System;
 using Solvania.Renvevel.Colors;
 using Solvania.Renvevel.Geometry;
-using Solvania.Renvevel.Interop.Common;
 using Solvania.Renvevel.Runtime;
-using Solvania.Renvevel.Runtime.Interop;
 using GsmgdInterop;
 
 namespace Solvania.Renvevel.DatabaseServices

@@ -2,9 +2,7 @@ using System;
 using Solvania.Renvevel.ApplicationServices;
 using Solvania.Renvevel.Colors;
 using Solvania.Renvevel.Internal;
-using Solvania.Renvevel.Interop;
 using Solvania.Renvevel.Runtime;
-using Solvania.Renvevel.Runtime.Interop;
 using GsmgdInterop;
 
 namespace Solvania.Renvevel.DatabaseServices
@@ -23,6 +21,11 @@ namespace Solvania.Renvevel.DatabaseServices
 		internal PlotSettingsValidator(IntPtr unmanagedPointer, bool autoDelete)
 			: base(unmanagedPointer, autoDelete)
 		{
+		}
+
+		protected override unsafe void DeleteUnmanagedObject()
+		{
+			Module1.delete(GetImpObj());
 		}
 	}
 }

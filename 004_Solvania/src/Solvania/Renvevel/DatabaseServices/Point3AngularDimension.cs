@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using Solvania.Renvevel.ComponentModel;
 using Solvania.Renvevel.Geometry;
-using Solvania.Renvevel.Interop;
 using Solvania.Renvevel.Runtime;
 using Solvania.Renvevel.Windows;
 using GsmgdInterop;

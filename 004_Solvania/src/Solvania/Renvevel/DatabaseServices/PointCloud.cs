@@ -4,10 +4,7 @@ using Solvania.Renvevel.Colors;
 using Solvania.Renvevel.ComponentModel;
 using Solvania.Renvevel.Geometry;
 using Solvania.Renvevel.Internal;
-using Solvania.Renvevel.Interop.Common;
 using Solvania.Renvevel.Runtime;
-using Solvania.Renvevel.Runtime.Interop;
-using GsmgdInterop;
 
 namespace Solvania.Renvevel.DatabaseServices
 {

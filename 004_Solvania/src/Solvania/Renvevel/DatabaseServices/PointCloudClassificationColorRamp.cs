@@ -2,11 +2,8 @@ using System;
 using System.Runtime.InteropServices;
 using Solvania.Renvevel.Colors;
 using Solvania.Renvevel.Geometry;
-using Solvania.Renvevel.Interop.Common;
 using Solvania.Renvevel.Windows;
 using Solvania.Renvevel.Runtime;
-using Solvania.Renvevel.Runtime.Interop;
-using GsmgdInterop;
 
 namespace Solvania.Renvevel.DatabaseServices
 {

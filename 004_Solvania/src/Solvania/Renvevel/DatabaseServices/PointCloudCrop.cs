@@ -2,7 +2,6 @@ using System;
 using Solvania.Renvevel.Colors;
 using Solvania.Renvevel.DatabaseServices;
 using Solvania.Renvevel.Geometry;
-using Solvania.Renvevel.InteropServices;
 using Solvania.Renvevel.Runtime;
 
 namespace Solvania.Renvevel.DatabaseServices
@@ -64,12 +63,11 @@ namespace Solvania.Renvevel.DatabaseServices
       // apply only when unbound.
       if (m_pCrop != null)
         return PointCloudCrop_isValid(m_pCrop);
-      // Rectangular needs exactly 5 vertices, circular exactly 2, polygonal at least 3. With no
-      // bound crop, m_vertices is still null from the constructor, so Count throws
-      // NullReferenceException.
-      return (m_cropType == PointCloudCropType.Rectangular && m_vertices.Count == 5)
+      // Rectangular needs exactly 5 vertices, circular exactly 2, polygonal at least 3; a crop
+      // given no vertices is not valid.
+      return m_vertices != null && ((m_cropType == PointCloudCropType.Rectangular && m_vertices.Count == 5)
         || (m_cropType == PointCloudCropType.Circular && m_vertices.Count == 2)
-        || (m_cropType == PointCloudCropType.Polygonal && m_vertices.Count >= 3);
+        || (m_cropType == PointCloudCropType.Polygonal && m_vertices.Count >= 3));
     }
     /// <summary>
     /// 清除状态

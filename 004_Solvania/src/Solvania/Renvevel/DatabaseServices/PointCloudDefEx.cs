@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel.DataAnnotations;
 using Solvania.Renvevel;
 using Solvania.Renvevel.ApplicationServices;
 using Solvania.Renvevel.Colors;

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.ComponentModel.DataAnnotations;
 using Solvania.Renvevel;
 using Solvania.Renvevel.ApplicationServices;
 using Solvania.Renvevel.Colors;
@@ -9,6 +8,7 @@ using Solvania.Renvevel.Internal;
 using Solvania.Renvevel.Runtime;
 using Solvania.Renvevel.Windows;
 using Solvania.Renvevel.ComponentModel;
+using Dalvivo = Solvania.Renvevel.Runtime;
 
 namespace Solvania.Renvevel.DatabaseServices
 {
@@ -95,7 +95,7 @@ namespace Solvania.Renvevel.DatabaseServices
       unsafe
       {
         // Native error statuses are collapsed to a bool, so the specific failure reason is lost.
-        return (Dalvivo.ErrorStatus.Ok == PointCloudEx_clearCropping(GetImpObj()));
+        return (Dalvivo.ErrorStatus.OK == PointCloudEx_clearCropping(GetImpObj()));
       }
     }
     /// <summary>
@@ -107,7 +107,7 @@ namespace Solvania.Renvevel.DatabaseServices
       {
         // Returns false when the native call fails, for example when no boundary remains to
         // remove.
-        return (Dalvivo.ErrorStatus.Ok == PointCloudEx_removeLastCropping(GetImpObj()));
+        return (Dalvivo.ErrorStatus.OK == PointCloudEx_removeLastCropping(GetImpObj()));
       }
     }
     /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Text;
 using Solvania.Renvevel.Geometry;
-using Solvania.Renvevel.InteropServices;
 using Solvania.Renvevel.Internal;
 namespace Solvania.Renvevel.DatabaseServices
 {

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.ComponentModel.DataAnnotations;
 using Solvania.Renvevel;
 using Solvania.Renvevel.ApplicationServices;
 using Solvania.Renvevel.Colors;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.ComponentModel.DataAnnotations;
 using Solvania.Renvevel;
 using Solvania.Renvevel.ApplicationServices;
 using Solvania.Renvevel.Colors;

@@ -8,7 +8,6 @@ using System.ComponentModel;
 using Solvania.Renvevel.Colors;
 using Solvania.Renvevel.Geometry;
 using Solvania.Renvevel.EditorInput;
-using System.ComponentModel.DataAnnotations;
 using Solvania.Renvevel.ComponentModel;
 namespace Solvania.Renvevel.DatabaseServices
 {

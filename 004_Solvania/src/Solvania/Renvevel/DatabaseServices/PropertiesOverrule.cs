@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using Solvania.Renvevel.Colors;
 using Solvania.Renvevel.Geometry;
 using Solvania.Renvevel.Internal;
-using Solvania.Renvevel.Interop;
 using Solvania.Renvevel.Runtime;
-using Solvania.Renvevel.Runtime.Interop;
-using GsmgdInterop;
 
 namespace Solvania.Renvevel.DatabaseServices
 {

@@ -2,11 +2,8 @@ namespace Solvania.Renvevel.DatabaseServices
 {
   using System;
   using Solvania.Renvevel.Colors;
-  using Solvania.Renvevel.Interop;
-  using Solvania.Renvevel.Interop.Common;
   using Solvania.Renvevel.Runtime;
   using Solvania.Renvevel.GraphicsInterface;
-  using GsBoundBlock = Solvania.Renvevel.GraphicsInterface.GsBoundBlock;
   using Solvania.Renvevel.Geometry;
   using Solvania.Renvevel;
 

@@ -2,8 +2,6 @@ namespace Solvania.Renvevel.DatabaseServices
 {
   using System;
   using Solvania.Renvevel.Colors;
-  using Solvania.Renvevel.Interop;
-  using Solvania.Renvevel.Interop.Common;
   using Solvania.Renvevel.Runtime;
   using Solvania.Renvevel.Geometry;
   using Solvania.Renvevel;

@@ -3,9 +3,6 @@ using System.ComponentModel;
 using Solvania.Renvevel.Colors;
 using Solvania.Renvevel.ComponentModel;
 using Solvania.Renvevel.Geometry;
-using Solvania.Renvevel.Interop.Common;
-using Solvania.Renvevel.Interop.Windows;
-using Solvania.Renvevel.Interop;
 using Solvania.Renvevel.Runtime;
 using GsmgdInterop;
 

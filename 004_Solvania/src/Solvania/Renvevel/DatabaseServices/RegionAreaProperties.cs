@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Solvania.Renvevel.ComponentModel;
 using Solvania.Renvevel.Geometry;
-using Solvania.Renvevel.Globalization;
 using Solvania.Renvevel.Internal;
 using Solvania.Renvevel.Runtime;
 using GsmgdInterop;

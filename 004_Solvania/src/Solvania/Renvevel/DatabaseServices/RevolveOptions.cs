@@ -21,6 +21,35 @@ namespace Solvania.Renvevel.DatabaseServices
     {
     }
 
+    public RevolveOptions() : this(new IntPtr(Module1_methods.constructor((GcDbRevolveOptions*)Module1_methods.@new((uint)(sizeof(GcDbRevolveOptions))))), true)
+    {
+    }
+
+    /// <summary>
+    /// Copies the native options, so the new object and the given one change independently.
+    /// </summary>
+    public RevolveOptions(RevolveOptions value) : this(new IntPtr(Module1_methods.constructor((GcDbRevolveOptions*)Module1_methods.@new((uint)(sizeof(GcDbRevolveOptions))), value.GetImpObj())), true)
+    {
+    }
+
+    public bool CloseToAxis
+    {
+      get { return Module1_methods.closeToAxis(GetImpObj()); }
+      set { Module1_methods.setCloseToAxis(GetImpObj(), value); }
+    }
+
+    public double DraftAngle
+    {
+      get { return Module1_methods.draftAngle(GetImpObj()); }
+      set { Module1_methods.setDraftAngle(GetImpObj(), value); }
+    }
+
+    public double TwistAngle
+    {
+      get { return Module1_methods.twistAngle(GetImpObj()); }
+      set { Module1_methods.setTwistAngle(GetImpObj(), value); }
+    }
+
     /// <summary>
     /// The check runs in the constructor of the result object, which captures its output flags from
     /// this options object and the arguments.

@@ -80,6 +80,19 @@ namespace Solvania.Renvevel.DatabaseServices
     }
 
     /// <summary>
+    /// The check that RevolveOptions.CheckRevolveCurve runs: the engine checks the curve against the
+    /// axis and fills the three flags; a failing status is thrown.
+    /// </summary>
+    internal unsafe RevolveOptionsCheckRevolveCurveOut(RevolveOptions options, Entity curve, Point3d axisPnt, Vector3d axisDir, bool displayErrorMessages)
+    {
+      bool closed, endPointsOnAxis, planar;
+      Interop.Check(Module1_methods.checkRevolveCurve(options.GetImpObj(), curve.GetImpObj(), axisPnt, axisDir, &closed, &endPointsOnAxis, &planar, displayErrorMessages));
+      m_closed = closed;
+      m_endPointsOnAxis = endPointsOnAxis;
+      m_planar = planar;
+    }
+
+    /// <summary>
     /// The result flags are internal fields that are written only from inside the assembly, as the
     /// revolve check does.
     /// </summary>

@@ -100,6 +100,11 @@ namespace Solvania.Renvevel.DatabaseServices
 		#endregion
 
 		/// <summary>
+		/// Gets the number of rows of the table, as the engine reports it now
+		/// </summary>
+		public unsafe int Count => NativeMethods.GcDbTable_numRows(m_table.GetImpObj());
+
+		/// <summary>
 		/// Gets a Row object for a given index
 		/// </summary>
 		public Solvania.Renvevel.DatabaseServices.Row this[int i]

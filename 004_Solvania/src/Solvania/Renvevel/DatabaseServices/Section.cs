@@ -3,11 +3,8 @@ namespace Solvania.Renvevel.DatabaseServices
   using System;
   using System.Collections.Generic;
   using Solvania.Renvevel.Colors;
-  using Solvania.Renvevel.Interop;
-  using Solvania.Renvevel.Interop.Common;
   using Solvania.Renvevel.Runtime;
   using Solvania.Renvevel.GraphicsInterface;
-  using GsBoundBlock = Solvania.Renvevel.GraphicsInterface.GsBoundBlock;
   using Solvania.Renvevel.Geometry;
   using Solvania.Renvevel;
 
@@ -74,6 +71,16 @@ namespace Solvania.Renvevel.DatabaseServices
     }
 
     IList<Point3d> m_boundary;
+
+    public double Height(SectionHeight heightType)
+    {
+      return Module1_methods.height(GetImpObj(), (int)heightType);
+    }
+
+    public void SetHeight(SectionHeight heightType, double height)
+    {
+      Interop.Check(Module1_methods.setHeight(GetImpObj(), (int)heightType, height));
+    }
   }
 
   #region class SectionVertexCollection
@@ -132,6 +139,62 @@ namespace Solvania.Renvevel.DatabaseServices
     {
       // Reports a writable list, so callers may edit the section boundary through it.
       get { return false; }
+    }
+
+    public virtual int Count
+    {
+      get { return Module1_methods.numVertices(GetImpObj()); }
+    }
+
+    public virtual Point3d this[int index]
+    {
+      get
+      {
+        Point3d pt;
+        Interop.Check(Module1_methods.getVertex(GetImpObj(), index, &pt));
+        return pt;
+      }
+      set { Interop.Check(Module1_methods.setVertex(GetImpObj(), index, value)); }
+    }
+
+    public virtual int IndexOf(Point3d item)
+    {
+      for (int i = 0; i < Count; i++)
+        if (this[i].Equals(item))
+          return i;
+      return -1;
+    }
+
+    public virtual void Insert(int index, Point3d item)
+    {
+      Interop.Check(Module1_methods.addVertex(GetImpObj(), index, item));
+    }
+
+    public virtual void RemoveAt(int index)
+    {
+      Interop.Check(Module1_methods.removeVertex(GetImpObj(), index));
+    }
+
+    public virtual void Add(Point3d item)
+    {
+      Insert(Count, item);
+    }
+
+    public virtual void Clear()
+    {
+      while (Count > 0)
+        RemoveAt(Count - 1);
+    }
+
+    public virtual bool Contains(Point3d item)
+    {
+      return IndexOf(item) >= 0;
+    }
+
+    public virtual void CopyTo(Point3d[] array, int arrayIndex)
+    {
+      for (int i = 0; i < Count; i++)
+        array[arrayIndex + i] = this[i];
     }
 
     #endregion

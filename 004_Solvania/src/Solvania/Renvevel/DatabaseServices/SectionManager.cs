@@ -6,7 +6,6 @@ namespace Solvania.Renvevel.DatabaseServices
   using Solvania.Renvevel.Colors;
   using Solvania.Renvevel.Runtime;
   using Solvania.Renvevel.GraphicsInterface;
-  using GsBoundBlock = Solvania.Renvevel.GraphicsInterface.GsBoundBlock;
   using Solvania.Renvevel.Geometry;
   using Solvania.Renvevel;
 
@@ -24,6 +23,14 @@ namespace Solvania.Renvevel.DatabaseServices
     protected internal SectionManager(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
     {
     }
+
+    /// <summary>
+    /// A new native iterator over the manager's sections, owned by the returned enumerator.
+    /// </summary>
+    public IEnumerator GetEnumerator()
+    {
+      return new SectionManagerIterator(new IntPtr(Module1_methods.newIterator(GetImpObj())), true);
+    }
   }
 
   [Wrapper("AcDbSectionManagerIterator")]
@@ -39,6 +46,23 @@ namespace Solvania.Renvevel.DatabaseServices
     /// MoveNext steps past the current position.
     /// </summary>
     private bool m_bBeforeFirst;
+
+    /// <summary>
+    /// The id of the section at the current position.
+    /// </summary>
+    public object Current
+    {
+      get
+      {
+        GcDbObjectId id = Module1_methods.getSection(GetImpObj());
+        return new ObjectId(&id);
+      }
+    }
+
+    protected override void DeleteUnmanagedObject()
+    {
+      Module1_methods.delete(GetImpObj());
+    }
 
     internal SectionManagerIterator(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
     {

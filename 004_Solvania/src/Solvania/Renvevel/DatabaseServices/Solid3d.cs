@@ -37,6 +37,22 @@ namespace Solvania.Renvevel.DatabaseServices{
             this.Slice(plane, false);
         }
         /// <summary>
+        /// Cuts the solid with the surface; the part on the negative side comes back as a new solid
+        /// when asked for, else null.
+        /// </summary>
+        public virtual unsafe Solid3d Slice(Solvania.Renvevel.DatabaseServices.Surface surface, bool negativeHalfToo)
+        {
+            GcDb3dSolid* negHalf;
+            Interop.Check(Module1.Db3dSolidSlice(GetImpObj(), surface.GetImpObj(), negativeHalfToo, &negHalf));
+            return negHalf == null ? null : new Solid3d(new System.IntPtr(negHalf), true);
+        }
+        public virtual unsafe Solid3d Slice(Solvania.Renvevel.Geometry.Plane plane, bool getNegHalfToo)
+        {
+            GcDb3dSolid* negHalf;
+            Interop.Check(Module1.Db3dSolidSlice(GetImpObj(), plane.GetImpObj(), getNegHalfToo, &negHalf));
+            return negHalf == null ? null : new Solid3d(new System.IntPtr(negHalf), true);
+        }
+        /// <summary>
         /// Always returns true. Derived classes may override it.
         /// </summary>
         public virtual bool UsesGraphicsCache

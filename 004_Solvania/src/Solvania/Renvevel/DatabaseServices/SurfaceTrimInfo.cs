@@ -23,6 +23,11 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             return (GcDbSurfaceTrimInfo*)UnmanagedObject.ToPointer();
         }
+
+        protected override unsafe void DeleteUnmanagedObject()
+        {
+            Module1.delete(GetImpObj());
+        }
         /// <summary>
         /// 从本机 RealDWG 指针构造新的 SurfaceTrimInfo
         /// </summary>

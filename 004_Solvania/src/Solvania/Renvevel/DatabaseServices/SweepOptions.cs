@@ -26,6 +26,97 @@ namespace Solvania.Renvevel.DatabaseServices
     {
     }
 
+    public unsafe SweepOptions()
+      : this(new IntPtr(NativeModule.ConstructSweepOptions((GcDbSweepOptions*) NativeModule.@new(8UL))), true)
+    {
+    }
+
+    /// <summary>
+    /// Copies the native options, so the new object and the given one change independently.
+    /// </summary>
+    public unsafe SweepOptions(SweepOptions value)
+      : this(new IntPtr(NativeModule.CopySweepOptions((GcDbSweepOptions*) NativeModule.@new(8UL), value.GetImpObj())), true)
+    {
+    }
+
+    public unsafe SweepOptionsAlignOption Align
+    {
+      get => (SweepOptionsAlignOption) GcDbSweepOptions.align(this.GetImpObj());
+      set => GcDbSweepOptions.setAlign(this.GetImpObj(), (int) value);
+    }
+
+    public unsafe double AlignAngle
+    {
+      get => GcDbSweepOptions.alignAngle(this.GetImpObj());
+      set => GcDbSweepOptions.setAlignAngle(this.GetImpObj(), value);
+    }
+
+    public unsafe bool AlignStart
+    {
+      get => GcDbSweepOptions.alignStart(this.GetImpObj());
+      set => GcDbSweepOptions.setAlignStart(this.GetImpObj(), value);
+    }
+
+    public unsafe bool Bank
+    {
+      get => GcDbSweepOptions.bank(this.GetImpObj());
+      set => GcDbSweepOptions.setBank(this.GetImpObj(), value);
+    }
+
+    public unsafe bool CheckIntersections
+    {
+      get => GcDbSweepOptions.checkIntersections(this.GetImpObj());
+      set => GcDbSweepOptions.setCheckIntersections(this.GetImpObj(), value);
+    }
+
+    public unsafe double DraftAngle
+    {
+      get => GcDbSweepOptions.draftAngle(this.GetImpObj());
+      set => GcDbSweepOptions.setDraftAngle(this.GetImpObj(), value);
+    }
+
+    public unsafe double EndDraftDist
+    {
+      get => GcDbSweepOptions.endDraftDist(this.GetImpObj());
+      set => GcDbSweepOptions.setEndDraftDist(this.GetImpObj(), value);
+    }
+
+    public unsafe double ScaleFactor
+    {
+      get => GcDbSweepOptions.scaleFactor(this.GetImpObj());
+      set => GcDbSweepOptions.setScaleFactor(this.GetImpObj(), value);
+    }
+
+    public unsafe double StartDraftDist
+    {
+      get => GcDbSweepOptions.startDraftDist(this.GetImpObj());
+      set => GcDbSweepOptions.setStartDraftDist(this.GetImpObj(), value);
+    }
+
+    public unsafe double TwistAngle
+    {
+      get => GcDbSweepOptions.twistAngle(this.GetImpObj());
+      set => GcDbSweepOptions.setTwistAngle(this.GetImpObj(), value);
+    }
+
+    public unsafe Solvania.Renvevel.Geometry.Point3d BasePoint
+    {
+      get => GcDbSweepOptions.basePoint(this.GetImpObj());
+      set => GcDbSweepOptions.setBasePoint(this.GetImpObj(), value);
+    }
+
+    public unsafe Solvania.Renvevel.Geometry.Matrix3d PathEntityTransform
+    {
+      get => GcDbSweepOptions.pathEntityTransform(this.GetImpObj());
+      set => GcDbSweepOptions.setPathEntityTransform(this.GetImpObj(), value);
+    }
+
+    public unsafe Solvania.Renvevel.Geometry.Matrix3d SweepEntityTransform
+    {
+      get => GcDbSweepOptions.sweepEntityTransform(this.GetImpObj());
+      set => GcDbSweepOptions.setSweepEntityTransform(this.GetImpObj(), value);
+    }
+
     public unsafe void CheckPathCurve(Entity pathEnt, [MarshalAs(UnmanagedType.U1)] bool displayErrorMessages)
     {
       // Any non-OK status becomes an exception that carries that status.

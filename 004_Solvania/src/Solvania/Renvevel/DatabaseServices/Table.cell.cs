@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Collections;
 
-using Solvania.Renvevel.Interop.Gc;
 using Solvania.Renvevel.Runtime;
 
 using g = Solvania.Renvevel.Geometry;
@@ -130,6 +129,11 @@ namespace Solvania.Renvevel.DatabaseServices
 			return this.IEnumerableGetEnumerator();
 		}
 
+
+		/// <summary>
+		/// Gets the number of contents of the cell
+		/// </summary>
+		public unsafe int Count => NativeMethods.GcDbTable_getNumContents(m_cell.m_table.GetImpObj(), m_cell.mnTopRow, m_cell.mnLeftColumn);
 
 		/// <summary>
 		/// Indices outside 0 to Count - 1 throw ArgumentOutOfRangeException; a valid index yields a

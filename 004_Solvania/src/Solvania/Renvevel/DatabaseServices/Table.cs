@@ -26,9 +26,9 @@ namespace Solvania.Renvevel.DatabaseServices
 		/// Reinterprets the wrapped native pointer as the table type; valid only while the
 		/// wrapper's unmanaged object is alive.
 		/// </summary>
-		internal unsafe Solvania.Renvevel.Interop.Gc.GcDbTable* GetImpObj()
+		internal unsafe GcDbTable* GetImpObj()
 		{
-			return (Solvania.Renvevel.Interop.Gc.GcDbTable*)this.UnmanagedObject.ToPointer();
+			return (GcDbTable*)this.UnmanagedObject.ToPointer();
 		}
 
 
@@ -70,6 +70,14 @@ namespace Solvania.Renvevel.DatabaseServices
 			}
 		}
 
+
+		/// <summary>
+		/// Walks the table's cells through the engine's table iterator, which the enumerator owns.
+		/// </summary>
+		internal unsafe TableEnumerator IEnumerable_GetEnumerator()
+		{
+			return new TableEnumerator(new IntPtr(NativeMethods.GcDbTable_getIterator(this.GetImpObj())), true, this);
+		}
 
 		IEnumerator IEnumerable.GetEnumerator()
 		{

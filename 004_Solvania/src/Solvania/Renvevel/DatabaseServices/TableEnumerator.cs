@@ -69,6 +69,14 @@ namespace Solvania.Renvevel.DatabaseServices
             Module1.aitt(this.GetImpObj());
         }
 
+        /// <summary>
+        /// The cell at the iterator's row and column.
+        /// </summary>
+        public unsafe Cell Current
+        {
+            get { return new Cell(m_table, NativeMethods.GcDbTableIterator_getRow(this.GetImpObj()), NativeMethods.GcDbTableIterator_getColumn(this.GetImpObj())); }
+        }
+
         object IEnumerator.Current
         {
             get { return Current; }

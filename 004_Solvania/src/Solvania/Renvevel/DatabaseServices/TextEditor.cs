@@ -25,6 +25,13 @@ namespace Solvania.Renvevel.DatabaseServices
         {
         }
 
+        /// <summary>
+        /// Each read gives a new location, which the caller owns.
+        /// </summary>
+        public unsafe TextEditorLocation StartOfText => new TextEditorLocation(new IntPtr(NativeMethods.GcDbTextEditor_startOfText(GetImpObj())), true);
+
+        public unsafe TextEditorLocation EndOfText => new TextEditorLocation(new IntPtr(NativeMethods.GcDbTextEditor_endOfText(GetImpObj())), true);
+
         public enum ExitStatus : int
         {
             ExitQuit,

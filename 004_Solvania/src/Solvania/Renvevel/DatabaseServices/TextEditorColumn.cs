@@ -23,6 +23,20 @@ namespace Solvania.Renvevel.DatabaseServices
         }
 
         /// <summary>
+        /// The column belongs to its columns object, which the engine frees.
+        /// </summary>
+        protected override void DeleteUnmanagedObject()
+        {
+        }
+
+        /// <summary>
+        /// Each read gives a new location, which the caller owns.
+        /// </summary>
+        public unsafe TextEditorLocation StartOfText => new TextEditorLocation(new IntPtr(NativeMethods.GcDbTextEditorColumn_startOfText(GetImpObj())), true);
+
+        public unsafe TextEditorLocation EndOfText => new TextEditorLocation(new IntPtr(NativeMethods.GcDbTextEditorColumn_endOfText(GetImpObj())), true);
+
+        /// <summary>
         /// Read from the native column on every access.
         /// </summary>
         public unsafe double Height => GetImpObj()->getHeight();

@@ -6,6 +6,7 @@ using Solvania.Renvevel.Internal.DatabaseServices;
 using Solvania.Renvevel.Runtime;
 using System;
 using System.Diagnostics.CodeAnalysis;
+using static Module1;
 
 namespace Solvania.Renvevel.DatabaseServices
 {

@@ -19,5 +19,10 @@ namespace Solvania.Renvevel.DatabaseServices
         internal TextEditorLocation(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
         {
         }
+
+        protected override unsafe void DeleteUnmanagedObject()
+        {
+            NativeMethods.GcDbTextEditorLocation_Delete(GetImpObj());
+        }
     }
 }

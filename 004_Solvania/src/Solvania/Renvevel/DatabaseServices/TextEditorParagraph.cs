@@ -199,6 +199,13 @@ namespace Solvania.Renvevel.DatabaseServices
 				}
 			}
 		}
+		/// <summary>
+		/// Each read gives a new location, which the caller owns.
+		/// </summary>
+		public unsafe TextEditorLocation StartOfText => new TextEditorLocation(new IntPtr(NativeMethods.GcDbTextEditorParagraph_startOfText(GetImpObj())), true);
+
+		public unsafe TextEditorLocation EndOfText => new TextEditorLocation(new IntPtr(NativeMethods.GcDbTextEditorParagraph_endOfText(GetImpObj())), true);
+
 		#region Managed Wrapper
 
 		/// <summary>

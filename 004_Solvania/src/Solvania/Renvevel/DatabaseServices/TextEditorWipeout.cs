@@ -4,6 +4,7 @@ using Solvania.Renvevel.Internal;
 using Solvania.Renvevel.Internal.DatabaseServices;
 using Solvania.Renvevel.Runtime;
 using System;
+using static Module1;
 
 namespace Solvania.Renvevel.DatabaseServices
 {

@@ -112,6 +112,8 @@ namespace Solvania.Renvevel.DatabaseServices
         }
     }
 
+    // The concrete wrapper that the host's services come back as.
+    [Wrapper("AcDbHostApplicationServices")]
     internal partial class ImpHostApplicationServices
     {
         public override unsafe string FindFile(string fileName, Database database, FindFileHint hint)

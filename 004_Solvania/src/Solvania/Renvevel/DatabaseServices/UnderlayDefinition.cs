@@ -9,7 +9,7 @@ namespace Solvania.Renvevel.DatabaseServices
 	/// Abstract base for definitions that point to an external underlay file.
 	/// </summary>
 	[Wrapper("AcDbUnderlayDefinition")]
-	public abstract class UnderlayDefinition : DBObject
+	public abstract partial class UnderlayDefinition : DBObject
 	{
 		internal unsafe GcDbUnderlayDefinition* GetImpObj()
 		{

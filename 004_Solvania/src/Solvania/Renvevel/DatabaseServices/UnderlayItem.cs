@@ -21,5 +21,13 @@ namespace Solvania.Renvevel.DatabaseServices
 			: base(pImpObj, autoDelete)
 		{
 		}
+
+		protected override void DeleteUnmanagedObject()
+		{
+			unsafe
+			{
+				Module1.delete(GetImpObj());
+			}
+		}
 	}
 }

@@ -21,6 +21,13 @@ namespace Solvania.Renvevel.DatabaseServices
 		[UnitType(UnitType.Distance)]
 		public double Height
 		{
+			get
+			{
+				unsafe
+				{
+					return Module1.UnderlayReferenceHeight(GetImpObj());
+				}
+			}
 			set
 			{
 				// Scales Y by the ratio of new to current height; for example, a height of 10 at Y
@@ -35,6 +42,13 @@ namespace Solvania.Renvevel.DatabaseServices
 		[UnitType(UnitType.Distance)]
 		public double Width
 		{
+			get
+			{
+				unsafe
+				{
+					return Module1.UnderlayReferenceWidth(GetImpObj());
+				}
+			}
 			set
 			{
 				// Same rule on X: the new X scale is the old X scale times the new width over the

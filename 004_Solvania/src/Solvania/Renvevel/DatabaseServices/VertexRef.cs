@@ -20,7 +20,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// </summary>
         internal unsafe GcDbVertexRef* GetImpObj()
         {
-            nint intPtr = UnmanagedObject;
+            IntPtr intPtr = UnmanagedObject;
             return (GcDbVertexRef*)intPtr.ToPointer();
         }
 

@@ -24,6 +24,20 @@ namespace Solvania.Renvevel.DatabaseServices
 		{
 		}
 
+		[Category("Geometry")]
+		public unsafe Point3d BasePoint
+		{
+			get => Module1.DbXlineBasePoint(GetImpObj());
+			set => Module1.DbXlineSetBasePoint(GetImpObj(), value);
+		}
+
+		[Category("Geometry")]
+		public unsafe Vector3d UnitDir
+		{
+			get => Module1.DbXlineUnitDir(GetImpObj());
+			set => Module1.DbXlineSetUnitDir(GetImpObj(), value);
+		}
+
 		/// <summary>
 		/// The second point is the base point plus the unit direction, so it is always one unit
 		/// away; for example base (1,2,0) with direction (1,0,0) gives (2,2,0).

@@ -70,6 +70,19 @@ namespace Solvania.Renvevel.DatabaseServices
 
 		public unsafe TypedValue Current
 		{
+			get
+			{
+				resbuf* ptr;
+				Interop.Check(Module1.DbXrecordIteratorGetCurrent(this.GetImpObj(), &ptr));
+				try
+				{
+					return ResultBuffer.ResbufToTypedValue(ptr);
+				}
+				finally
+				{
+					Module1.gcutRelRb(ptr);
+				}
+			}
 			// The converted buffer is freed in finally, so it is released even when Interop.Check
 			// throws.
 			set

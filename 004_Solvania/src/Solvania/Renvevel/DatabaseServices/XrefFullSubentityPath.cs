@@ -26,5 +26,15 @@ namespace Solvania.Renvevel.DatabaseServices
 		{
 			this.DxfOut(outputFiler, 0);
 		}
+
+		public unsafe void DxfOut(DxfFiler outputFiler, int groupCodeOffset)
+		{
+			Interop.Check(Module1.XrefFullSubentPathDxfOut(GetImpObj(), outputFiler.GetImpObj(), groupCodeOffset));
+		}
+
+		protected override unsafe void DeleteUnmanagedObject()
+		{
+			Module1.delete(GetImpObj());
+		}
 	}
 }

@@ -294,6 +294,11 @@ namespace Solvania.Renvevel.DatabaseServices
       return (GcDbAuditInfo*)pointer.ToPointer();
     }
 
+    protected override unsafe void DeleteUnmanagedObject()
+    {
+      Module1.DbDeleteAuditInfo(GetImpObj());
+    }
+
     /// <summary>
     /// Always reports Pass1. Nothing in this class reads the native object to find the current
     /// pass.

@@ -48,5 +48,20 @@ namespace Solvania.Renvevel.Geometry
       Tolerance tol = Tolerance.Global;
       return IsInside(point, tol);
     }
+
+    public Line2d GetTangent(Point2d point, Tolerance tolerance)
+    {
+      return (Line2d)Entity2d.Create((IntPtr)Module1.GeCircArc2dTangent(GetImpObj(), point, tolerance), true);
+    }
+
+    public Point2d[] IntersectWith(LinearEntity2d line, Tolerance tolerance)
+    {
+      return Module1.GeCircArc2dIntersectLine(GetImpObj(), line.GetImpObj(), tolerance);
+    }
+
+    public bool IsInside(Point2d point, Tolerance tolerance)
+    {
+      return Module1.GeCircArc2dIsInside(GetImpObj(), point, tolerance);
+    }
   }
 }

@@ -72,5 +72,40 @@ namespace Solvania.Renvevel.Geometry
       Tolerance tol = Tolerance.Global;
       return ProjectedIntersectWith(line, projectionDirection, tol);
     }
+
+    public Point3d[] ClosestPointToPlane(PlanarEntity plane, Tolerance tolerance)
+    {
+      return Module1.GeCircArc3dClosestToPlane(GetImpObj(), plane.GetImpObj(), tolerance);
+    }
+
+    public Line3d GetTangent(Point3d pointValue, Tolerance tolerance)
+    {
+      return (Line3d)Entity3d.Create((IntPtr)Module1.GeCircArc3dTangent(GetImpObj(), pointValue, tolerance), true);
+    }
+
+    public Point3d[] IntersectWith(PlanarEntity plane, Tolerance tolerance)
+    {
+      return Module1.GeCircArc3dIntersectPlane(GetImpObj(), plane.GetImpObj(), tolerance);
+    }
+
+    public Point3d[] IntersectWith(LinearEntity3d line, Tolerance tolerance)
+    {
+      return Module1.GeCircArc3dIntersectLine(GetImpObj(), line.GetImpObj(), null, tolerance);
+    }
+
+    public Point3d[] IntersectWith(CircularArc3d arc, Tolerance tolerance)
+    {
+      return Module1.GeCircArc3dIntersectArc(GetImpObj(), arc.GetImpObj(), tolerance);
+    }
+
+    public bool IsInside(Point3d pointValue, Tolerance tolerance)
+    {
+      return Module1.GeCircArc3dIsInside(GetImpObj(), pointValue, tolerance);
+    }
+
+    public Point3d[] ProjectedIntersectWith(LinearEntity3d line, Vector3d projectionDirection, Tolerance tolerance)
+    {
+      return Module1.GeCircArc3dIntersectLine(GetImpObj(), line.GetImpObj(), &projectionDirection, tolerance);
+    }
   }
 }

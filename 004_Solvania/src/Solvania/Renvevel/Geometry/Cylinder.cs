@@ -41,5 +41,16 @@ namespace Solvania.Renvevel.Geometry
 			Tolerance tolerance = Tolerance.Global;
 			return IsClosed(tolerance);
 		}
+
+		public unsafe Point3d[] IntersectWith(LinearEntity3d linearEntity, Tolerance tolerance)
+		{
+			return Module1.GeSurfaceIntersectLine(GetImpObj(), linearEntity.GetImpObj(), tolerance);
+		}
+
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+		public unsafe bool IsClosed(Tolerance tolerance)
+		{
+			return Module1.GeSurfaceClosed(GetImpObj(), tolerance);
+		}
 	}
 }

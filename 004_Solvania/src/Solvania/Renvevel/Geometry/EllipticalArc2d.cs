@@ -48,5 +48,20 @@ namespace Solvania.Renvevel.Geometry
 			Tolerance tolerance = Tolerance.Global;
 			return IsInside(point, tolerance);
 		}
+
+		public unsafe Point2d[] IntersectWith(LinearEntity2d line, Tolerance tolerance)
+		{
+			return Module1.GeEllipArc2dIntersectLine(GetImpObj(), line.GetImpObj(), tolerance);
+		}
+
+		public unsafe bool IsCircular(Tolerance tolerance)
+		{
+			return Module1.GeEllipArc2dIsCircular(GetImpObj(), tolerance);
+		}
+
+		public unsafe bool IsInside(Point2d point, Tolerance tolerance)
+		{
+			return Module1.GeEllipArc2dIsInside(GetImpObj(), point, tolerance);
+		}
 	}
 }

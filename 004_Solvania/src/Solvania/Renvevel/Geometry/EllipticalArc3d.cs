@@ -73,5 +73,35 @@ namespace Solvania.Renvevel.Geometry
 			Tolerance tolerance = Tolerance.Global;
 			return ProjectedIntersectWith(line, projectionDirection, tolerance);
 		}
+
+		public unsafe Point3d[] ClosestPointToPlane(PlanarEntity plane, Tolerance tolerance)
+		{
+			return Module1.GeEllipArc3dClosestToPlane(GetImpObj(), plane.GetImpObj(), tolerance);
+		}
+
+		public unsafe Point3d[] IntersectWith(PlanarEntity plane, Tolerance tolerance)
+		{
+			return Module1.GeEllipArc3dIntersectPlane(GetImpObj(), plane.GetImpObj(), tolerance);
+		}
+
+		public unsafe Point3d[] IntersectWith(LinearEntity3d line, Tolerance tolerance)
+		{
+			return Module1.GeEllipArc3dIntersectLine(GetImpObj(), line.GetImpObj(), null, tolerance);
+		}
+
+		public unsafe bool IsCircular(Tolerance tolerance)
+		{
+			return Module1.GeEllipArc3dIsCircular(GetImpObj(), tolerance);
+		}
+
+		public unsafe bool IsInside(Point3d pointValue, Tolerance tolerance)
+		{
+			return Module1.GeEllipArc3dIsInside(GetImpObj(), pointValue, tolerance);
+		}
+
+		public unsafe Point3d[] ProjectedIntersectWith(LinearEntity3d line, Vector3d projectionDirection, Tolerance tolerance)
+		{
+			return Module1.GeEllipArc3dIntersectLine(GetImpObj(), line.GetImpObj(), &projectionDirection, tolerance);
+		}
 	}
 }

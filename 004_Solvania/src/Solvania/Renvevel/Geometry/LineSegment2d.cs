@@ -32,5 +32,10 @@ namespace Solvania.Renvevel.Geometry
       Tolerance tol = Tolerance.Global;
       return GetSegmentLength(fromParameter, toParameter, tol);
     }
+
+    public double GetSegmentLength(double fromParameter, double toParameter, Tolerance tolerance)
+    {
+      return Module1.GeLineSeg2dLength(GetImpObj(), fromParameter, toParameter, tolerance);
+    }
   }
 }

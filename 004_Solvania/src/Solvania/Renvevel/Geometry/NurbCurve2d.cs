@@ -52,5 +52,20 @@ namespace Solvania.Renvevel.Geometry
 		/// Always false in this wrapper.
 		/// </summary>
 		public bool EvalMode => false;
+
+		public unsafe DoubleCollection GetParametersOfC1Discontinuity(Tolerance tolerance)
+		{
+			return new DoubleCollection(Module1.GeSplineDiscontinuities(GetImpObj(), 1, tolerance));
+		}
+
+		public unsafe DoubleCollection GetParametersOfG1Discontinuity(Tolerance tolerance)
+		{
+			return new DoubleCollection(Module1.GeSplineDiscontinuities(GetImpObj(), 2, tolerance));
+		}
+
+		public unsafe void SetFitData(Point2dCollection fitPoints, Vector2d startTangent, Vector2d endTangent, Tolerance tolerance)
+		{
+			Module1.GeSplineSetFitData(GetImpObj(), null, fitPoints, startTangent, endTangent, tolerance, false, 0);
+		}
 	}
 }

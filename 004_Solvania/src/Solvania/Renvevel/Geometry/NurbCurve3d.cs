@@ -81,5 +81,30 @@ namespace Solvania.Renvevel.Geometry
 		}
 		#endregion
 		#endregion
+
+		public unsafe DoubleCollection GetParametersOfC1Discontinuity(Tolerance tolerance)
+		{
+			return new DoubleCollection(Module1.GeSplineDiscontinuities(GetImpObj(), 1, tolerance));
+		}
+
+		public unsafe DoubleCollection GetParametersOfG1Discontinuity(Tolerance tolerance)
+		{
+			return new DoubleCollection(Module1.GeSplineDiscontinuities(GetImpObj(), 2, tolerance));
+		}
+
+		public unsafe void SetFitData(KnotCollection fitKnots, Point3dCollection fitPoints, Vector3d startTangent, Vector3d endTangent, Tolerance tolerance, [MarshalAs(UnmanagedType.U1)] bool periodic)
+		{
+			Module1.GeSplineSetFitData(GetImpObj(), fitKnots, fitPoints, startTangent, endTangent, tolerance, periodic, 0);
+		}
+
+		public unsafe void SetFitData(Point3dCollection fitPoints, Vector3d startTangent, Vector3d endTangent, Tolerance tolerance)
+		{
+			Module1.GeSplineSetFitData(GetImpObj(), null, fitPoints, startTangent, endTangent, tolerance, false, 0);
+		}
+
+		public unsafe void SetFitData(int degree, Point3dCollection fitPoints, Tolerance tolerance)
+		{
+			Module1.GeSplineSetFitData(GetImpObj(), null, fitPoints, null, null, tolerance, false, degree);
+		}
 	}
 }

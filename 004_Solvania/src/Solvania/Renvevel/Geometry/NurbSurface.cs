@@ -38,5 +38,10 @@ namespace Solvania.Renvevel.Geometry
       Tolerance global = Tolerance.Global;
       this.Set(degreeU, degreeV, propsInU, propsInV, numControlPointsInU, numControlPointsInV, controlPoints, weights, knotsInU, knotsInV, global);
     }
+
+    public unsafe void Set(int degreeU, int degreeV, int propsInU, int propsInV, int numControlPointsInU, int numControlPointsInV, Point3dCollection controlPoints, DoubleCollection weights, KnotCollection knotsInU, KnotCollection knotsInV, Tolerance tolerance)
+    {
+      Module1.GeNurbSurfaceSet(GetImpObj(), new[] { degreeU, degreeV, propsInU, propsInV, numControlPointsInU, numControlPointsInV }, controlPoints, weights, knotsInU, knotsInV, tolerance);
+    }
   }
 }

@@ -43,5 +43,16 @@ namespace Solvania.Renvevel.Geometry
     {
       return this.IsClosed(Tolerance.Global);
     }
+
+    public unsafe Point3d[] IntersectWith(LinearEntity3d linearEntity, Tolerance tolerance)
+    {
+        return Module1.GeSurfaceIntersectLine(GetImpObj(), linearEntity.GetImpObj(), tolerance);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public unsafe bool IsClosed(Tolerance tolerance)
+    {
+        return Module1.GeSurfaceClosed(GetImpObj(), tolerance);
+    }
   }
 }

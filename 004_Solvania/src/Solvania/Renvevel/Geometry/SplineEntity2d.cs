@@ -21,5 +21,10 @@ namespace Solvania.Renvevel.Geometry
         {
             return (GcGeSplineEnt2d*)UnmanagedObject.ToPointer();
         }
+
+        public int GetContinuityAtKnot(int index, Tolerance tolerance)
+        {
+            return Module1.GeSplineContinuityAtKnot(GetImpObj(), index, tolerance);
+        }
     }
 }

@@ -24,5 +24,10 @@ namespace Solvania.Renvevel.Geometry
 			return GetContinuityAtKnot(i,tol);
 		}
 
+
+		public unsafe int GetContinuityAtKnot(int i, Tolerance tolerance)
+		{
+			return Module1.GeSplineContinuityAtKnot(GetImpObj(), i, tolerance);
+		}
 	}
 }

@@ -35,5 +35,10 @@ namespace Solvania.Renvevel.Geometry
     {
       return this.IntersectWith(linearEntity, Tolerance.Global);
     }
+
+    public unsafe Point3d[] IntersectWith(LinearEntity3d linearEntity, Tolerance tolerance)
+    {
+        return Module1.GeSurfaceIntersectLine(GetImpObj(), linearEntity.GetImpObj(), tolerance);
+    }
   }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using Solvania.Renvevel.DatabaseServices;
+using Dalvivo = Solvania.Renvevel.Runtime;
 
 namespace Solvania.Renvevel.Runtime
 {
@@ -66,7 +67,7 @@ namespace Solvania.Renvevel.Runtime
 				throw new ArgumentNullException();
 			}
 			Dalvivo.ErrorStatus status = Module1.akyj(targetClass.GetImpObj(), overrule.GetImpObj());
-			if (status != Dalvivo.ErrorStatus.eOk)
+			if (status != Dalvivo.ErrorStatus.OK)
 			{
 				throw new Exception((ErrorStatus)status);
 			}

@@ -13,6 +13,11 @@ namespace Solvania.Renvevel.Runtime
 			return (GcPointCloudExtractor*)UnmanagedObject.ToPointer();
 		}
 
+		protected override unsafe void DeleteUnmanagedObject()
+		{
+			Module1.delete(GetImpObj());
+		}
+
 		/// <summary>
 		/// Throws NotImplementedYet before checking any of its arguments, so nulls are never
 		/// validated.

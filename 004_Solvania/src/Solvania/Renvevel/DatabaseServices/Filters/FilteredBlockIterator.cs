@@ -25,5 +25,10 @@ namespace Solvania.Renvevel.DatabaseServices.Filters
     {
       return (GcDbFilteredBlockIterator*) this.UnmanagedObject.ToPointer();
     }
+
+    protected override unsafe void DeleteUnmanagedObject()
+    {
+      Module1.DbDeleteIterator(GetImpObj());
+    }
   }
 }

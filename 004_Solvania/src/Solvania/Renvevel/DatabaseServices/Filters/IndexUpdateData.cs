@@ -23,5 +23,10 @@ namespace Solvania.Renvevel.DatabaseServices.Filters
     {
       return (GcDbIndexUpdateData*) this.UnmanagedObject.ToPointer();
     }
+
+    protected override unsafe void DeleteUnmanagedObject()
+    {
+      Module1.delete(this.GetImpObj());
+    }
   }
 }

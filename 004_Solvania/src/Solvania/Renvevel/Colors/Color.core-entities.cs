@@ -1,0 +1,17 @@
+namespace Solvania.Renvevel.Colors
+{
+  public sealed partial class Color
+  {
+    private unsafe GcCmColor* m_impObj;
+
+    /// <summary>
+    /// The native colour this colour holds, made on first use.
+    /// </summary>
+    internal unsafe GcCmColor* GetImpObj()
+    {
+      if (m_impObj == null)
+        m_impObj = (GcCmColor*)Module1.@new(8UL);
+      return m_impObj;
+    }
+  }
+}
