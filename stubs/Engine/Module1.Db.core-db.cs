@@ -100,6 +100,18 @@ internal unsafe partial class Module1
     /// 16-, 32- and 64-bit integers and strings, by the ranges of the DXF group codes.
     internal static int gcdbGroupCodeToType(short code)
     {
+        // The engine's own result codes name their kind themselves; angles and orientations are reals.
+        if (code >= 5000)
+            switch (code)
+            {
+                case 5004: // RTANG
+                case 5008: // RTORINT
+                    return 5001;
+                case 5001: case 5003: case 5005: case 5006: case 5009: case 5010: case 5031:
+                    return code;
+                default: // no value (RTNONE, list marks, RTNIL, RTT...)
+                    return 5000;
+            }
         if (code == -1 || code == -2 || (code >= 330 && code <= 369) || (code >= 390 && code <= 399))
             return 5006;
         if ((code >= 10 && code <= 17) || (code >= 110 && code <= 112) || code == 210 || (code >= 1010 && code <= 1013))
@@ -108,7 +120,7 @@ internal unsafe partial class Module1
             || (code >= 18 && code <= 37) || (code >= 113 && code <= 139) || (code >= 211 && code <= 239))
             return 5001;
         if ((code >= 60 && code <= 79) || (code >= 170 && code <= 179) || (code >= 270 && code <= 299) || (code >= 370 && code <= 389)
-            || (code >= 400 && code <= 409) || (code >= 1060 && code <= 1070) || code >= 5000)
+            || (code >= 400 && code <= 409) || (code >= 1060 && code <= 1070))
             return 5003;
         if ((code >= 90 && code <= 99) || (code >= 420 && code <= 429) || (code >= 440 && code <= 449) || code == 1071)
             return 5010;

@@ -244,4 +244,33 @@ internal static unsafe partial class AcDbAttributeInterop
 internal static unsafe partial class NativeMethods
 {
     internal static bool IsDimStyleModifiedForRecompute(GcDbDimStyleTableRecord* record) => EngineState.Get<bool>(record, "modifiedForRecompute");
+
+    /// A hatch forgets the ids of its associated boundary objects.
+    internal static void remAssociatedObjectIds(GcDbHatch* hatch) => EngineState.Set(hatch, "associatedObjectIds", new System.Collections.Generic.List<ulong>());
+
+    /// The hatch keeps its own copy of the background colour.
+    internal static void setBackgroundColor(GcDbHatch* hatch, GcCmColor* color) => EngineState.Set(hatch, "backgroundColor", (ulong)EngineState.Clone(color));
+}
+
+/// The engine's attribute iterator of a block reference: the reference keeps the ids of its attributes
+/// ("attributes"); the iterator walks a snapshot of them.
+internal static unsafe partial class AcDbAttributeCollectionInterop
+{
+    internal static GcDbObjectIterator* acdbBlockReferenceAttributeCollection(GcDbBlockReference* reference)
+    {
+        var iterator = (GcDbObjectIterator*)Module1.DbNew("AcDbObjectIterator");
+        EngineState.Set(iterator, "ids", new System.Collections.Generic.List<ulong>(EngineState.Get(reference, "attributes", new System.Collections.Generic.List<ulong>())));
+        return iterator;
+    }
+}
+
+internal unsafe partial class Module1
+{
+    /// The vertex iterator of a polyline or mesh: it walks a snapshot of the ids of the owner's vertices ("vertices").
+    internal static GcDbObjectIterator* DbVertexIterator(void* owner)
+    {
+        var iterator = (GcDbObjectIterator*)DbNew("AcDbObjectIterator");
+        EngineState.Set(iterator, "ids", new System.Collections.Generic.List<ulong>(EngineState.Get(owner, "vertices", new System.Collections.Generic.List<ulong>())));
+        return iterator;
+    }
 }

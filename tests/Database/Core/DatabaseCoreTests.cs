@@ -10,7 +10,7 @@ namespace Security.Tests
 {
     public unsafe class DatabaseCoreTests
     {
-        private readonly Database db;
+        private readonly Solvania.Renvevel.DatabaseServices.Database db;
 
         public DatabaseCoreTests()
         {

@@ -1,6 +1,7 @@
 using System;
 using Solvania.Renvevel.Runtime;
 using Exception = System.Exception;
+using UnitsType = Solvania.Renvevel.DatabaseServices.DynamicBlockReferencePropertyUnitsType;
 
 namespace Solvania.Renvevel.Internal.DatabaseServices
 {

@@ -59,6 +59,11 @@ namespace Solvania.Renvevel.Internal.DatabaseServices
       throw new Solvania.Renvevel.Runtime.Exception(ErrorStatus.NotImplementedYet);
     }
 
+    protected override void DeleteUnmanagedObject()
+    {
+      throw new Solvania.Renvevel.Runtime.Exception(ErrorStatus.NotImplementedYet);
+    }
+
     public virtual IEnumerator GetEnumerator()
     {
       throw new Solvania.Renvevel.Runtime.Exception(ErrorStatus.NotImplementedYet);

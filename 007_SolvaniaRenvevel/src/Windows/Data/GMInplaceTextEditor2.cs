@@ -21,7 +21,7 @@ namespace Solvania.Renvevel.Windows.Data
 	/// Type converter for the LineSpacingTypes enum, for property grids or bindings that go through
 	/// TypeDescriptor.
 	/// </summary>
-	public class LineSpacingTypesEnumConverter : EnumConverter
+	public class LineSpacingTypesEnumConverter : System.ComponentModel.EnumConverter
 	{
 		/// <summary>
 		/// EnumConverter needs the enum type it converts. The base stores it for the conversion

@@ -37,6 +37,28 @@ namespace Solvania.Renvevel.DatabaseServices
             return new ObjectIterator(new System.IntPtr((void*)AcDbAttributeCollectionInterop.acdbBlockReferenceAttributeCollection(mpRef.GetImpObj())), autoDelete: true);
         }
 
+        /// <summary>
+        /// Counted by walking the attributes, so it follows the block reference as it is now.
+        /// </summary>
+        public int Count
+        {
+            get
+            {
+                int count = 0;
+                IEnumerator e = GetEnumerator();
+                while (e.MoveNext()) count++;
+                (e as IDisposable)?.Dispose();
+                return count;
+            }
+        }
+
+        void ICollection.CopyTo(Array array, int index)
+        {
+            IEnumerator e = GetEnumerator();
+            while (e.MoveNext()) array.SetValue(e.Current, index++);
+            (e as IDisposable)?.Dispose();
+        }
+
         bool ICollection.IsSynchronized => false;
 
         /// <summary>

@@ -129,7 +129,7 @@ namespace Solvania.Renvevel.DatabaseServices
     /// This is a typed list of BulgeVertex. OnValidate rejects any other type on add, insert and
     /// set, including sets through the untyped IList indexer.
     /// </summary>
-    public class BulgeVertexCollection : System.Collections.CollectionBase, System.Collections.IList
+    public partial class BulgeVertexCollection : System.Collections.CollectionBase, System.Collections.IList
     {
         public BulgeVertexCollection()
         {

@@ -119,6 +119,11 @@ namespace Solvania.Renvevel.DatabaseServices
             {
             }
 
+            // The table owns its audit errors.
+            protected override void DeleteUnmanagedObject()
+            {
+            }
+
             internal unsafe GcDbBPTAuditError* GetImpObj()
             {
                 return (GcDbBPTAuditError*)this.UnmanagedObject.ToPointer();
@@ -212,15 +217,37 @@ namespace Solvania.Renvevel.DatabaseServices
             // valid. Each removed wrapper is detached from the table.
             for (i = (Count - 1); (i >= 0); i = (i - 1))
             {
-                Module1.affs(m_table.GetImpObj(), i);
                 List[i].Table = null;
                 List.RemoveAt(i);
+                Module1.affs(m_table.GetImpObj(), i);
             }
         }
 
         public void Move(BlockPropertiesTableRow row, int newIndex)
         {
             Move(row.Index, newIndex);
+        }
+
+        public unsafe void Move(int index, int newIndex)
+        {
+            Module1.affr(m_table.GetImpObj(), index, newIndex);
+
+            if (m_list != null)
+            {
+                BlockPropertiesTableRow row = m_list[index];
+                m_list.RemoveAt(index);
+                m_list.Insert(newIndex, row);
+            }
+        }
+
+        public unsafe void Remove(int index)
+        {
+            if (m_list != null)
+            {
+                m_list[index].Table = null;
+                m_list.RemoveAt(index);
+            }
+            Module1.affs(m_table.GetImpObj(), index);
         }
 
 
@@ -328,6 +355,28 @@ namespace Solvania.Renvevel.DatabaseServices
             Move(column.Index, newIndex);
         }
 
+        public unsafe void Move(int index, int newIndex)
+        {
+            Module1.affk(m_table.GetImpObj(), index, newIndex);
+
+            if (m_list != null)
+            {
+                BlockPropertiesTableColumn column = m_list[index];
+                m_list.RemoveAt(index);
+                m_list.Insert(newIndex, column);
+            }
+        }
+
+        public unsafe void Remove(int index)
+        {
+            if (m_list != null)
+            {
+                m_list[index].Table = null;
+                m_list.RemoveAt(index);
+            }
+            Module1.affh(m_table.GetImpObj(), index);
+        }
+
         public void Remove(BlockPropertiesTableColumn column)
         {
             Remove(column.Index);
@@ -340,9 +389,9 @@ namespace Solvania.Renvevel.DatabaseServices
             // valid. Each removed wrapper is detached.
             for (i = (Count - 1); (i >= 0); i = (i - 1))
             {
-                Module1.affh(m_table.GetImpObj(), i);
                 List[i].Table = null;
                 List.RemoveAt(i);
+                Module1.affh(m_table.GetImpObj(), i);
             }
         }
 
@@ -519,12 +568,9 @@ namespace Solvania.Renvevel.DatabaseServices
             public CellEnumerator(BlockPropertiesTableRow row)
             {
                 m_row = row;
+                m_pos = -1;
             }
 
-            /// <summary>
-            /// The position starts at 0 and is incremented before it is checked, so index 0 is
-            /// never yielded.
-            /// </summary>
             public virtual bool MoveNext()
             {
                 m_pos = m_pos + 1;
@@ -534,7 +580,7 @@ namespace Solvania.Renvevel.DatabaseServices
 
             public virtual void Reset()
             {
-                m_pos = 0;
+                m_pos = -1;
             }
 
             public virtual object Current
@@ -545,6 +591,21 @@ namespace Solvania.Renvevel.DatabaseServices
                 }
             }
 
+        }
+
+        /// <summary>
+        /// The engine hands out a copy of the cell's values and keeps a copy of the value set.
+        /// </summary>
+        public unsafe ResultBuffer this[int column]
+        {
+            get
+            {
+                return ResultBuffer.Create(new IntPtr(Module1.affm(m_table.GetImpObj(), Index, column)), true);
+            }
+            set
+            {
+                Module1.affl(m_table.GetImpObj(), Index, column, value.GetImpObj());
+            }
         }
 
         public ResultBuffer this[BlockPropertiesTableColumn column]
@@ -567,14 +628,11 @@ namespace Solvania.Renvevel.DatabaseServices
             }
         }
 
-        /// <summary>
-        /// This returns the table's row count, not the number of cells in this row.
-        /// </summary>
         public virtual int Count
         {
             get
             {
-                return m_table.Rows.Count;
+                return m_table.Columns.Count;
             }
         }
 

@@ -76,7 +76,7 @@ namespace Solvania.Renvevel.DatabaseServices
         internal unsafe HatchLoop(int loopType, NativeBlock040* edgePtrs)
         {
             m_loopType = (HatchLoopTypes)loopType;
-            m_curves = new Curve2dCollection(edgePtrs);
+            m_curves = new Curve2dCollection(new IntPtr(edgePtrs), false);
         }
 
         /// <summary>

@@ -231,6 +231,11 @@ namespace Solvania.Renvevel.DatabaseServices
             get { return this.mDisplayString; }
         }
 
+        // The modes are the engine's: it disposes them at the end of a command.
+        protected override void DeleteUnmanagedObject()
+        {
+        }
+
         internal unsafe GcMgOsnapMode* GetImpObj()
         {
             // Reinterprets the wrapper's native pointer as the osnap mode implementation.

@@ -27,5 +27,13 @@ namespace Solvania.Renvevel.DatabaseServices
     /// </summary>
     protected internal PolyFaceMesh(IntPtr unmanagedObjPtr, bool autoDelete) : base(unmanagedObjPtr, autoDelete)
     { }
+
+    /// <summary>
+    /// Walks the ids of the vertices through the engine's vertex iterator, which this enumerator owns.
+    /// </summary>
+    public unsafe System.Collections.IEnumerator GetEnumerator()
+    {
+      return new ObjectIterator(new IntPtr(Module1.DbVertexIterator(GetImpObj())), autoDelete: true);
+    }
   }
 }

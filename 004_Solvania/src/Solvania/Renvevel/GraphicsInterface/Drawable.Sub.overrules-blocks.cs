@@ -1,4 +1,3 @@
-#if WITH_GRAPHICSINTERFACE
 using System.Runtime.InteropServices;
 
 namespace Solvania.Renvevel.GraphicsInterface
@@ -31,4 +30,3 @@ namespace Solvania.Renvevel.GraphicsInterface
     }
   }
 }
-#endif

@@ -1,0 +1,7 @@
+namespace Solvania.Renvevel.Internal
+{
+  /// <summary>
+  /// The flags of a command (Utils.AddCommand, Utils.IsInCommandStack); no file names a value.
+  /// </summary>
+  public enum CommandFlags { }
+}

@@ -1,0 +1,7 @@
+namespace Solvania.Renvevel.Internal
+{
+  /// <summary>
+  /// Handles GroupControl.FocusChanged.
+  /// </summary>
+  public delegate void FocusChangedEventHandler(object sender, System.EventArgs e);
+}

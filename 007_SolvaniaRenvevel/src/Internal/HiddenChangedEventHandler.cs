@@ -1,0 +1,7 @@
+namespace Solvania.Renvevel.Internal
+{
+  /// <summary>
+  /// Handles GroupControl.HiddenChanged.
+  /// </summary>
+  public delegate void HiddenChangedEventHandler(object sender, System.EventArgs e);
+}

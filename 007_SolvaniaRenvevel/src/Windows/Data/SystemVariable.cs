@@ -1,0 +1,7 @@
+namespace Solvania.Renvevel.Windows.Data
+{
+  /// <summary>
+  /// A host system variable that a data binding holds (TextSize.m_TextSize).
+  /// </summary>
+  public class SystemVariable { }
+}
