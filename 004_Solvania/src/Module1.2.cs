@@ -492,7 +492,6 @@ internal partial class Module1
         return (GcRxObject*)ptr2;
     }
 
-#if WITH_DATABASESERVICES
     /// <summary>
     /// The handle slot holds a GCHandle as a raw 64-bit value in its first 8 bytes. The cast throws
     /// InvalidCastException if the target is not a MultiModesGripPE. A handle with no target yields
@@ -520,7 +519,6 @@ internal partial class Module1
         gchandle.Target = t;
         return a;
     }
-#endif
 
     /// <summary>
     /// Frees the handle, then zeroes the slot so the stale handle value cannot be freed or read
@@ -1008,7 +1006,6 @@ internal partial class Module1
         }
     }
 
-#if WITH_DATABASESERVICES
     /// <summary>
     /// Same raw-handle layout as the grip handle. The cast throws if the target is not a
     /// PropertiesOverrule.
@@ -1034,7 +1031,6 @@ internal partial class Module1
         gchandle.Target = t;
         return a;
     }
-#endif
 
 
     /// <summary>
@@ -1056,7 +1052,6 @@ internal partial class Module1
         }
     }
 
-#if WITH_DATABASESERVICES
     /// <summary>
     /// Same raw-handle layout. The cast throws if the target is not an ObjectOverrule.
     /// </summary>
@@ -1081,7 +1076,6 @@ internal partial class Module1
         gchandle.Target = t;
         return a;
     }
-#endif
 
 
     /// <summary>
@@ -1515,7 +1509,6 @@ internal partial class Module1
         }
     }
 
-#if WITH_DATABASESERVICES
     /// <summary>
     /// Same raw-handle layout. The cast throws if the target is not an OsnapOverrule.
     /// </summary>
@@ -1540,7 +1533,6 @@ internal partial class Module1
         gchandle.Target = t;
         return a;
     }
-#endif
 
 
     internal unsafe static void ResetOsnapOverruleRef(OsnapOverruleRef* a)

@@ -582,7 +582,6 @@ internal unsafe partial class Module1
 				}
 		}
 	}
-#if WITH_DATABASESERVICES
 	/// <summary>
 	/// The slot stores a GCHandle as a 64-bit integer. The handle converts back and the target is
 	/// cast, so the target must be a TransformOverrule or null. A zeroed slot does not hold a valid
@@ -608,7 +607,6 @@ internal unsafe partial class Module1
 				handle.Target = t;
 				return a;
 	}
-#endif
 	internal static unsafe void ReleaseOverruleHandle(OverruleHandle* a)
 	{
 		{

@@ -931,7 +931,6 @@ internal unsafe partial class Module1
         }
     }
  
-#if WITH_GRAPHICSINTERFACE
     [System.Security.SecuritySafeCritical]
 
     internal static Solvania.Renvevel.GraphicsInterface.Context abew(bri* self)
@@ -957,7 +956,6 @@ internal unsafe partial class Module1
         handle.Target = t;
         return self;
     }
-#endif
  
     internal static void abey(SlotRecord113* self)
     {
@@ -1266,7 +1264,6 @@ internal unsafe partial class Module1
         }
     }
  
-#if WITH_GRAPHICSINTERFACE
     [System.Security.SecuritySafeCritical]
 
     internal static Solvania.Renvevel.GraphicsInterface.Drawable abgs(bru* self)
@@ -1289,7 +1286,6 @@ internal unsafe partial class Module1
         handle.Target = t;
         return self;
     }
-#endif
  
     internal static void abgu(brs* self)
     {
@@ -1411,7 +1407,6 @@ internal unsafe partial class Module1
         }
     }
  
-#if WITH_GRAPHICSINTERFACE
     [System.Security.SecuritySafeCritical]
 
     internal static Solvania.Renvevel.GraphicsInterface.DrawableOverrule abhs(bry* self)
@@ -1434,7 +1429,6 @@ internal unsafe partial class Module1
         handle.Target = t;
         return self;
     }
-#endif
  
     internal static void abia(brw* self)
     {
@@ -1536,7 +1530,6 @@ internal unsafe partial class Module1
         }
     }
  
-#if WITH_GRAPHICSINTERFACE
     [System.Security.SecuritySafeCritical]
 
     internal static Solvania.Renvevel.GraphicsInterface.DrawableTraits abjs(DrawableTraitsHandle* self)
@@ -1546,5 +1539,4 @@ internal unsafe partial class Module1
         System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)hTarget;
         return (Solvania.Renvevel.GraphicsInterface.DrawableTraits)handle.Target;
     }
-#endif
 }

@@ -8,7 +8,6 @@ using System.Security;
 
 internal unsafe partial class Module1 {
 
-#if WITH_GRAPHICSINTERFACE
     [SecurityCritical]
     [DebuggerStepThrough]
     internal static DrawableTraitsHandle* AssignDrawableTraits( DrawableTraitsHandle* a, DrawableTraits t) {
@@ -22,7 +21,6 @@ internal unsafe partial class Module1 {
         invoker.Target = t;
         return a;
     }
-#endif
 
     internal static void ReleaseDrawableTraitsPtr( DrawableTraitsPtr* a) {
         // The smart pointer's first 64 bits hold the native object address, and zero means empty.
@@ -335,7 +333,6 @@ internal unsafe partial class Module1 {
         }
     }
 
-#if WITH_GRAPHICSINTERFACE
     [SecuritySafeCritical]
     internal static Glyph GetManagedGlyph( GlyphHandle* a) {
         // The slot must hold a live handle from AllocGlyphHandle. The cast throws
@@ -355,7 +352,6 @@ internal unsafe partial class Module1 {
         invoker.Target = t;
         return a;
     }
-#endif
 
     internal static void ReleaseGlyphRef( GlyphPtr* a) {
         ulong ptr = (ulong)(*(long*)a);
@@ -677,7 +673,6 @@ internal unsafe partial class Module1 {
         }
     }
 
-#if WITH_GRAPHICSINTERFACE
     [SecuritySafeCritical]
     internal static LightTraits GetManagedLightTraits( LightTraitsHandle* a) {
         // The slot must hold a live handle from AllocLightTraitsHandle. A target of another type
@@ -695,7 +690,6 @@ internal unsafe partial class Module1 {
         invoker.Target = t;
         return a;
     }
-#endif
 
     internal static void ReleaseLightTraitsRef( LightTraitsPtr* a) {
         ulong ptr = (ulong)(*(long*)a);

@@ -544,7 +544,6 @@ unsafe internal partial class Module1
     /// second call a no-op instead of a second release of the same object.
     /// </summary>
     internal static void ReleaseSubEntityTraitsHandle(SubEntityTraitsPtrHandle* a) { ulong dummy; dummy = (ulong)(*(void**)a); if (dummy != 0) { gcrxRelease(dummy); *(void**)a = null; } }
-#if WITH_GRAPHICSINTERFACE
     /// <summary>
     /// Casts the stored pointer back to a GCHandle and returns its target. The result is null while
     /// the handle still holds the null target set by AllocGcHandle. The slot must hold a live
@@ -560,7 +559,6 @@ unsafe internal partial class Module1
     [SecurityCritical]
     [DebuggerStepThrough]
     internal static GcHandleHolder2* SetSubEntityTraits(GcHandleHolder2* a, SubEntityTraits t) { GCHandle h = (GCHandle)(new IntPtr(*(void**)a)); h.Target = (object)(t); return a; }
-#endif
     /// <summary>
     /// Same guarded release as ReleaseSubEntityTraitsHandle: nothing happens on an empty slot, and
     /// the slot is cleared after release.

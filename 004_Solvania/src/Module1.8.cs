@@ -70,7 +70,6 @@ internal partial class Module1
         }
     }
 
-#if WITH_GRAPHICSINTERFACE
     /// <summary>
     /// The slot holds a GCHandle stored as a 64-bit integer. It must have been filled by
     /// AllocViewportHandle and not yet freed.
@@ -98,7 +97,6 @@ internal partial class Module1
         handle.Target = t;
         return a;
     }
-#endif
 
     internal unsafe static void ReleaseViewportRefAlt(ViewportRefHolder* a)
     {
@@ -162,7 +160,6 @@ internal partial class Module1
         }
     }
 
-#if WITH_GRAPHICSINTERFACE
     /// <summary>
     /// Reads the handle filled by AllocCommonDrawHandle and casts its target.
     /// </summary>
@@ -186,7 +183,6 @@ internal partial class Module1
         handle.Target = t;
         return a;
     }
-#endif
 
     internal unsafe static void ReleaseViewportDrawRefAlt(ViewportDrawRefHolder* a)
     {
@@ -204,7 +200,6 @@ internal partial class Module1
         return a;
     }
 
-#if WITH_GRAPHICSINTERFACE
     [SecuritySafeCritical]
     internal unsafe static CommonDraw GetCommonDrawTarget(CommonDrawGCHandle* a)
     {
@@ -212,7 +207,6 @@ internal partial class Module1
         GCHandle handle = GCHandle.FromIntPtr(handlePointer);
         return (CommonDraw)handle.Target;
     }
-#endif
 
     /// <summary>
     /// The slot must hold a live handle, and it is zeroed after the free.
@@ -375,7 +369,6 @@ internal partial class Module1
         }
     }
 
-#if WITH_GRAPHICSINTERFACE
     /// <summary>
     /// The handle must come from AllocGeometryHandle.
     /// </summary>
@@ -399,7 +392,6 @@ internal partial class Module1
         handle.Target = t;
         return a;
     }
-#endif
 
     internal unsafe static GcDbPolyline* ReadDbPolylinePointer(SlotRecord049* a)
     {
@@ -470,7 +462,6 @@ internal partial class Module1
         return a;
     }
 
-#if WITH_GRAPHICSINTERFACE
     [SecuritySafeCritical]
     internal unsafe static Geometry GetGeometryTarget(GeometryGCHandle* a)
     {
@@ -478,7 +469,6 @@ internal partial class Module1
         GCHandle handle = GCHandle.FromIntPtr(handlePointer);
         return (Geometry)handle.Target;
     }
-#endif
 
     internal unsafe static GcDbPolyline* ReadDbPolylineHandle(SlotRecord049* a)
     {

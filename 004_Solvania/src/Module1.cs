@@ -285,7 +285,6 @@ internal unsafe partial class Module1
 		}
 	}
 
-#if WITH_DATABASESERVICES
 	/// <summary>
 	/// This changes the target of an existing GCHandle in place, so no new handle is allocated. The
 	/// slot must already hold a handle from AllocLayoutManagerHandle. Converting a zero value to
@@ -300,7 +299,6 @@ internal unsafe partial class Module1
 		gcHandle.Target = target;
 		return handle;
 	}
-#endif
 
 	/// <summary>
 	/// The handle is freed first and the slot is zeroed afterwards, so a later Get or Set on this
@@ -317,7 +315,6 @@ internal unsafe partial class Module1
 		*(long*)handle = 0L;
 	}
 
-#if WITH_DATABASESERVICES
 	/// <summary>
 	/// GCHandle.Alloc with no type argument makes a normal handle, which keeps target reachable
 	/// until FreeLayoutManagerHandle runs. This writes the new handle over whatever the slot held
@@ -329,7 +326,6 @@ internal unsafe partial class Module1
 		*(long*)handle = (long)value;
 		return handle;
 	}
-#endif
 
 	internal unsafe static GcDbLayoutManager* GetLayoutManager(SlotRecord010* pointer)
 	{
@@ -426,7 +422,6 @@ internal unsafe partial class Module1
 		return 0;
 	}
 
-#if WITH_DATABASESERVICES
 	/// <summary>
 	/// The cast throws InvalidCastException if the handle's target is not a LayoutManager. A
 	/// cleared target comes back as null. A zeroed slot throws InvalidOperationException during the
@@ -449,7 +444,6 @@ internal unsafe partial class Module1
 		IntPtr intPtr = new IntPtr(*(long*)handle);
 		return (LayoutManager)((GCHandle)intPtr).Target;
 	}
-#endif
 
 	internal unsafe static int CopyArrayChecked(void* destination, ulong destinationSize, void* source, ulong sourceSize)
 	{
@@ -1257,7 +1251,6 @@ internal unsafe partial class Module1
 		return 0;
 	}
 
-#if WITH_DATABASESERVICES
 	/// <summary>
 	/// The handle slot must hold a live GCHandle. A zero value throws on conversion, and a target
 	/// of another type throws InvalidCastException.
@@ -1282,7 +1275,6 @@ internal unsafe partial class Module1
 		gcHandle.Target = target;
 		return handle;
 	}
-#endif
 
 	internal unsafe static int CopyVectorChecked(void* destination, ulong destinationSize, void* source, ulong sourceSize)
 	{
