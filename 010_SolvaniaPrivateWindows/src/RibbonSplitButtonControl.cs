@@ -396,7 +396,7 @@ namespace Solvania.Private.Windows {
 
 				// A small button cannot show a large image, so the size definition is lowered to
 				// match.
-				if (rib.Size == RibbonControlSize.Small && ControlSizeDefinition.ImageSize == RibbonImageSize.Large) {
+				if (rib.Size == RibbonItemSize.Standard && ControlSizeDefinition.ImageSize == RibbonImageSize.Large) {
 					ControlSizeDefinition.ImageSize = RibbonImageSize.Small;
 				}
 

@@ -1,5 +1,5 @@
 // Stand-in for the Windows user32 calls that the layer makes on window handles (IsWindow,
-// SetWindowLongPtrW, GetWindowRect, SetWindowPos, IsWindowVisible, ShowWindow). A handle of a WinForms
+// SetWindowLongPtrW, GetWindowRect, SetWindowPos, IsWindowVisible, ShowWindow, IsIconic, IsZoomed). A handle of a WinForms
 // window (Mono's own windows here) is acted on through that window; the handle of a native window that
 // has no managed control (a palette set of the engine stand-in) keeps its place, size and visibility
 // in EngineState.
@@ -67,4 +67,9 @@ internal static unsafe class HWNDWrapper
             EngineState.Set(hwnd, "visible", command != 0);
         return was;
     }
+
+    /// Whether a WinForms window is minimized; a native window is never minimized here.
+    internal static int IsIconic(HWND__* hwnd) => (ControlOf(hwnd) as Form)?.WindowState == FormWindowState.Minimized ? 1 : 0;
+
+    internal static int IsZoomed(HWND__* hwnd) => (ControlOf(hwnd) as Form)?.WindowState == FormWindowState.Maximized ? 1 : 0;
 }

@@ -111,16 +111,22 @@ namespace Solvania.Windows
 
     public class RibbonSeparator : RibbonItem
     {
+        private Orientation _orientation;
+
+        public Orientation Orientation { get => _orientation; set => Set(ref _orientation, value); }
     }
 
     public class RibbonRowPanel : RibbonItem
     {
         private bool _isTopJustified;
         private int _resizePriority;
+        private bool _isCollapsible = true;
 
         public bool IsTopJustified { get => _isTopJustified; set => Set(ref _isTopJustified, value); }
 
         public int ResizePriority { get => _resizePriority; set => Set(ref _resizePriority, value); }
+
+        public bool IsCollapsible { get => _isCollapsible; set => Set(ref _isCollapsible, value); }
 
         public ObservableCollection<RibbonItem> Items { get; } = new ObservableCollection<RibbonItem>();
     }

@@ -35,6 +35,30 @@ namespace Solvania.Renvevel.Windows
         return new System.Windows.Vector(graphics.DpiX / 96.0, graphics.DpiY / 96.0);
     }
 
+    public enum State
+    {
+      Normal,
+      Minimized,
+      Maximized,
+      Hidden
+    }
+
+    /// <summary>
+    /// Hidden while the window is not shown, else minimized, maximized or normal.
+    /// </summary>
+    public unsafe State WindowState
+    {
+      get
+      {
+        var hwnd = (HWND__*)Handle.ToPointer();
+        if (HWNDWrapper.IsWindowVisible(hwnd) == 0)
+          return State.Hidden;
+        if (HWNDWrapper.IsIconic(hwnd) != 0)
+          return State.Minimized;
+        return HWNDWrapper.IsZoomed(hwnd) != 0 ? State.Maximized : State.Normal;
+      }
+    }
+
     public IntPtr Handle
     {
       get { return GetWndPtr(); }

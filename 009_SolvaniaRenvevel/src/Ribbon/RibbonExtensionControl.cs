@@ -1,7 +1,6 @@
 using Solvania.Renvevel.ApplicationServices;
 using Solvania.Renvevel.Windows.Data;
 using Solvania.Internal.Windows;
-using Solvania.Windows.ComponentManager;
 using System;
 using System.Windows;
 using System.Windows.Controls;

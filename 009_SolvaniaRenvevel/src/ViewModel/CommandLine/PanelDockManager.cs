@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Interop;
-using Solvania.Renvevel.Windows.UserInteraction;
 using Solvania.Renvevel.Windows.Layout;
 using WinPoint = System.Windows.Point;
 #if NETFX_4

@@ -1,7 +1,6 @@
 using Solvania.Renvevel.ApplicationServices;
 using Solvania.Renvevel.Internal;
 using System.Windows;
-using Solvania.Renvevel.Interface;
 using System;
 using Solvania.Renvevel.Runtime;
 using System.Windows.Controls;
