@@ -101,7 +101,7 @@ internal unsafe partial class Module1
     internal static int DbCurveEndParam(GcDbCurve* curve, double* value) => DbCurveParams(curve, out double start, out *value);
 
     /// The curve's geometry as a new engine entity: a line segment for a line, an unbounded line for an
-    /// xline, a ray for a ray; other curves are refused.
+    /// xline, a ray for a ray, a circular arc for an arc or a circle; other curves are refused.
     internal static int DbCurveGetGeCurve(GcDbCurve* curve, Tolerance tol, void** geCurve)
     {
         *geCurve = null;
@@ -115,6 +115,16 @@ internal unsafe partial class Module1
                 bool ray = DbClassName(curve) == "AcDbRay";
                 *geCurve = GeStandIn.NewLine(ray ? "AcGeRay3d" : "AcGeLine3d", GeStandIn.Vec.Of(DbXlineBasePoint((GcDbXline*)curve)),
                     GeStandIn.Vec.Of(DbXlineUnitDir((GcDbXline*)curve)), ray ? 0.0 : double.NegativeInfinity, double.PositiveInfinity);
+                return 0;
+            case "AcDbArc":
+            case "AcDbCircle":
+                // A circular arc in the entity's plane, its angles measured from the plane's x axis (the
+                // arbitrary-axis rule); a circle runs the whole turn.
+                GeStandIn.Vec normal = GeStandIn.Vec.Of(EngineState.Get(curve, "normal", new Vector3d(0.0, 0.0, 1.0))).Unit;
+                GeStandIn.Vec axis = (Math.Abs(normal.X) < 1.0 / 64 && Math.Abs(normal.Y) < 1.0 / 64 ? new GeStandIn.Vec(0, 1, 0) : new GeStandIn.Vec(0, 0, 1)).Cross(normal);
+                DbCurveParams(curve, out double start, out double end);
+                *geCurve = GeArcs.NewCircArc(GeStandIn.Vec.Of(EngineState.Get<Point3d>(curve, "center")), normal, axis,
+                    EngineState.Get<double>(curve, "radius"), start, end);
                 return 0;
             default:
                 return (int)ErrorStatus.NotImplementedYet;

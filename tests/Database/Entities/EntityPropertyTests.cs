@@ -48,7 +48,7 @@ namespace Security.Tests.Database.Entities
         }
 
         [Fact]
-        public void TheLineGivesItsSegmentToTheGeometryLibrary()
+        public void LinesAndArcsGiveTheirGeometryToTheGeometryLibrary()
         {
             Line line = Entity<Line>("AcDbLine");
             line.StartPoint = new Point3d(0, 0, 0);
@@ -57,6 +57,17 @@ namespace Security.Tests.Database.Entities
             {
                 Assert.Equal(new[] { new Point3d(0, 1.5, 2) }, segment.IntersectWith(Geometry.Engine.Plane(0, 0, 1, -2)));
                 Assert.Empty(segment.IntersectWith(Geometry.Engine.Plane(0, 0, 1, -5)));
+            }
+
+            // An arc hands over a circular arc: only its own half of the circle meets the plane x = 1.
+            Arc arc = Entity<Arc>("AcDbArc");
+            arc.Radius = 2.0;
+            arc.StartAngle = 0.0;
+            arc.EndAngle = Math.PI;
+            using (var circArc = (CircularArc3d)arc.GetGeCurve())
+            {
+                Point3d meet = Assert.Single(circArc.IntersectWith(Geometry.Engine.Plane(1, 0, 0, -1)));
+                Assert.True(meet.IsEqualTo(new Point3d(1, Math.Sqrt(3), 0), Tolerance.Global));
             }
         }
 
