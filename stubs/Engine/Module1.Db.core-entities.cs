@@ -284,3 +284,52 @@ internal unsafe partial class Module1
         return iterator;
     }
 }
+
+internal unsafe partial class Module1
+{
+    // A layer's own values, kept on the layer record, and the overrides it keeps per viewport ("viewportOverrides":
+    // the value of each overridden member, by viewport id and member).
+    internal static GcCmColor* DbLayerColor(GcDbLayerTableRecord* layer)
+    {
+        ulong color = EngineState.Get<ulong>(layer, "color");
+        if (color == 0)
+            EngineState.Set(layer, "color", color = (ulong)EngineState.Allocate(8));
+        return (GcCmColor*)EngineState.Clone((void*)color);
+    }
+
+    internal static void DbLayerGetId(GcDbLayerTableRecord* layer, string member, GcDbObjectId* id) => *(long*)id = EngineState.Get<long>(layer, member);
+
+    internal static int DbLayerTransparency(GcDbLayerTableRecord* layer) => EngineState.Get<int>(layer, "transparency");
+
+    private static System.Collections.Generic.Dictionary<(long, string), object> DbLayerOverrides(GcDbLayerTableRecord* layer)
+    {
+        var overrides = EngineState.Get<System.Collections.Generic.Dictionary<(long, string), object>>(layer, "viewportOverrides");
+        if (overrides == null)
+            EngineState.Set(layer, "viewportOverrides", overrides = new System.Collections.Generic.Dictionary<(long, string), object>());
+        return overrides;
+    }
+
+    /// An override needs a viewport; a colour is kept as the layer's own copy.
+    internal static int DbLayerSetOverride(GcDbLayerTableRecord* layer, string member, GcDbObjectId* viewport, object value)
+    {
+        if (*(long*)viewport == 0)
+            return (int)ErrorStatus.NullObjectId;
+        if (member == "color")
+            value = (ulong)EngineState.Clone((void*)(ulong)value);
+        DbLayerOverrides(layer)[(*(long*)viewport, member)] = value;
+        return 0;
+    }
+
+    /// Removes the member's override in the viewport, or all of them when no member is named.
+    internal static int DbLayerRemoveOverride(GcDbLayerTableRecord* layer, string member, GcDbObjectId* viewport)
+    {
+        var overrides = DbLayerOverrides(layer);
+        foreach (var key in new System.Collections.Generic.List<(long, string)>(overrides.Keys))
+            if (key.Item1 == *(long*)viewport && (member == null || key.Item2 == member))
+                overrides.Remove(key);
+        return 0;
+    }
+
+    /// The layer's line weight (core-db's LayerTableRecord.LineWeight keeps it under "lineWeight").
+    internal static GcDb.LineWeight DbLayerLineWeight(GcDbLayerTableRecord* layer) => (GcDb.LineWeight)EngineState.Get<int>(layer, "lineWeight");
+}

@@ -13,5 +13,10 @@ namespace Solvania.Renvevel.Colors
         m_impObj = (GcCmColor*)Module1.@new(8UL);
       return m_impObj;
     }
+
+    /// <summary>
+    /// A colour holding the given native colour, which it then owns.
+    /// </summary>
+    internal static unsafe Color Wrap(GcCmColor* impObj) => new Color { m_impObj = impObj };
   }
 }

@@ -13,7 +13,7 @@ namespace Solvania.Renvevel.DatabaseServices
     /// Interop.Check.
     /// </summary>
     [Wrapper("AcDbLayerTableRecord")]
-    public class LayerTableRecord : SymbolTableRecord
+    public partial class LayerTableRecord : SymbolTableRecord
     {
         internal unsafe GcDbLayerTableRecord* GetImpObj()
         {

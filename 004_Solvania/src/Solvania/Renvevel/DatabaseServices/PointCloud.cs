@@ -33,7 +33,7 @@ namespace Solvania.Renvevel.DatabaseServices
 			{
 				if (!flag)
 				{
-					Dispose(disposing: true);
+					Dispose(true);
 				}
 			}
 		}

@@ -1,0 +1,7 @@
+namespace Solvania.Renvevel.Windows.Data
+{
+  /// <summary>
+  /// What NewDataItem.StartTransaction opens its item's object in.
+  /// </summary>
+  public interface IDataItemTransaction { }
+}
