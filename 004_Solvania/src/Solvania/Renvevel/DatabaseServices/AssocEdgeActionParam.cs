@@ -16,6 +16,11 @@ namespace Solvania.Renvevel.DatabaseServices
 	[Wrapper("AcDbAssocEdgeActionParam")]
 	public class AssocEdgeActionParam : AssocActionParam
 	{
+		protected internal AssocEdgeActionParam(IntPtr unmanagedObjPtr, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
+			: base(unmanagedObjPtr, autoDelete)
+		{
+		}
+
 		public CompoundObjectId DependentOnCompoundObject
 		{
 			get

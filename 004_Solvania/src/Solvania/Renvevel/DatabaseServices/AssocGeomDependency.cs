@@ -6,9 +6,7 @@ using Solvania.Renvevel.Colors;
 using Solvania.Renvevel.EditorInput;
 using Solvania.Renvevel.Geometry;
 using Solvania.Renvevel.Runtime;
-using Solvania.Renvevel.Brep;
 using Solvania.Renvevel.Customization;
-using Solvania.Renvevel.Publishing;
 using Solvania.Renvevel.ComponentModel;
 
 #pragma warning disable 1591

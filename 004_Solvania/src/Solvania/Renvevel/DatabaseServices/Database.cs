@@ -1,4 +1,3 @@
-using Solvania.IO;
 using Solvania.Renvevel.Internal;
 using Solvania.Renvevel.Runtime;
 using Solvania.Renvevel.DatabaseServices.Filters;

@@ -35,6 +35,6 @@ namespace Solvania.Renvevel.DatabaseServices
         /// The managed line weight is cast to the native enum, which assumes both use the same
         /// numeric values.
         /// </summary>
-        public unsafe LineWeight LineWeight { set { Runtime.Interop.Check(NativeMethods.setLineWeight(GetImpObj(), (GcDb.LineWeight)value)); } }
+        public unsafe LineWeight LineWeight { get => (LineWeight)Module1.DbLayerLineWeight(GetImpObj()); set { Runtime.Interop.Check(NativeMethods.setLineWeight(GetImpObj(), (GcDb.LineWeight)value)); } }
     }
 }
