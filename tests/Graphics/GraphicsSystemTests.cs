@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Drawing;
+using Solvania.Renvevel.Geometry;
 using Solvania.Renvevel.GraphicsSystem;
 using Xunit;
 
@@ -66,6 +67,28 @@ namespace Security.Tests.Graphics
             model.Dispose();
             device.Dispose();
             Assert.True(device.IsDisposed);
+        }
+
+        [Fact]
+        public unsafe void ViewMadeThroughTheEngineGivesItsCameraOnAndSnapsThroughItsDevice()
+        {
+            void* native = EngineState.Allocate(8);
+            View view = View.Create(new IntPtr(native), true, false);
+            Assert.Null(view.Device);
+
+            view.SetView(new Point3d(0, 0, 10), Point3d.Origin, Vector3d.YAxis, 40, 30);
+            Assert.Equal(new Point3d(0, 0, 10), EngineState.Get<Point3d>(native, "position"));
+            Assert.Equal(Vector3d.YAxis, EngineState.Get<Vector3d>(native, "upVector"));
+            Assert.Equal(new[] { 40.0, 30 }, new[] { EngineState.Get<double>(native, "fieldWidth"), EngineState.Get<double>(native, "fieldHeight") });
+            Assert.Equal(Projection.Parallel, EngineState.Get<Projection>(native, "projection"));
+
+            // The host adds the view to a device.
+            void* device = EngineState.Allocate(8);
+            EngineState.Set(device, "background", Color.Teal.ToArgb());
+            EngineState.Set(native, "device", (ulong)device);
+            Assert.Equal(new IntPtr(device), view.Device.UnmanagedObject);
+            Assert.Equal(Color.Teal.ToArgb(), view.GetSnapshot(new Rectangle(0, 0, 2, 2)).GetPixel(1, 1).ToArgb());
+            view.Dispose();
         }
     }
 }
