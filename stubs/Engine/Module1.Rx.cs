@@ -1,5 +1,5 @@
-// Stand-in for the engine's reference-counting exports (gcrxAddRef, gcrxRelease) and its smart-pointer
-// helpers: counts are kept in EngineState; an object is freed when its last reference goes.
+// Stand-in for the engine's reference-counting exports (gcrxAddRef, gcrxRelease), queryX and its
+// smart-pointer helpers: counts are kept in EngineState; an object is freed when its last reference goes.
 internal unsafe partial class Module1
 {
     internal static int gcrxAddRef(ulong p) => p == 0 ? 0 : EngineState.AddRef(p);
