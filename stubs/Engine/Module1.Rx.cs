@@ -63,6 +63,6 @@ internal unsafe partial class Module1
 
     internal unsafe static bool gcrxIsRelease(GcRxClass* pClass) => false;
 
-    /// queryX: no protocol extension is registered with the stand-in, so there is none to return.
-    internal unsafe static GcRxObject* adik(GcRxObject* pObject, GcRxClass* pClass) => null;
+    /// queryX: answers from the object's class and its parents, as RxObjectQueryX does.
+    internal unsafe static GcRxObject* adik(GcRxObject* pObject, GcRxClass* pClass) => RxObjectQueryX(pObject, pClass);
 }
