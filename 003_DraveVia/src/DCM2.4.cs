@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 
 namespace DraveVia
 {
@@ -15,10 +16,18 @@ namespace DraveVia
 			AddGToEMethod = "AddGToE", AddPToEMethod = "AddPToE(ac, en, pn)", AddPToEMethod2 = "AddPToE(en, pn)";
 
 		/// <summary>
-		/// Creates the native solver instance that this object wraps.
+		/// The licence callback handed to the solver, kept for the object's life like the other callbacks.
+		/// </summary>
+		private LicenseMessageDelegate fLicenseMessageDelegate;
+
+		/// <summary>
+		/// Registers the solver's licence check, keeping its message in LicenseMessage, and creates the
+		/// native solver instance that this object wraps (none when the solver is not licensed).
 		/// </summary>
 		public DCM2()
 		{
+			fLicenseMessageDelegate = (license_ok, message) => LicenseMessage = message;
+			DCM2_license(Marshal.GetFunctionPointerForDelegate(fLicenseMessageDelegate));
 			ds = DCM_dimension_system1(IntPtr.Zero);
 		}
 
