@@ -54,6 +54,22 @@ namespace Security.Tests.Database.Tables
         }
 
         [Fact]
+        public void AResetTableEnumeratorStartsAgainAtTheFirstCell()
+        {
+            foreach (int steps in new[] { 1, 6 })
+            {
+                IEnumerator walk = ((IEnumerable)NewTable(2, 3)).GetEnumerator();
+                for (int i = 0; i < steps; i++)
+                    walk.MoveNext();
+                walk.Reset();
+                var visited = new List<string>();
+                while (walk.MoveNext())
+                    visited.Add(((Cell)walk.Current).Row + "," + ((Cell)walk.Current).Column);
+                Assert.Equal(new[] { "0,0", "0,1", "0,2", "1,0", "1,1", "1,2" }, visited);
+            }
+        }
+
+        [Fact]
         public void ARangeIsWalkedRowByRowAndAOneCellRangeIsACell()
         {
             Table table = NewTable(5, 5);

@@ -67,6 +67,7 @@ namespace Solvania.Renvevel.DatabaseServices
         public unsafe void Reset()
         {
             Module1.aitt(this.GetImpObj());
+            m_bBeforeFirst = true;
         }
 
         /// <summary>
