@@ -74,5 +74,19 @@ namespace Security.Tests
             table.Columns.Remove(0);
             Assert.Single(table.Columns);
         }
+
+        [Fact]
+        public void AGripCollectionFindsAndRemovesTheGripItself()
+        {
+            GripData g1 = new GripData(), g2 = new GripData(), g3 = new GripData();
+            var grips = new GripDataCollection { g1, g2 };
+            Assert.False(grips.Contains(g3));
+            Assert.False(grips.Remove(g3));
+            Assert.True(grips.Remove(g2));
+            Assert.False(grips.Contains(g2));
+            Assert.True(grips.Contains(g1));
+            Assert.True(grips.Remove(g1));
+            Assert.Empty(grips);
+        }
     }
 }

@@ -39,7 +39,7 @@ namespace Solvania.Renvevel.DatabaseServices
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public bool Contains(GripData item) => this.m_items.Contains(item);
+    public bool Contains(GripData item) => this.m_items.Exists(g => (object) g == item);
 
     public void CopyTo(GripData[] array, int arrayIndex) => this.m_items.CopyTo(array, arrayIndex);
 
@@ -47,7 +47,11 @@ namespace Solvania.Renvevel.DatabaseServices
     public bool Remove(GripData item)
     {
       this.ThrowIfReadOnly();
-      return this.m_items.Remove(item);
+      int index = this.m_items.FindIndex(g => (object) g == item);
+      if (index < 0)
+        return false;
+      this.m_items.RemoveAt(index);
+      return true;
     }
 
     private void ThrowIfReadOnly()
