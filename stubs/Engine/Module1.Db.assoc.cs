@@ -1,8 +1,9 @@
 // Stand-in for the engine's associative framework and 2-D constraint groups (AcDbAssoc*, AcConstrained*,
 // AcGeomConstraint and kin; not rebuilt here): the values the wrappers read are kept on the native
 // objects in EngineState; a group answers for its nodes by id and for the solver status it holds (not
-// evaluated until the solver has run); an array item's locator answers from its three indices; an
-// associative dimension's data object is posted to its dimension's database.
+// evaluated until the solver has run); an action body keeps its value parameters by name and index; an
+// array item's locator answers from its three indices; an associative dimension's data object is posted
+// to its dimension's database.
 using System.Collections.Generic;
 using Solvania.Renvevel.DatabaseServices;
 using ErrorStatus = Solvania.Renvevel.Runtime.ErrorStatus;
@@ -135,6 +136,28 @@ internal unsafe partial class Module1
         EngineState.Set(assoc, "active", isActive);
         DbObjectObjectId((GcDbObject*)assoc, id);
         return 0;
+    }
+
+    // An action body's value parameters, kept by name and index: a copy of the value with its expression
+    // and evaluator id.
+    internal static int AssocActionBodySetValueParam(GcDbAssocActionBody* body, string name, resbuf* value, string expression,
+        string evaluatorId, out string errorMessage, bool silentMode, int index)
+    {
+        string member = "valueParam " + index + " " + name;
+        gcutRelRb((resbuf*)EngineState.Get(body, member, ((ulong)0, "", "")).Item1);
+        EngineState.Set(body, member, ((ulong)RbCopyChain(value), expression, evaluatorId));
+        errorMessage = string.Empty;
+        return 0;
+    }
+
+    internal static int AssocActionBodyGetValueParam(GcDbAssocActionBody* body, string name, resbuf** value, out string expression,
+        out string evaluatorId, int index)
+    {
+        var param = EngineState.Get<(ulong, string, string)?>(body, "valueParam " + index + " " + name);
+        *value = param == null ? null : RbCopyChain((resbuf*)param.Value.Item1);
+        expression = param?.Item2;
+        evaluatorId = param?.Item3;
+        return param == null ? (int)ErrorStatus.KeyNotFound : 0;
     }
 
     /// Writes the ids of the path's objects, in order, to the filer's items at its position.

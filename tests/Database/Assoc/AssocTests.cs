@@ -1,5 +1,8 @@
 using Solvania.Renvevel.DatabaseServices;
 using Xunit;
+using ErrorStatus = Solvania.Renvevel.Runtime.ErrorStatus;
+using LayerException = Solvania.Renvevel.Runtime.Exception;
+using ValueParam = Solvania.Renvevel.DatabaseServices.AssocActionBody.ValueParam;
 
 namespace Security.Tests.Database.Assoc
 {
@@ -33,6 +36,31 @@ namespace Security.Tests.Database.Assoc
             Assert.Equal(2, locator.RowIndex);
             Assert.Equal(1, locator.LevelIndex);
             Assert.Equal(0, new ItemLocator(null).ItemIndex);
+        }
+
+        /// <summary>A plug-in's own action body over its native object.</summary>
+        private sealed class Body : AssocActionBody
+        {
+            internal Body() : base((nint)Module1.@new(8), false) { }
+
+            public override void EvaluateOverride() { }
+        }
+
+        [Fact]
+        public void AnActionBodyKeepsEachValueParameterByNameAndIndex()
+        {
+            var body = new Body();
+            Assert.Equal("", body.SetValueParam("Radius", new ValueParam("d1*2", "evalA", new ResultBuffer(new TypedValue(40, 2.5))), false));
+            body.SetValueParam("Radius", new ValueParam("d2", "evalB", new ResultBuffer(new TypedValue(40, 7.0))), true, 1);
+            body.SetValueParam("Name", new ValueParam(null, null, new ResultBuffer(new TypedValue(1, "edge"))), false);
+            body.SetValueParam("Name", new ValueParam("n", null, new ResultBuffer(new TypedValue(1, "face"))), false);
+
+            ValueParam first = body.GetValueParam("Radius"), second = body.GetValueParam("Radius", 1), name = body.GetValueParam("Name");
+            Assert.Equal(("d1*2", "evalA", 2.5), (first.Expression, first.EvaluatorId, first.Value.AsArray()[0].Value));
+            Assert.Equal(("d2", "evalB", 7.0), (second.Expression, second.EvaluatorId, second.Value.AsArray()[0].Value));
+            Assert.Equal(new[] { new TypedValue(1, "face") }, name.Value.AsArray());
+            var e = Assert.Throws<LayerException>(() => body.GetValueParam("Radius", 2));
+            Assert.Equal(ErrorStatus.KeyNotFound, e.ErrorStatus);
         }
     }
 }

@@ -287,14 +287,23 @@ namespace Solvania.Renvevel.DatabaseServices
             return SetValueParam(paramName, param, silentMode, 0);
         }
 
-        public ValueParam GetValueParam(string paramName, int valueIndex)
+        /// <summary>
+        /// The engine hands out a copy of the value, which the returned buffer owns.
+        /// </summary>
+        public unsafe ValueParam GetValueParam(string paramName, int valueIndex)
         {
-            throw new Exception(ErrorStatus.NotImplementedYet);
+            resbuf* value;
+            Interop.Check(Module1.AssocActionBodyGetValueParam(GetImpObj(), paramName, &value, out string expression, out string evaluatorId, valueIndex));
+            return new ValueParam(expression, evaluatorId, ResultBuffer.Create(new System.IntPtr(value), true));
         }
 
-        public string SetValueParam(string paramName, ValueParam param, [MarshalAs(UnmanagedType.U1)] bool silentMode, int valueIndex)
+        /// <summary>
+        /// The engine keeps a copy of the value; the result is the engine's error message.
+        /// </summary>
+        public unsafe string SetValueParam(string paramName, ValueParam param, [MarshalAs(UnmanagedType.U1)] bool silentMode, int valueIndex)
         {
-            throw new Exception(ErrorStatus.NotImplementedYet);
+            Interop.Check(Module1.AssocActionBodySetValueParam(GetImpObj(), paramName, param.Value == null ? null : param.Value.GetImpObj(), param.Expression, param.EvaluatorId, out string errorMessage, silentMode, valueIndex));
+            return errorMessage;
         }
 
         /// <summary>
