@@ -48,6 +48,11 @@ internal static unsafe class EngineState
         void* copy = Allocate((ulong)bytes);
         Buffer.MemoryCopy(p, copy, bytes, bytes);
         CopyValues(p, copy);
+        // A list value is the object's own: the copy gets a list of its own.
+        lock (Gate)
+            foreach (var key in KeysOf(copy))
+                if (Values[key] is System.Collections.IList list && !(list is Array))
+                    Values[key] = Activator.CreateInstance(list.GetType(), list);
         return copy;
     }
 

@@ -1,6 +1,7 @@
 // Stand-in for the engine's runtime-class system (AcRx): its classes, each with a name and a parent, kept
 // by name in the class dictionary; objects that know their class; protocol queries and clone; and the
-// dynamic linker, which keeps the reactors added to it with the events each one asks for.
+// dynamic linker, which keeps the reactors added to it with the events each one asks for and tells them of the
+// modules that it loads and unloads.
 using System.Collections.Generic;
 using Solvania.Renvevel.Runtime;
 
@@ -106,4 +107,34 @@ internal unsafe partial class Module1
     internal static int GetLinkerReactorEvents(OdMgDynamicLinkerReactor* reactor) => EngineState.Get<int>(reactor, "events");
 
     internal static void SetLinkerReactorEvents(OdMgDynamicLinkerReactor* reactor, int events) => EngineState.Set(reactor, "events", events);
+
+    /// Loads a module: tells the reactors that it is loading, has it initialized, and tells them that it
+    /// loaded, or that its load was aborted when it did not initialize.
+    internal static bool RxDynamicLinkerLoadModule(GcRxDynamicLinker* linker, string fileName, System.Func<bool> initialize)
+    {
+        NotifyLinkerReactors(linker, 4, fileName);
+        bool loaded = false;
+        try
+        {
+            loaded = initialize();
+        }
+        finally
+        {
+            NotifyLinkerReactors(linker, loaded ? 1 : 2, fileName);
+        }
+        return loaded;
+    }
+
+    /// Unloads a module: tells the reactors that it is unloading, then that it is unloaded.
+    internal static void RxDynamicLinkerUnloadModule(GcRxDynamicLinker* linker, string fileName)
+    {
+        NotifyLinkerReactors(linker, 32, fileName);
+        NotifyLinkerReactors(linker, 16, fileName);
+    }
+
+    private static void NotifyLinkerReactors(GcRxDynamicLinker* linker, int eventBit, string fileName)
+    {
+        foreach (ulong reactor in EngineState.Get(linker, "reactors", new List<ulong>()).ToArray())
+            OdMgDynamicLinkerReactor.Notify((OdMgDynamicLinkerReactor*)reactor, eventBit, fileName);
+    }
 }

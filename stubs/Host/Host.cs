@@ -1,14 +1,16 @@
 // Stand-in for the host, the CAD program that loads the layer (not here): it starts the layer as the host
-// does, loads each plug-in assembly named on its command line so that the layer's own loader initializes
-// it, says what it loaded, and ends the applications when it exits. Its main window (a WinForms form) is made
-// when the layer first asks for it.
+// does, loads each plug-in assembly named on its command line as a module through the engine's dynamic
+// linker, so that the layer's own loader initializes it, says what it loaded, and when it exits unloads the
+// modules there and ends the applications. Its main window (a WinForms form) is made when the layer first
+// asks for it.
 using System;
+using System.Collections.Generic;
 using System.Reflection;
 using Solvania.Renvevel.Runtime;
 
 internal static class Host
 {
-    private static int Main(string[] args)
+    private static unsafe int Main(string[] args)
     {
         ExtensionLoader.Initialize();
         // The host opens a drawing, which becomes the working database.
@@ -16,16 +18,18 @@ internal static class Host
         System.Windows.Forms.Form mainWindow = null;
         Module1.HostMainWindow = () => (mainWindow ?? (mainWindow = new System.Windows.Forms.Form { Text = "Host" })).Handle;
         int failures = 0;
+        var modules = new List<string>();
         try
         {
             foreach (string fileName in args)
             {
                 try
                 {
-                    Assembly assembly = Assembly.LoadFrom(fileName);
+                    Assembly assembly = null;
                     // The loader keeps no assembly whose application failed to initialize.
-                    if (!ExtensionLoader.IsLoaded(assembly.Location))
+                    if (!Module1.RxDynamicLinkerLoadModule(Module1.RxDynamicLinker(), fileName, () => ExtensionLoader.IsLoaded((assembly = Assembly.LoadFrom(fileName)).Location)))
                         throw new InvalidOperationException("its application did not initialize");
+                    modules.Add(fileName);
                     Console.WriteLine("Host: loaded {0} from {1}", assembly.GetName().Name, assembly.Location);
                 }
                 catch (System.Exception e)
@@ -37,6 +41,10 @@ internal static class Host
         }
         finally
         {
+            // The last module loaded is unloaded first.
+            modules.Reverse();
+            foreach (string fileName in modules)
+                Module1.RxDynamicLinkerUnloadModule(Module1.RxDynamicLinker(), fileName);
             ExtensionLoader.Terminate();
         }
         return failures == 0 ? 0 : 1;

@@ -25,7 +25,7 @@ public class P : IExtensionApplication
             Layer.Start();
         }
 
-        private static string Build(string source)
+        internal static string Build(string source)
         {
             string fileName = Path.Combine(Path.GetTempPath(), "plugin" + Guid.NewGuid().ToString("N") + ".dll");
             var options = new CompilerParameters(new[] { typeof(ExtensionLoader).Assembly.Location }, fileName);

@@ -96,14 +96,15 @@ namespace Solvania.Renvevel.Runtime
 		}
 
 		/// <summary>
-		/// The first event adds the reactor to the engine's linker; each event's bit is kept on it, and
-		/// the reactor goes when the last bit does.
+		/// The first event adds the reactor to the engine's linker; it keeps this linker in its root and
+		/// raises on it the events whose bits are kept on it. The reactor goes when the last bit does.
 		/// </summary>
 		private unsafe void addEvent(int eventBit)
 		{
 			if (this.m_reactor == null)
 			{
 				this.m_reactor = Module1.NewDynamicLinkerReactor();
+				Module1.SetDynamicLinker(Module1.AllocDynamicLinkerHandle(OdMgDynamicLinkerReactor.Root(this.m_reactor)), this);
 				Module1.RxDynamicLinkerAddReactor(this.GetImpObj(), this.m_reactor);
 			}
 			Module1.SetLinkerReactorEvents(this.m_reactor, Module1.GetLinkerReactorEvents(this.m_reactor) | eventBit);
@@ -120,6 +121,7 @@ namespace Solvania.Renvevel.Runtime
 			if (events == 0)
 			{
 				Module1.RxDynamicLinkerRemoveReactor(this.GetImpObj(), this.m_reactor);
+				Module1.FreeDynamicLinkerHandle(OdMgDynamicLinkerReactor.Root(this.m_reactor));
 				Module1.gcrxRelease((GcRxObject*)this.m_reactor);
 				this.m_reactor = null;
 			}
