@@ -2,7 +2,7 @@
 // SetWindowLongPtrW, GetWindowRect, SetWindowPos, IsWindowVisible, ShowWindow, IsIconic, IsZoomed). A handle of a WinForms
 // window (Mono's own windows here) is acted on through that window; the handle of a native window that
 // has no managed control (a palette set of the engine stand-in) keeps its place, size and visibility
-// in EngineState.
+// in EngineState, and a palette set's window tells its set when they change.
 using System.Windows.Forms;
 
 internal static unsafe class HWNDWrapper
@@ -38,7 +38,8 @@ internal static unsafe class HWNDWrapper
     internal static int SetWindowPos(HWND__* hwnd, HWND__* insertAfter, int x, int y, int cx, int cy, uint flags)
     {
         Control control = ControlOf(hwnd);
-        System.Drawing.Rectangle bounds = control != null ? control.Bounds : EngineState.Get(hwnd, "bounds", System.Drawing.Rectangle.Empty);
+        System.Drawing.Rectangle was = control != null ? control.Bounds : EngineState.Get(hwnd, "bounds", System.Drawing.Rectangle.Empty);
+        System.Drawing.Rectangle bounds = was;
         if ((flags & 2) == 0)
             bounds.Location = new System.Drawing.Point(x, y);
         if ((flags & 1) == 0)
@@ -46,7 +47,10 @@ internal static unsafe class HWNDWrapper
         if (control != null)
             control.Bounds = bounds;
         else
+        {
             EngineState.Set(hwnd, "bounds", bounds);
+            Module1.GcMgPaletteSetMovedOrSized((GcMgPaletteSet*)hwnd, was, bounds);
+        }
         return 1;
     }
 
@@ -64,7 +68,10 @@ internal static unsafe class HWNDWrapper
         if (control != null)
             control.Visible = command != 0;
         else
+        {
             EngineState.Set(hwnd, "visible", command != 0);
+            Module1.GcMgPaletteSetShown((GcMgPaletteSet*)hwnd, was != 0, command != 0);
+        }
         return was;
     }
 

@@ -1,7 +1,8 @@
 // Stand-in for the host, the CAD program that loads the layer (not here): it starts the layer as the host
 // does, loads each plug-in assembly named on its command line so that the layer's own loader initializes
-// it, says what it loaded, and ends the applications when it exits. Its main window (a WinForms form) is made
-// when the layer first asks for it.
+// it, says what it loaded, runs the commands typed on its standard input, a line each, until the end of input,
+// and ends the applications when it exits. Its main window (a WinForms form) is made when the layer first asks
+// for it; it gives the layer the system variables that the layer reads, as a new session has them.
 using System;
 using System.Reflection;
 using Solvania.Renvevel.Runtime;
@@ -15,6 +16,9 @@ internal static class Host
         Module1.HostOpenDrawing();
         System.Windows.Forms.Form mainWindow = null;
         Module1.HostMainWindow = () => (mainWindow ?? (mainWindow = new System.Windows.Forms.Form { Text = "Host" })).Handle;
+        foreach (string name in new[] { "MENUBAR", "STATUSBAR", "COLORTHEME", "CLEANSCREENSTATE", "BLOCKEDITOR", "TEXTEDITOR", "HATCHCREATION", "ARRAYCREATION", "ARRAYEDITSTATE" })
+            Module1.gcedSetVar(name, (short)0);
+        Module1.gcedSetVar("REFEDITNAME", "");
         int failures = 0;
         try
         {
@@ -34,6 +38,10 @@ internal static class Host
                     failures++;
                 }
             }
+            string command;
+            while ((command = Console.ReadLine()) != null)
+                if (!Module1.HostRunCommand(command))
+                    Console.WriteLine("Host: unknown command {0}", command);
         }
         finally
         {

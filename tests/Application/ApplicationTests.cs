@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Xunit;
 using Application = Solvania.Renvevel.ApplicationServices.Application;
 using TabbedDialogEventHandler = Solvania.Renvevel.ApplicationServices.TabbedDialogEventHandler;
-using Reactor = CdArxMgdSupport.CMgdDbReactors;
 
 // Mono's WinForms text drawing (libgdiplus over pango) crashes when windows of two tests lay out text at
 // once: the tests that show windows run one at a time.
@@ -48,48 +47,33 @@ namespace Security.Tests.ApplicationServices
         }
 
         [Fact]
-        public unsafe void DialogEventsReachHandlersAndTheReactorGoesWithTheLastHandler()
+        public void HostCommandsRaiseTheDialogAndCustomizationEventsWhileHandlersHoldThem()
         {
             var heard = new List<string>();
-            TabbedDialogEventHandler first = (sender, e) => heard.Add("options 1");
-            TabbedDialogEventHandler second = (sender, e) => heard.Add("options 2");
+            TabbedDialogEventHandler options = (sender, e) => heard.Add("options");
             TabbedDialogEventHandler drafting = (sender, e) => heard.Add("drafting");
             TabbedDialogEventHandler customize = (sender, e) => heard.Add("customize");
-            Application.DisplayingOptionDialog += first;
-            Application.DisplayingOptionDialog += second;
-            Application.DisplayingDraftingSettingsDialog += drafting;
-            Application.DisplayingCustomizeDialog += customize;
-            var pTabMgr = (CGdUiTabExtensionManager*)Module1.@new(8);
-            Application.addOptionsDlgTab(pTabMgr);
-            Application.addDrawingSettingsDlgTab(pTabMgr);
-            Application.addCustomizeDlgTab(pTabMgr);
-            Application.DisplayingOptionDialog -= first;
-            Assert.True(Module1.CMgdDbReactorsIsAttached(Reactor.etApplicationReactorDisplayingOptionsDialog));
-            Application.addOptionsDlgTab(pTabMgr);
-            Application.DisplayingOptionDialog -= second;
-            Application.DisplayingDraftingSettingsDialog -= drafting;
-            Application.DisplayingCustomizeDialog -= customize;
-            Application.addOptionsDlgTab(pTabMgr);
-            Assert.False(Module1.CMgdDbReactorsIsAttached(Reactor.etApplicationReactorDisplayingOptionsDialog));
-            Assert.False(Module1.CMgdDbReactorsIsAttached(Reactor.etApplicationReactorDisplayingCustomizeDialog));
-            Assert.Equal(new[] { "options 1", "options 2", "drafting", "customize", "options 2" }, heard);
-        }
-
-        [Fact]
-        public void CustomizationModeChangeRaisesBeginOrEnd()
-        {
-            var heard = new List<string>();
             EventHandler begin = (sender, e) => heard.Add("begin");
             EventHandler end = (sender, e) => heard.Add("end");
+            Application.DisplayingOptionDialog += options;
+            Application.DisplayingOptionDialog += options;
+            Application.DisplayingDraftingSettingsDialog += drafting;
+            Application.DisplayingCustomizeDialog += customize;
             Application.BeginCustomizationMode += begin;
             Application.EndCustomizationMode += end;
-            Application.OnCustomizationModeChange(true);
-            Application.OnCustomizationModeChange(false);
+            foreach (string command in new[] { "OPTIONS", "dsettings", "CUI" })
+                Assert.True(Module1.HostRunCommand(command));
+            Application.DisplayingOptionDialog -= options;
+            Module1.HostRunCommand("OPTIONS");
+            Application.DisplayingOptionDialog -= options;
+            Application.DisplayingDraftingSettingsDialog -= drafting;
+            Application.DisplayingCustomizeDialog -= customize;
             Application.BeginCustomizationMode -= begin;
             Application.EndCustomizationMode -= end;
-            Application.OnCustomizationModeChange(true);
-            Assert.Equal(new[] { "begin", "end" }, heard);
-            Assert.False(Module1.CMgdDbReactorsIsAttached(Reactor.etApplicationReactorBeginCustomizationMode));
+            Module1.HostRunCommand("OPTIONS");
+            Module1.HostRunCommand("CUI");
+            Assert.False(Module1.HostRunCommand("NOSUCH"));
+            Assert.Equal(new[] { "options", "options", "drafting", "begin", "customize", "end", "options" }, heard);
         }
     }
 }

@@ -6,12 +6,13 @@ namespace Solvania.Renvevel.Windows
   public partial class PaletteSet
   {
     /// <summary>
-    /// Creates the native palette set under the given name, with no palettes yet.
+    /// Creates the native palette set under the given name, with no palettes yet; it tells this set of
+    /// its window's changes.
     /// </summary>
     public unsafe PaletteSet(string name, Guid toolID)
-      : base(new IntPtr(Module1.GcMgPaletteSetCreate(name, toolID)), true)
     {
       m_toolID = toolID;
+      Attach(new IntPtr(Module1.GcMgPaletteSetCreate(this, name, toolID)), true);
     }
 
     public PaletteSet(string name)
@@ -35,6 +36,14 @@ namespace Solvania.Renvevel.Windows
           throw new ArgumentOutOfRangeException("index");
         return new Palette(this, Module1.GcMgPaletteSetGetAt(GetImpObj(), index));
       }
+    }
+
+    /// <summary>
+    /// Destroys the native set, which tells this set first.
+    /// </summary>
+    protected override unsafe void DeleteUnmanagedObject()
+    {
+      Module1.GcMgPaletteSetDestroy(GetImpObj());
     }
 
     /// <summary>

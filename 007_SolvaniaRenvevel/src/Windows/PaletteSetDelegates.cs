@@ -16,6 +16,8 @@ namespace Solvania.Renvevel.Windows
   /// </summary>
   public enum StateEventIndex
   {
+    Hide,
+    Show
   }
 
   public delegate void PalettePersistEventHandler(object sender, PalettePersistEventArgs e);
