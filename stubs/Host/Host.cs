@@ -1,8 +1,9 @@
 // Stand-in for the host, the CAD program that loads the layer (not here): it starts the layer as the host
 // does, loads each plug-in assembly named on its command line as a module through the engine's dynamic
-// linker, so that the layer's own loader initializes it, says what it loaded, and when it exits unloads the
-// modules there and ends the applications. Its main window (a WinForms form) is made when the layer first
-// asks for it.
+// linker, so that the layer's own loader initializes it, says what it loaded, runs the commands typed on its
+// standard input, a line each, until the end of input, and when it exits unloads the modules there and ends the
+// applications. Its main window (a WinForms form) is made when the layer first asks for it; it gives the layer
+// the system variables that the layer reads, as a new session has them.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -17,6 +18,9 @@ internal static class Host
         Module1.HostOpenDrawing();
         System.Windows.Forms.Form mainWindow = null;
         Module1.HostMainWindow = () => (mainWindow ?? (mainWindow = new System.Windows.Forms.Form { Text = "Host" })).Handle;
+        foreach (string name in new[] { "MENUBAR", "STATUSBAR", "COLORTHEME", "CLEANSCREENSTATE", "BLOCKEDITOR", "TEXTEDITOR", "HATCHCREATION", "ARRAYCREATION", "ARRAYEDITSTATE" })
+            Module1.gcedSetVar(name, (short)0);
+        Module1.gcedSetVar("REFEDITNAME", "");
         int failures = 0;
         var modules = new List<string>();
         try
@@ -38,6 +42,10 @@ internal static class Host
                     failures++;
                 }
             }
+            string command;
+            while ((command = Console.ReadLine()) != null)
+                if (!Module1.HostRunCommand(command))
+                    Console.WriteLine("Host: unknown command {0}", command);
         }
         finally
         {
