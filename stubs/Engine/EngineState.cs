@@ -67,8 +67,9 @@ internal static unsafe class EngineState
                 Values[((ulong)to, key.Item2)] = Values[key];
     }
 
-    /// Whether two objects keep the same members with equal values.
-    internal static bool SameValues(void* a, void* b)
+    /// Whether two objects keep the same members with equal values (alike by the given test of a member's values, where
+    /// one is given).
+    internal static bool SameValues(void* a, void* b, Func<string, object, object, bool> alike = null)
     {
         lock (Gate)
         {
@@ -76,7 +77,7 @@ internal static unsafe class EngineState
             if (keys.Count != KeysOf(b).Count)
                 return false;
             foreach (var key in keys)
-                if (!Values.TryGetValue(((ulong)b, key.Item2), out object value) || !Equals(Values[key], value))
+                if (!Values.TryGetValue(((ulong)b, key.Item2), out object value) || !(alike == null ? Equals(Values[key], value) : alike(key.Item2, Values[key], value)))
                     return false;
             return true;
         }

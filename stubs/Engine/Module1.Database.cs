@@ -6,6 +6,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using Solvania.Renvevel.DatabaseServices;
 using ErrorStatus = Solvania.Renvevel.Runtime.ErrorStatus;
 
@@ -90,9 +91,22 @@ internal unsafe partial class Module1
     private static void DbAppend(GcDbDatabase* db, GcDbObject* obj)
     {
         EngineState.Set(obj, "database", (ulong)db);
-        foreach (ulong reactor in Reactors(db, "dbReactors"))
-            if ((EngineState.Get<long>((void*)reactor, "events") & 67108864L) != 0)
-                EngineState.Get<CMgdDatabaseEventImpl>((void*)reactor, "managed").OnObjectAppended(obj);
+        foreach (CMgdDatabaseEventImpl listener in Listeners(db, 67108864L))
+            listener.OnObjectAppended(obj);
+    }
+
+    /// The managed sides of the database's listeners that asked for the events.
+    private static List<CMgdDatabaseEventImpl> Listeners(GcDbDatabase* db, long events) =>
+        Reactors(db, "dbReactors").FindAll(r => (EngineState.Get<long>((void*)r, "events") & events) != 0)
+            .ConvertAll(r => EngineState.Get<CMgdDatabaseEventImpl>((void*)r, "managed"));
+
+    /// An object closed after a change: the database's listeners and the object's reactors are told.
+    private static void DbObjectModified(GcDbObject* obj)
+    {
+        foreach (CMgdDatabaseEventImpl listener in Listeners(DbObjectDatabase(obj), 268435456L))
+            listener.OnObjectModified(obj);
+        foreach (ulong reactor in Reactors(obj, "reactors").ToArray())
+            EngineState.Get<DBObjectEventExtender>((void*)reactor, "managed").raise_Modified(Solvania.Renvevel.Runtime.RXObject.Create(new IntPtr(obj), false), EventArgs.Empty);
     }
 
     internal static GcDbHostAppServices* gcdbHostApplicationServices()
@@ -202,14 +216,53 @@ internal unsafe partial class Module1
 
     internal static void DeleteDatabaseReactor(GcDbDatabase* db, CDatabaseReactorImpl* reactor) => DeleteDatabaseListener(db, "dbReactors", reactor);
 
-    // Transactions: a stack per manager; objects opened for write are restored when their transaction aborts.
+    // Transactions: a stack per manager; objects opened for write are restored, and objects added are removed,
+    // when their transaction aborts.
     private static List<ulong> Transactions(GcDbTransactionManager* manager) => EngineState.Get<List<ulong>>(manager, "transactions");
+
+    private static Dictionary<ulong, ulong> Opened(void* transaction) => EngineState.Get<Dictionary<ulong, ulong>>(transaction, "opened");
+
+    private static List<ulong> Added(void* transaction) => EngineState.Get<List<ulong>>(transaction, "added");
+
+    /// What an abort gives back: the object's values, with its own copy of its dictionary entries and Xrecord data.
+    private static void* Snapshot(GcDbObject* obj)
+    {
+        Reactors(obj, "reactors"); // made now, so that the snapshot shares it: a reactor is added with no write
+        void* saved = EngineState.Allocate(8);
+        EngineState.CopyValues(obj, saved);
+        var entries = EngineState.Get<SortedDictionary<string, ulong>>(obj, "entries");
+        if (entries != null)
+            EngineState.Set(saved, "entries", new SortedDictionary<string, ulong>(entries, entries.Comparer));
+        var nodes = EngineState.Get<List<ulong>>(obj, "data");
+        if (nodes != null)
+            EngineState.Set(saved, "data", nodes.ConvertAll(node => (ulong)RbCopy((resbuf*)node)));
+        return saved;
+    }
+
+    /// Whether a member's value and its snapshot's are alike: dictionary entries by name and object, Xrecord data node by node.
+    private static bool Alike(string member, object a, object b) =>
+        member == "entries" ? ((SortedDictionary<string, ulong>)a).SequenceEqual((SortedDictionary<string, ulong>)b)
+        : member == "data" ? ((List<ulong>)a).Count == ((List<ulong>)b).Count && ((List<ulong>)a).Zip((List<ulong>)b, (p, q) => SameNode((resbuf*)p, (resbuf*)q)).All(same => same)
+        : Equals(a, b);
+
+    private static bool SameNode(resbuf* a, resbuf* b)
+    {
+        if (a->restype != b->restype)
+            return false;
+        if (gcdbGroupCodeToType(a->restype) == 5005)
+            return new string(a->resval.rstring) == new string(b->resval.rstring);
+        for (int i = 0; i < sizeof(ads_u_val); i++)
+            if (((byte*)&a->resval)[i] != ((byte*)&b->resval)[i])
+                return false;
+        return true;
+    }
 
     internal static IntPtr DbTransactionManagerStart(GcDbTransactionManager* manager)
     {
         void* transaction = DbNew("AcTransaction");
         EngineState.Set(transaction, "manager", (ulong)manager);
         EngineState.Set(transaction, "opened", new Dictionary<ulong, ulong>());
+        EngineState.Set(transaction, "added", new List<ulong>());
         Transactions(manager).Add((ulong)transaction);
         return new IntPtr(transaction);
     }
@@ -230,15 +283,12 @@ internal unsafe partial class Module1
         GcDbObject* p = DbObjectIdObject(id);
         if (p == null)
             return (int)ErrorStatus.NullObjectId;
+        if (DbObjectDatabase(p) == null)
+            return (int)ErrorStatus.PermanentlyErased;
         if (EngineState.Get<bool>(p, "erased") && !openErased)
             return (int)ErrorStatus.WasErased;
-        var opened = EngineState.Get<Dictionary<ulong, ulong>>(top, "opened");
-        if (mode == OpenMode.ForWrite && !opened.ContainsKey((ulong)p))
-        {
-            void* saved = EngineState.Allocate(8);
-            EngineState.CopyValues(p, saved);
-            opened[(ulong)p] = (ulong)saved;
-        }
+        if (mode == OpenMode.ForWrite && !Opened(top).ContainsKey((ulong)p))
+            Opened(top)[(ulong)p] = (ulong)Snapshot(p);
         *obj = p;
         return 0;
     }
@@ -248,26 +298,45 @@ internal unsafe partial class Module1
         void* top = DbTransactionManagerTop(manager).ToPointer();
         if (top == null)
             return (int)ErrorStatus.NoActiveTransactions;
-        EngineState.Set(obj, "newIn", add ? (ulong)top : 0UL);
+        if (add)
+            Added(top).Add((ulong)obj);
+        else
+            Added(top).Remove((ulong)obj);
         return 0;
     }
 
     internal static bool DbTransactionIsActive(GcTransaction* transaction) =>
         Transactions((GcDbTransactionManager*)EngineState.Get<ulong>(transaction, "manager")).Contains((ulong)transaction);
 
-    /// Ends the transaction: a commit keeps the changes; an abort gives the objects opened for write back their values.
+    /// Ends the transaction. A commit inside another hands that one what it opened for write and added (an abort
+    /// there gives it back); the outermost commit closes the objects, telling each changed one's listeners. An
+    /// abort gives the objects opened for write their values back and removes the objects added from the database.
     internal static int DbTransactionEnd(GcTransaction* transaction, bool commit)
     {
-        Transactions((GcDbTransactionManager*)EngineState.Get<ulong>(transaction, "manager")).Remove((ulong)transaction);
-        foreach (KeyValuePair<ulong, ulong> pair in EngineState.Get<Dictionary<ulong, ulong>>(transaction, "opened"))
+        List<ulong> transactions = Transactions((GcDbTransactionManager*)EngineState.Get<ulong>(transaction, "manager"));
+        transactions.Remove((ulong)transaction);
+        void* outer = commit && transactions.Count > 0 ? (void*)transactions[transactions.Count - 1] : null;
+        foreach (KeyValuePair<ulong, ulong> pair in Opened(transaction))
         {
+            if (outer != null && !Opened(outer).ContainsKey(pair.Key))
+            {
+                Opened(outer)[pair.Key] = pair.Value;
+                continue;
+            }
             if (!commit)
             {
                 EngineState.Forget((void*)pair.Key);
                 EngineState.CopyValues((void*)pair.Value, (void*)pair.Key);
             }
+            else if (outer == null && !EngineState.SameValues((void*)pair.Key, (void*)pair.Value, Alike))
+                DbObjectModified((GcDbObject*)pair.Key);
             EngineState.Free((void*)pair.Value);
         }
+        foreach (ulong obj in Added(transaction))
+            if (outer != null)
+                Added(outer).Add(obj);
+            else if (!commit)
+                EngineState.Set((void*)obj, "database", 0UL);
         EngineState.Set(transaction, "opened", new Dictionary<ulong, ulong>());
         return 0;
     }

@@ -87,6 +87,7 @@ internal unsafe partial class Module1
                 double a1 = GcDbEllipse.remove_thiscall_AcDbEllipse_AddrOf_getEndAngle((GcDbEllipse*)curve);
                 start = Math.Atan2(Math.Sin(a0), ratio * Math.Cos(a0));
                 end = Math.Atan2(Math.Sin(a1), ratio * Math.Cos(a1));
+                start = start < 0.0 ? start + 2.0 * Math.PI : start;
                 break;
             default:
                 return (int)ErrorStatus.NotApplicable;

@@ -110,5 +110,78 @@ namespace Security.Tests
             Append("AcDbXrecord");
             Assert.Equal(id, appended);
         }
+
+        [Fact]
+        public void ACommittedChangeIsToldOnceToTheDatabaseAndTheObject()
+        {
+            ObjectId id = Append("AcDbArc");
+            int database = 0, modified = 0;
+            ObjectEventHandler handler = (sender, e) => database += e.DBObject.ObjectId == id ? 1 : 0;
+            db.ObjectModified += handler;
+            using (Transaction tr = db.TransactionManager.StartTransaction())
+            {
+                tr.GetObject(id, OpenMode.ForWrite).Modified += (sender, e) => modified++;
+                using (Transaction inner = db.TransactionManager.StartTransaction())
+                {
+                    ((Arc)inner.GetObject(id, OpenMode.ForWrite)).Radius = 2.5;
+                    inner.Commit();
+                }
+                Assert.Equal(0, modified);
+                tr.Commit();
+            }
+            using (Transaction tr = db.TransactionManager.StartTransaction())
+            {
+                tr.GetObject(id, OpenMode.ForWrite);
+                tr.Commit();
+            }
+            db.ObjectModified -= handler;
+            Assert.Equal(1, database);
+            Assert.Equal(1, modified);
+        }
+
+        [Fact]
+        public void AnAbortGivesBackWhatItsTransactionsChangedAndAdded()
+        {
+            ObjectId dictionaryId = Append("AcDbDictionary"), arcId = Append("AcDbArc"), xrecordId, added;
+            var data = new TypedValue(1, "old");
+            using (Transaction tr = db.TransactionManager.StartTransaction())
+            {
+                var dictionary = (DBDictionary)tr.GetObject(dictionaryId, OpenMode.ForWrite);
+                var xrecord = new Xrecord();
+                using (XrecordEnumerator e = xrecord.GetEnumerator())
+                    e.InsertAtCurrent(new ResultBuffer(data));
+                xrecordId = dictionary.SetAt("Alpha", xrecord);
+                dictionary.SetAt("Gamma", new Xrecord());
+                ((Arc)tr.GetObject(arcId, OpenMode.ForWrite)).Radius = 2.5;
+                tr.Commit();
+            }
+            using (Transaction tr = db.TransactionManager.StartTransaction())
+            {
+                using (Transaction inner = db.TransactionManager.StartTransaction())
+                {
+                    ((Arc)inner.GetObject(arcId, OpenMode.ForWrite)).Radius = 4;
+                    inner.Commit();
+                }
+                var dictionary = (DBDictionary)tr.GetObject(dictionaryId, OpenMode.ForWrite);
+                dictionary.Remove("Alpha");
+                var xrecord = new Xrecord();
+                added = dictionary.SetAt("Delta", xrecord);
+                tr.AddNewlyCreatedDBObject(xrecord, true);
+                using (XrecordEnumerator e = ((Xrecord)tr.GetObject(xrecordId, OpenMode.ForWrite)).GetEnumerator())
+                {
+                    e.MoveNext();
+                    e.Current = new TypedValue(1, "new");
+                }
+                tr.Abort();
+            }
+            using (Transaction tr = db.TransactionManager.StartTransaction())
+            {
+                Assert.Equal(2.5, ((Arc)tr.GetObject(arcId, OpenMode.ForRead)).Radius);
+                Assert.Equal(new[] { "Alpha", "Gamma" }, ((System.Collections.IDictionary)tr.GetObject(dictionaryId, OpenMode.ForRead)).Keys.Cast<string>());
+                Assert.Equal(new[] { data }, ((Xrecord)tr.GetObject(xrecordId, OpenMode.ForRead)).ToArray());
+                Assert.False(added.IsValid);
+                Assert.Throws<LayerException>(() => tr.GetObject(added, OpenMode.ForRead));
+            }
+        }
     }
 }
