@@ -22,8 +22,10 @@ internal static unsafe class GeStandIn
 
         internal static Vec Of(Point3d p) => new Vec(p.x, p.y, p.z);
         internal static Vec Of(Vector3d v) => new Vec(v.m_x, v.m_y, v.m_z);
+        internal static Vec Of(Point2d p) => new Vec(p.x, p.y, 0);
         internal Point3d Point => new Point3d(X, Y, Z);
         internal Vector3d Vector => new Vector3d(X, Y, Z);
+        internal Point2d Point2 => new Point2d(X, Y);
         public static Vec operator +(Vec a, Vec b) => new Vec(a.X + b.X, a.Y + b.Y, a.Z + b.Z);
         public static Vec operator -(Vec a, Vec b) => new Vec(a.X - b.X, a.Y - b.Y, a.Z - b.Z);
         public static Vec operator *(Vec a, double k) => new Vec(a.X * k, a.Y * k, a.Z * k);
@@ -52,14 +54,26 @@ internal static unsafe class GeStandIn
 
     internal static bool Has(void* p, string member) => EngineState.Get<object>(p, member) != null;
 
+    /// A point or vector kept on the entity; a 2-D one lies in the plane z = 0.
+    internal static Vec ValueOf(void* p, string member)
+    {
+        switch (EngineState.Get<object>(p, member))
+        {
+            case Point2d q: return Vec.Of(q);
+            case Vector2d v: return new Vec(v.x, v.y, 0);
+            case Vector3d v: return Vec.Of(v);
+            default: return Vec.Of(EngineState.Get<Point3d>(p, member));
+        }
+    }
+
     internal static Line LineOf(void* p)
     {
         if (!Has(p, "direction"))
             throw new InvalidOperationException("The engine stand-in holds no line for this entity.");
         return new Line
         {
-            P = Vec.Of(EngineState.Get<Point3d>(p, "point")),
-            D = Vec.Of(EngineState.Get<Vector3d>(p, "direction")),
+            P = ValueOf(p, "point"),
+            D = ValueOf(p, "direction"),
             Lo = EngineState.Get<double>(p, "lower"),
             Hi = EngineState.Get<double>(p, "upper"),
         };
@@ -97,11 +111,13 @@ internal static unsafe class GeStandIn
         return p;
     }
 
+    /// A line of the given class; a 2-D one ("...2d") keeps 2-D values.
     internal static void* NewLine(string className, Vec point, Vec direction, double lower, double upper)
     {
         void* p = NewEntity(className);
-        EngineState.Set(p, "point", point.Point);
-        EngineState.Set(p, "direction", direction.Vector);
+        bool flat = className.EndsWith("2d");
+        EngineState.Set(p, "point", flat ? (object)point.Point2 : point.Point);
+        EngineState.Set(p, "direction", flat ? (object)new Vector2d { x = direction.X, y = direction.Y } : direction.Vector);
         EngineState.Set(p, "lower", lower);
         EngineState.Set(p, "upper", upper);
         return p;
@@ -139,6 +155,26 @@ internal static unsafe class GeStandIn
     internal static bool Parallel(Vec a, Vec b, Tolerance tol) => a.Unit.Cross(b.Unit).Length <= tol.m_equalVector;
 
     internal static bool Perpendicular(Vec a, Vec b, Tolerance tol) => Math.Abs(a.Unit.Dot(b.Unit)) <= tol.m_equalVector;
+
+    /// Where f is least on [lo, hi]: the least of 512 samples, narrowed by golden section.
+    internal static double Least(Func<double, double> f, double lo, double hi)
+    {
+        const int n = 512;
+        int best = 0;
+        for (int i = 1; i <= n; i++)
+            if (f(lo + (hi - lo) * i / n) < f(lo + (hi - lo) * best / n))
+                best = i;
+        double a = lo + (hi - lo) * Math.Max(best - 1, 0) / n, b = lo + (hi - lo) * Math.Min(best + 1, n) / n, g = (Math.Sqrt(5) - 1) / 2;
+        for (int i = 0; i < 100 && b - a > 1e-15 * (1 + Math.Abs(a)); i++)
+        {
+            double c = b - g * (b - a), d = a + g * (b - a);
+            if (f(c) <= f(d))
+                b = d;
+            else
+                a = c;
+        }
+        return (a + b) / 2;
+    }
 
     /// The parameters of the closest points of two unbounded lines; false when they are parallel.
     internal static bool ClosestParams(Line a, Line b, Tolerance tol, out double t, out double s)

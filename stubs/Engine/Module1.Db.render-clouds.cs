@@ -99,11 +99,18 @@ internal static unsafe partial class NativeMethods
 
 internal unsafe partial class Module1
 {
-    /// AcCmColor::colorNameForDisplay: a new colour is ByLayer.
+    /// AcCmColor::colorNameForDisplay, from the colour's method and value as its first four bytes (the
+    /// entity colour) hold them: the method in the top byte, then red, green, blue, or the index in the
+    /// low two. A new colour (all zero) is ByLayer; indexes 0 and 256 are ByBlock and ByLayer.
     internal static char* CmColorNameForDisplay(GcCmColor* color)
     {
-        if (EngineState.Get<string>(color, "colorName") == null)
-            EngineState.Set(color, "colorName", "BYLAYER");
+        uint rgbm = *(uint*)color, method = rgbm >> 24, index = rgbm & 0xFFFF;
+        string[] names = { "BYBLOCK", "red", "yellow", "green", "cyan", "blue", "magenta", "white" };
+        string name = method == 0xC1 ? "BYBLOCK"
+            : method == 0xC2 ? $"{(rgbm >> 16) & 0xFF},{(rgbm >> 8) & 0xFF},{rgbm & 0xFF}"
+            : method == 0xC3 && index != 256 ? (index < names.Length ? names[index] : index.ToString())
+            : "BYLAYER";
+        EngineState.Set(color, "colorName", name);
         return DbNativeString(color, "colorName");
     }
 }

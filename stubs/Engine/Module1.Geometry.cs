@@ -1,9 +1,11 @@
 // Stand-in for the engine's geometry exports (AcGe entities, knot vectors, intervals, curve
 // boundaries and intersectors, AcArray) that the Geometry wrappers call; the work is done in
-// GeStandIn (Geometry.cs) over what each entity keeps in the value table.
+// GeStandIn (Geometry.cs) and GeArcs (Module1.Geometry.assoc.cs) over what each entity keeps in the
+// value table.
 using System;
 using System.Collections.Generic;
 using Solvania.Renvevel.Geometry;
+using static GeArcs;
 using static GeStandIn;
 
 internal unsafe partial class Module1
@@ -20,17 +22,44 @@ internal unsafe partial class Module1
 
     internal static void GeEntityDelete(void* p) => EngineState.Free(p);
 
-    // Curves: the engine holds linear ones.
+    // Curves: the engine holds linear ones and arcs (an arc's parameter is its angle).
 
-    /// The area between the curve and its chord, which a straight curve does not enclose.
+    private static bool IsLinear(void* curve) => Has(curve, "direction");
+
+    /// The point seen along k: its part across k.
+    private static Vec Flat(Vec x, Vec k) => x - k.Unit * x.Dot(k.Unit);
+
+    /// How far the point is from the line when both are seen along k.
+    private static double SeenApart(Line line, Vec x, Vec k)
+    {
+        Line flat = Flatten(line, k);
+        Vec f = Flat(x, k);
+        return ((flat.D.Length <= 1e-12 ? flat.P : flat.At(flat.Clamp(flat.ParamOf(f)))) - f).Length;
+    }
+
+    /// The area between the curve and its chord: a straight curve encloses none, an arc its segment.
     internal static double GeCurve3dArea(GcGeCurve3d* curve, double startParameter, double endParameter, Tolerance tol)
     {
+        if (!IsLinear(curve))
+        {
+            Arc arc = ArcOf(curve);
+            double sweep = Math.Abs(endParameter - startParameter);
+            return arc.R * arc.R2 * (sweep - Math.Sin(sweep)) / 2;
+        }
         LineOf(curve);
         return 0.0;
     }
 
+    /// The foot of the point on the curve; none when it falls outside the curve's range.
     internal static GcGePointOnCurve3d* GeCurve3dNormalPoint(GcGeCurve3d* curve, Point3d point, Tolerance tol)
     {
+        if (!IsLinear(curve))
+        {
+            Arc arc = ArcOf(curve);
+            Vec q = Vec.Of(point);
+            double a = arc.R == arc.R2 ? arc.AngleOf(q) : Least(t => (arc.At(t) - q).Length, arc.AngleOf(q) - Math.PI, arc.AngleOf(q) + Math.PI);
+            return arc.HoldsAngle(a, tol) ? NewPointOnCurve(curve, arc.Param(a)) : null;
+        }
         Line line = LineOf(curve);
         double t = line.ParamOf(Vec.Of(point));
         return line.Holds(t, tol) ? NewPointOnCurve(curve, t) : null;
@@ -38,22 +67,42 @@ internal unsafe partial class Module1
 
     internal static double GeCurve3dParameterOf(GcGeCurve3d* curve, Point3d point, Tolerance tol)
     {
+        if (!IsLinear(curve))
+        {
+            Arc arc = ArcOf(curve);
+            return arc.Param(arc.AngleOf(Vec.Of(point)));
+        }
         Line line = LineOf(curve);
         return line.Clamp(line.ParamOf(Vec.Of(point)));
     }
 
     internal static bool GeCurve3dIsOn(GcGeCurve3d* curve, Point3d point, Tolerance tol)
     {
+        if (!IsLinear(curve))
+            return ArcOf(curve).Holds(Vec.Of(point), tol);
         Line line = LineOf(curve);
         Vec q = Vec.Of(point);
         return (line.At(line.Clamp(line.ParamOf(q))) - q).Length <= tol.m_equalPoint;
     }
 
-    internal static bool GeCurve3dIsOnParameter(GcGeCurve3d* curve, double parameter, Tolerance tol) => LineOf(curve).Holds(parameter, tol);
+    internal static bool GeCurve3dIsOnParameter(GcGeCurve3d* curve, double parameter, Tolerance tol)
+    {
+        if (!IsLinear(curve))
+        {
+            Arc arc = ArcOf(curve);
+            return parameter >= arc.A0 - tol.m_equalPoint && parameter <= arc.A1 + tol.m_equalPoint;
+        }
+        return LineOf(curve).Holds(parameter, tol);
+    }
 
     /// The point of the curve nearest the given one when both are seen along direction.
     internal static GcGePointOnCurve3d* GeCurve3dProjectedClosestPoint(GcGeCurve3d* curve, Point3d point, Vector3d direction, Tolerance tol)
     {
+        if (!IsLinear(curve))
+        {
+            Arc arc = ArcOf(curve);
+            return NewPointOnCurve(curve, Least(t => Flat(arc.At(t) - Vec.Of(point), Vec.Of(direction)).Length, arc.A0, arc.A1));
+        }
         Line line = LineOf(curve), flat = Flatten(line, Vec.Of(direction));
         Vec k = Vec.Of(direction).Unit, q = Vec.Of(point);
         double t = Parallel(line.D, k, tol) ? line.ParamOf(q) : flat.ParamOf(q - k * q.Dot(k));
@@ -64,8 +113,35 @@ internal unsafe partial class Module1
     /// when they look parallel.
     internal static IntPtr[] GeCurve3dProjectedClosestPoints(GcGeCurve3d* curve, GcGeCurve3d* other, Vector3d direction, Tolerance tol)
     {
-        Line line = LineOf(curve);
         Vec k = Vec.Of(direction);
+        if (!IsLinear(curve) || !IsLinear(other))
+        {
+            // An arc is searched for its point seen nearest the other curve; a line against an arc
+            // gives its point seen nearest the arc's point seen nearest it.
+            Func<Vec, double> apart;
+            if (IsLinear(other))
+            {
+                Line b = LineOf(other);
+                apart = x => SeenApart(b, x, k);
+            }
+            else
+            {
+                Arc b = ArcOf(other);
+                apart = x => Flat(b.At(Least(s => Flat(b.At(s) - x, k).Length, b.A0, b.A1)) - x, k).Length;
+            }
+            if (!IsLinear(curve))
+            {
+                Arc a = ArcOf(curve);
+                return new[] { (IntPtr)NewPointOnCurve(curve, Least(t => apart(a.At(t)), a.A0, a.A1)) };
+            }
+            Line l = LineOf(curve), seen = Flatten(l, k);
+            Arc arc = ArcOf(other);
+            if (seen.D.Length <= tol.m_equalVector)
+                return new IntPtr[0];
+            Vec nearest = Flat(arc.At(Least(s => SeenApart(l, arc.At(s), k), arc.A0, arc.A1)), k);
+            return new[] { (IntPtr)NewPointOnCurve(curve, l.Clamp(seen.ParamOf(nearest))) };
+        }
+        Line line = LineOf(curve);
         if (!ClosestParams(Flatten(line, k), Flatten(LineOf(other), k), tol, out double t, out double s))
             return new IntPtr[0];
         return new[] { (IntPtr)NewPointOnCurve(curve, line.Clamp(t)) };
@@ -73,14 +149,41 @@ internal unsafe partial class Module1
 
     /// The curve projected onto the plane along direction, or along the plane's normal when
     /// direction is null; a point when it projects to one, null when direction lies in the plane.
+    /// An arc projects to an elliptical arc (a circular one when its axes come out equal), seen edge-on
+    /// to a segment.
     internal static GcGeEntity3d* GeCurve3dProjectedEntity(GcGeCurve3d* curve, GcGePlane* plane, Vector3d* direction, Tolerance tol)
     {
-        Line line = LineOf(curve);
         GeStandIn.Plane target = PlaneOf(plane);
         Vec k = direction == null ? target.N : Vec.Of(*direction);
         if (Perpendicular(k, target.N, tol))
             return null;
         Vec project(Vec q) => q - k * ((q - target.O).Dot(target.N) / k.Dot(target.N));
+        if (!IsLinear(curve))
+        {
+            // The arc's axes project to conjugate semi-diameters u, v of the ellipse; its own axes lie
+            // where u cos t + v sin t is longest (t0) and shortest.
+            Arc arc = ArcOf(curve);
+            Vec c = project(arc.C), u = project(arc.C + arc.U * arc.R) - c, v = project(arc.C + arc.V * arc.R2) - c;
+            double t0 = Math.Atan2(2 * u.Dot(v), u.Dot(u) - v.Dot(v)) / 2;
+            Vec major = u * Math.Cos(t0) + v * Math.Sin(t0), minor = v * Math.Cos(t0) - u * Math.Sin(t0);
+            if (minor.Length <= tol.m_equalPoint)
+            {
+                double lo = Math.Min(Math.Cos(arc.A0 - t0), Math.Cos(arc.A1 - t0)), hi = Math.Max(Math.Cos(arc.A0 - t0), Math.Cos(arc.A1 - t0));
+                return (GcGeEntity3d*)NewSegment(c + major * (arc.HoldsAngle(t0 + Math.PI, tol) ? -1 : lo), c + major * (arc.HoldsAngle(t0, tol) ? 1 : hi));
+            }
+            if (Math.Abs(major.Length - minor.Length) <= tol.m_equalPoint)
+                return (GcGeEntity3d*)NewCircArc(c, major.Cross(minor), major, major.Length, arc.A0 - t0, arc.A1 - t0);
+            void* ellipse = NewEntity("AcGeEllipArc3d");
+            EngineState.Set(ellipse, "center", c.Point);
+            EngineState.Set(ellipse, "majorAxis", major.Unit.Vector);
+            EngineState.Set(ellipse, "minorAxis", minor.Unit.Vector);
+            EngineState.Set(ellipse, "majorRadius", major.Length);
+            EngineState.Set(ellipse, "minorRadius", minor.Length);
+            EngineState.Set(ellipse, "startAngle", arc.A0 - t0);
+            EngineState.Set(ellipse, "endAngle", arc.A1 - t0);
+            return (GcGeEntity3d*)ellipse;
+        }
+        Line line = LineOf(curve);
         Vec p = project(line.P), d = project(line.P + line.D) - p;
         if (d.Length <= tol.m_equalVector)
             return (GcGeEntity3d*)NewPosition(p);
@@ -88,28 +191,54 @@ internal unsafe partial class Module1
     }
 
     /// The curve moved by distance along planeNormal x direction; none when the normal runs along
-    /// the curve. A single straight curve needs no trimming or extension.
+    /// the curve. A single straight curve needs no trimming or extension. A circular arc gives the
+    /// arc about the same center (planeNormal x direction points at the center when planeNormal runs
+    /// along the arc's normal); none when planeNormal leaves its plane or the arc shrinks to nothing.
     internal static IntPtr[] GeCurve3dTrimmedOffset(GcGeCurve3d* curve, double distance, Vector3d planeNormal, int extensionType, Tolerance tol)
     {
-        Line line = LineOf(curve);
         Vec n = Vec.Of(planeNormal);
+        if (!IsLinear(curve))
+        {
+            Arc arc = ArcOf(curve);
+            if (arc.R != arc.R2)
+                throw Refused("offset of an elliptical arc");
+            double radius = arc.R - (n.Dot(arc.N) > 0 ? distance : -distance);
+            if (!Parallel(n, arc.N, tol) || radius <= tol.m_equalPoint)
+                return new IntPtr[0];
+            return new[] { (IntPtr)NewCircArc(arc.C, arc.N, arc.U, radius, arc.A0, arc.A1) };
+        }
+        Line line = LineOf(curve);
         if (Parallel(n, line.D, tol))
             return new IntPtr[0];
         Vec offset = n.Cross(line.D).Unit * distance;
         return new[] { (IntPtr)NewLine(GeEntityClassName(curve), line.P + offset, line.D, line.Lo, line.Hi) };
     }
 
-    /// Closed when both ends exist and meet.
+    /// Closed when both ends exist and meet (an arc's after a turn).
     internal static bool GeCurve3dIsClosed(GcGeCurve3d* curve, Tolerance tol)
     {
+        if (!IsLinear(curve))
+        {
+            Arc arc = ArcOf(curve);
+            return arc.A1 - arc.A0 > Math.PI && (arc.At(arc.A1) - arc.At(arc.A0)).Length <= tol.m_equalPoint;
+        }
         Line line = LineOf(curve);
         return !double.IsInfinity(line.Lo) && !double.IsInfinity(line.Hi) && (line.At(line.Hi) - line.At(line.Lo)).Length <= tol.m_equalPoint;
     }
 
     /// A plane holding both curves, or null. Parallel curves span the plane through both; one line
-    /// (or two on one line) lies in the plane whose normal the arbitrary-axis rule gives.
+    /// (or two on one line) lies in the plane whose normal the arbitrary-axis rule gives; with an arc,
+    /// the arc's plane when the other curve lies in it.
     internal static GcGePlane* GeCurve3dCoplanarPlane(GcGeCurve3d* curve, GcGeCurve3d* other, Tolerance tol)
     {
+        if (!IsLinear(curve) || !IsLinear(other))
+        {
+            Arc arc = ArcOf(IsLinear(curve) ? other : curve);
+            void* rest = IsLinear(curve) ? curve : other;
+            Vec p = IsLinear(rest) ? LineOf(rest).P : ArcOf(rest).C;
+            bool along = IsLinear(rest) ? Perpendicular(LineOf(rest).D, arc.N, tol) : Parallel(ArcOf(rest).N, arc.N, tol);
+            return along && Math.Abs((p - arc.C).Dot(arc.N)) <= tol.m_equalPoint ? NewPlane(arc.C, arc.N) : null;
+        }
         Line a = LineOf(curve), b = LineOf(other);
         Vec n = a.D.Cross(b.D);
         if (Parallel(a.D, b.D, tol))
@@ -127,18 +256,30 @@ internal unsafe partial class Module1
         return NewPlane(a.P, n);
     }
 
-    /// A bounded straight curve shorter than the point tolerance degenerates to its start point.
+    /// A bounded straight curve shorter than the point tolerance degenerates to its start point, and so
+    /// does an arc whose radius or sweep comes to nothing.
     internal static GcGeEntity3d* GeCurve3dDegenerateEntity(GcGeCurve3d* curve, Tolerance tol)
     {
+        if (!IsLinear(curve))
+        {
+            Arc arc = ArcOf(curve);
+            bool nothing = Math.Max(arc.R, arc.R2) <= tol.m_equalPoint || (arc.A1 - arc.A0) * Math.Max(arc.R, arc.R2) <= tol.m_equalPoint;
+            return nothing ? (GcGeEntity3d*)NewPosition(arc.At(arc.A0)) : null;
+        }
         Line line = LineOf(curve);
         if (double.IsInfinity(line.Lo) || double.IsInfinity(line.Hi) || (line.At(line.Hi) - line.At(line.Lo)).Length > tol.m_equalPoint)
             return null;
         return (GcGeEntity3d*)NewPosition(line.At(line.Lo));
     }
 
-    /// The unbounded line that the straight curve lies on.
+    /// The unbounded line that the straight curve lies on; an arc is not straight.
     internal static GcGeLine3d* GeCurve3dLine(GcGeCurve3d* curve, Tolerance tol)
     {
+        if (!IsLinear(curve))
+        {
+            ArcOf(curve);
+            return null;
+        }
         Line line = LineOf(curve);
         return (GcGeLine3d*)NewLine("AcGeLine3d", line.P, line.D, double.NegativeInfinity, double.PositiveInfinity);
     }
@@ -346,8 +487,10 @@ internal unsafe partial class Module1
 
     internal static double akkz(GcGePointOnCurve2d* point) => EngineState.Get<double>(point, "parameter");
 
-    /// Singular where the curve's first derivative vanishes: a straight curve's is its direction.
-    internal static bool GePointOnCurve3dIsSingular(GcGePointOnCurve3d* point, Tolerance tol) => LineOf(aklh(point)).D.Length <= tol.m_equalVector;
+    /// Singular where the curve's first derivative vanishes: a straight curve's is its direction, an
+    /// arc's its tangent at the angle.
+    internal static bool GePointOnCurve3dIsSingular(GcGePointOnCurve3d* point, Tolerance tol) =>
+        (IsLinear(aklh(point)) ? LineOf(aklh(point)).D : ArcOf(aklh(point)).Tangent(aklf(point))).Length <= tol.m_equalVector;
 
     // Intervals, curve boundaries, curve-curve intersectors: they keep what they are given.
 

@@ -331,8 +331,8 @@ namespace Solvania.Renvevel.Colors
     public virtual void TrimToSize()
     {
       EntityColor[] trimmed = new EntityColor[m_count];
-      m_imp = trimmed;
       CopyTo(trimmed, 0);
+      m_imp = trimmed;
     }
 
     public virtual int Capacity

@@ -333,8 +333,8 @@ namespace Solvania.Renvevel.Colors
     public virtual void TrimToSize()
     {
       Transparency[] trimmed = new Transparency[m_count];
-      items = trimmed;
       CopyTo(trimmed, 0);
+      items = trimmed;
     }
 
     public virtual int Capacity
