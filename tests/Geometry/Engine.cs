@@ -13,6 +13,15 @@ namespace Security.Tests.Geometry
             return (IntPtr)p;
         }
 
+        /// An entity of the class holding the given values.
+        internal static IntPtr Entity(string className, params (string Member, object Value)[] values)
+        {
+            IntPtr p = Entity(className);
+            foreach (var value in values)
+                EngineState.Set((void*)p, value.Member, value.Value);
+            return p;
+        }
+
         internal static Plane Plane(double a, double b, double c, double d)
         {
             Plane plane = Solvania.Renvevel.Geometry.Plane.Create(Entity("AcGePlane"), true);
