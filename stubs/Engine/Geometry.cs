@@ -2,7 +2,7 @@
 // class name ("isA") and what it is given or was made from in the value table (a plane its four
 // coefficients, a line its point, direction and parameter range, a point on a curve its curve and
 // parameter); the engine's answers are computed from those with plain vector algebra. The engine
-// makes lines, planes and points; an entity with no such definition is refused. An array is the
+// makes lines, planes and points (arcs in GeArcs); an entity with no such definition is refused. An array is the
 // native header (data pointer, physical, logical and grow lengths) over memory of its own.
 using System;
 using Solvania.Renvevel.Geometry;

@@ -2,10 +2,11 @@
 // not rebuilt here). Each entity keeps its values in the value table and its answers are computed from
 // those: a circular arc its center, normal, reference axis, radius and angle range; an elliptical arc
 // its center, major and minor axes and radii and angle range (2-D ones keep 2-D values and lie in the
-// plane z = 0); a sphere, cylinder, cone or torus its center, axis, reference axis, radius
-// ("minorRadius" for a torus's tube, "halfAngle" for a cone), the angle range about the axis
-// ("startAngle", "endAngle") and the range of its other parameter ("lower", "upper": the latitude of a
-// sphere, the height of a cylinder or cone, the angle round a torus's tube); a spline its fit data.
+// plane z = 0); a sphere, cylinder, cone or torus its center, axis, reference axis, radius (a torus's
+// major one, with "minorRadius" for its tube; a cone's at its center, growing by tan("halfAngle") along
+// the axis), the angle range about the axis ("startAngle", "endAngle") and the range of its other
+// parameter ("lower", "upper": the latitude of a sphere, the height of a cylinder or cone, the angle
+// round a torus's tube); a spline its fit data.
 // An entity with no such values is refused, as GeStandIn refuses an entity with no definition.
 using System;
 using System.Collections;
