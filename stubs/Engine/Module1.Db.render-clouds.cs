@@ -105,10 +105,9 @@ internal unsafe partial class Module1
     internal static char* CmColorNameForDisplay(GcCmColor* color)
     {
         uint rgbm = *(uint*)color, method = rgbm >> 24, index = rgbm & 0xFFFF;
-        string[] names = { "BYBLOCK", "red", "yellow", "green", "cyan", "blue", "magenta", "white" };
         string name = method == 0xC1 ? "BYBLOCK"
             : method == 0xC2 ? $"{(rgbm >> 16) & 0xFF},{(rgbm >> 8) & 0xFF},{rgbm & 0xFF}"
-            : method == 0xC3 && index != 256 ? (index < names.Length ? names[index] : index.ToString())
+            : method == 0xC3 && index != 256 ? (index == 0 ? "BYBLOCK" : index.ToString())
             : "BYLAYER";
         EngineState.Set(color, "colorName", name);
         return DbNativeString(color, "colorName");

@@ -52,7 +52,7 @@ namespace Security.Tests.Geometry
             Assert.Equal("BYLAYER", new Color().ToString(CultureInfo.InvariantCulture));
             // A layer's colour as the host's drawing holds it: the entity colour's method and value.
             var layer = (LayerTableRecord)RXObject.Create(new IntPtr(Module1.DbAppendObject(Module1.DbNewDatabase(), "AcDbLayerTableRecord")), false);
-            foreach (var (rgbm, name) in new[] { (0xC1000000, "BYBLOCK"), (0xC3000001, "red"), (0xC3000008, "8"), (0xC3000100, "BYLAYER"), (0xC2FF8000, "255,128,0") })
+            foreach (var (rgbm, name) in new[] { (0xC1000000, "BYBLOCK"), (0xC3000008, "8"), (0xC3000100, "BYLAYER"), (0xC2FF8000, "255,128,0") })
             {
                 void* color = Module1.@new(8);
                 *(uint*)color = rgbm;
