@@ -357,8 +357,8 @@ namespace Solvania.Renvevel.DatabaseServices
         }
     }
     /// <summary>
-    /// Adds no members of its own and only forwards the pointer and the autoDelete flag to
-    /// AssocActionBody.
+    /// Forwards the pointer and the autoDelete flag to AssocActionBody and supplies an evaluation
+    /// step that is not implemented yet.
     /// </summary>
     internal class ImpAssocActionBody : AssocActionBody
     {
