@@ -194,9 +194,10 @@ namespace Solvania.Renvevel.DatabaseServices
 			// it is after removal. Delegate.Remove returns null only when the last handler is
 			// gone.
 			EventHandler handlers = (m_pBeginDxfOutEvent = (EventHandler)Delegate.Remove(m_pBeginDxfOutEvent, value));
-			// The native flag is released only when no handler remains. Removing one of several
-			// subscribers, or a handler that was never added, leaves the flag held.
-			if (null == handlers)
+			// The native flag is released only when no handler remains here or on XrefSubCommandEnd,
+			// which shares it. Removing one of several subscribers, or a handler that was never
+			// added, leaves the flag held.
+			if (null == handlers && null == m_pXrefSubCommandEndEvent)
 			{
 				eventReactorRelease(9007199254740992L);
 			}
@@ -1012,7 +1013,7 @@ namespace Solvania.Renvevel.DatabaseServices
 		public void remove_XrefSubCommandEnd(XrefSubCommandEndEventHandler value)
 		{
 			XrefSubCommandEndEventHandler handlers = (m_pXrefSubCommandEndEvent = (XrefSubCommandEndEventHandler)Delegate.Remove(m_pXrefSubCommandEndEvent, value));
-			if (null == handlers)
+			if (null == handlers && null == m_pBeginDxfOutEvent)
 			{
 				// This release uses the 1 << 53 mask, the same one BeginDxfOut releases.
 				eventReactorRelease(9007199254740992L);
