@@ -51,9 +51,9 @@ namespace Solvania.Renvevel.DatabaseServices
                 {
                     m_value.m_custom = new Dictionary<string, string>();
                 }
-                // Dictionary.Add throws on a key already present, so a key set through both
-                // CustomProperties and CustomPropertyTable fails here. Calling this twice with
-                // legacy entries re-adds them and throws the same way.
+                // The indexer overwrites a key already present, so a key set through both
+                // CustomProperties and CustomPropertyTable takes the legacy value here. Calling
+                // this twice with legacy entries writes the same values again.
                 IEnumerator enumerator = m_legacy.GetEnumerator();
                 try
                 {
@@ -62,7 +62,7 @@ namespace Solvania.Renvevel.DatabaseServices
                         DictionaryEntry current = (DictionaryEntry)enumerator.Current;
                         // StringDictionary stores keys lower-cased, so keys copied from it arrive
                         // in lower case.
-                        m_value.m_custom.Add((string)current.Key, (string)current.Value);
+                        m_value.m_custom[(string)current.Key] = (string)current.Value;
                     }
                 }
                 finally
