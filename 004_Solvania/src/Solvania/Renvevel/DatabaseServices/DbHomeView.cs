@@ -28,8 +28,7 @@ namespace Solvania.Renvevel.DatabaseServices
         #endregion
 
         /// <summary>
-        /// Relies on operator ==, which always returns false, so Equals is false even for the same
-        /// instance.
+        /// Relies on operator ==, which compares references.
         /// </summary>
         public override bool Equals(Object obj)
         {
@@ -50,16 +49,16 @@ namespace Solvania.Renvevel.DatabaseServices
         }
 
         /// <summary>
-        /// Both operators return false for any inputs, so a == b and a != b are false together.
+        /// Both operators compare references, so a == b and a != b are always opposite.
         /// </summary>
         public static bool operator ==(DbHomeView lhvw, DbHomeView rhvw)
         {
-            return false;
+            return Object.ReferenceEquals(lhvw, rhvw);
         }
 
         public static bool operator!=(DbHomeView lhvm, DbHomeView rhvw)
         {
-            return false;
+            return !Object.ReferenceEquals(lhvm, rhvw);
         }
         #region Properties
         /// <summary>
