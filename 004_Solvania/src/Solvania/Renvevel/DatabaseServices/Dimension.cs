@@ -49,9 +49,9 @@ namespace Solvania.Renvevel.DatabaseServices
             [Category("Lines & Arrows")]
             get
             {
-                // Since CenterMarkSize is never negative, the Line branch is unreachable from this
-                // value; zero gives None and anything else Mark.
-                double centerMarkSize = CenterMarkSize;
+                // The stored value is read directly, since CenterMarkSize is never negative; zero
+                // gives None, a positive value Mark and a negative value Line.
+                double centerMarkSize = GetDimstyleData().Dimcen;
                 if (centerMarkSize == 0.0)
                     return DimensionCenterMarkType.None;
                 else if (centerMarkSize > 0.0)
