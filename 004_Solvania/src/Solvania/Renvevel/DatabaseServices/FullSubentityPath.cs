@@ -41,8 +41,9 @@ namespace Solvania.Renvevel.DatabaseServices
       if (a.m_subentId == b.m_subentId)
       {
         int i;
-        // Both arrays must be non-null; the default path has null arrays and comparing it with ==
-        // throws NullReferenceException.
+        // The default path has null arrays; a null array equals only another null array.
+        if (a.m_objectIds == null || b.m_objectIds == null)
+          return a.m_objectIds == b.m_objectIds;
         int ic = Convert.ToInt32(a.m_objectIds.Length);
         if (ic == Convert.ToInt32(b.m_objectIds.Length))
         {
