@@ -183,7 +183,7 @@ namespace Solvania.Renvevel.DatabaseServices
         object System.Collections.IList.this[System.Int32 index]
         {
             get { return InnerList[index]; }
-            set { InnerList[index] = value; }
+            set { OnValidate(value); InnerList[index] = value; }
         }
     }
 
