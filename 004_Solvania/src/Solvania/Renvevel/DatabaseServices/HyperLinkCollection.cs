@@ -37,12 +37,12 @@ namespace Solvania.Renvevel.DatabaseServices
             return (this.IndexOf(value) >= 0);
         }
         /// <summary>
-        /// Copies one element per slot of the destination array, so the array length, not the
-        /// collection count, drives the loop; index shifts where each item lands.
+        /// Copies one element per item of the collection, so the collection count drives the
+        /// loop; index shifts where each item lands.
         /// </summary>
         public void CopyTo(HyperLink[] array, int index)
         {
-            for (int i = 0; i < array.Length; i++) {
+            for (int i = 0; i < ((ICollection) this).Count; i++) {
                 array[i + index] = this[i];
             }
         }
@@ -56,7 +56,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// </summary>
         void ICollection.CopyTo(Array array, int index)
         {
-            for (int i = 0; i < array.Length; i++) {
+            for (int i = 0; i < ((ICollection) this).Count; i++) {
                 array.SetValue(this[i], i + index);
             }
         }
