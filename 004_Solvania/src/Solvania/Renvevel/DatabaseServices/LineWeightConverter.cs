@@ -40,13 +40,13 @@ namespace Solvania.Renvevel.DatabaseServices
         public override StandardValuesCollection GetStandardValues(ITypeDescriptorContext context)
         {
             List<string> values = new List<string>();
-            // Base values are enum members, so the "as string" cast below may yield null and those
+            // Base values are enum members, so they are converted to their names below; null
             // entries are skipped.
             StandardValuesCollection baseSVC = base.GetStandardValues(context);
             IEnumerator e = baseSVC.GetEnumerator();
             while (e.MoveNext())
             {
-                string value = e.Current as string;
+                string value = e.Current == null ? null : e.Current.ToString();
                 if (value != null)
                 {
                     if (!value.Equals("ByLayer"))
