@@ -76,7 +76,7 @@ namespace Solvania.Renvevel.GraphicsInterface
     public override sealed int GetHashCode()
     {
       // The hash comes from the native pointer value, not from the contents that Equals compares.
-      return UnmanagedObject.ToInt32();
+      return UnmanagedObject.GetHashCode();
     }
   }
 
@@ -131,19 +131,19 @@ namespace Solvania.Renvevel.GraphicsInterface
 
     public override sealed int GetHashCode()
     {
-      return UnmanagedObject.ToInt32();
+      return UnmanagedObject.GetHashCode();
     }
 
     public static bool operator ==(MaterialMap lhs, MaterialMap rhs)
     {
-      // A null left operand always gives false, even when the right operand is also null. A
-      // non-null left operand defers to Equals, which returns false for a null right operand.
-      return (((object) lhs != null) && (lhs.Equals(rhs)));
+      // A null left operand is equal only to a null right operand. A non-null left operand defers
+      // to Equals, which returns false for a null right operand.
+      return ((object) lhs == null) ? ((object) rhs == null) : lhs.Equals(rhs);
     }
 
     public static bool operator !=(MaterialMap lhs, MaterialMap rhs)
     {
-      // This is the exact negation of ==, so two null operands compare as not equal here.
+      // This is the exact negation of ==, so two null operands compare as equal here.
       return !(lhs == rhs);
     }
 
@@ -189,9 +189,9 @@ namespace Solvania.Renvevel.GraphicsInterface
 
     public static bool operator ==(MaterialDiffuseComponent a, MaterialDiffuseComponent b)
     {
-      // Both sides are compared field by field through Equals on the reference members, so a
-      // default struct or a null map on the left reaches Equals on a null reference.
-      return ((a.m_color.Equals(b.m_color)) && (a.m_map.Equals(b.m_map)));
+      // Both sides are compared field by field through the static object.Equals on the reference
+      // members, so a default struct or a null map compares without throwing.
+      return ((object.Equals(a.m_color, b.m_color)) && (object.Equals(a.m_map, b.m_map)));
     }
 
     public static bool operator !=(MaterialDiffuseComponent a, MaterialDiffuseComponent b)
@@ -205,7 +205,7 @@ namespace Solvania.Renvevel.GraphicsInterface
         provider,
         "({0},{1})",
         m_color.ToString(),
-        m_map.ToString()
+        (object) m_map == null ? string.Empty : m_map.ToString()
       );
     }
 
@@ -260,7 +260,7 @@ namespace Solvania.Renvevel.GraphicsInterface
     {
       // Strength is compared with exact double equality, so values that differ only by rounding
       // are treated as different.
-      return ((a.m_map.Equals(b.m_map)) && (a.m_method == b.m_method) && (a.m_strength == b.m_strength));
+      return ((object.Equals(a.m_map, b.m_map)) && (a.m_method == b.m_method) && (a.m_strength == b.m_strength));
     }
 
     public static bool operator !=(MaterialNormalMapComponent a, MaterialNormalMapComponent b)
@@ -334,7 +334,7 @@ namespace Solvania.Renvevel.GraphicsInterface
     public static bool operator ==(MaterialOpacityComponent a, MaterialOpacityComponent b)
     {
       // Percentage is compared with exact double equality.
-      return ((a.m_map.Equals(b.m_map)) && (a.m_percentage == b.m_percentage));
+      return ((object.Equals(a.m_map, b.m_map)) && (a.m_percentage == b.m_percentage));
     }
 
     public static bool operator !=(MaterialOpacityComponent a, MaterialOpacityComponent b)
@@ -347,7 +347,7 @@ namespace Solvania.Renvevel.GraphicsInterface
       return string.Format(
         provider,
         "({0},{1})",
-        m_map.ToString(),
+        (object) m_map == null ? string.Empty : m_map.ToString(),
         m_percentage
       );
     }
@@ -399,7 +399,7 @@ namespace Solvania.Renvevel.GraphicsInterface
     public static bool operator ==(MaterialRefractionComponent a, MaterialRefractionComponent b)
     {
       // The index is compared with exact double equality.
-      return ((a.m_map.Equals(b.m_map)) && (a.m_index == b.m_index));
+      return ((object.Equals(a.m_map, b.m_map)) && (a.m_index == b.m_index));
     }
 
     public static bool operator !=(MaterialRefractionComponent a, MaterialRefractionComponent b)
@@ -412,7 +412,7 @@ namespace Solvania.Renvevel.GraphicsInterface
       return string.Format(
         provider,
         "({0},{1})",
-        m_map.ToString(),
+        (object) m_map == null ? string.Empty : m_map.ToString(),
         m_index
       );
     }
@@ -459,8 +459,8 @@ namespace Solvania.Renvevel.GraphicsInterface
 
     public static bool operator ==(MaterialSpecularComponent a, MaterialSpecularComponent b)
     {
-      // Colour is compared with ==, not with Equals as the map is.
-      return ((a.m_map.Equals(b.m_map)) && (a.m_gloss == b.m_gloss) && (a.m_color == b.m_color));
+      // Colour and map are both compared through Equals.
+      return ((object.Equals(a.m_map, b.m_map)) && (a.m_gloss == b.m_gloss) && (object.Equals(a.m_color, b.m_color)));
     }
 
     public static bool operator !=(MaterialSpecularComponent a, MaterialSpecularComponent b)
