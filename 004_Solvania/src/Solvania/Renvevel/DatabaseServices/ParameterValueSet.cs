@@ -17,10 +17,11 @@ namespace Solvania.Renvevel.DatabaseServices
 		}
 
 		/// <summary>
-		/// Both arguments are ignored and nothing is passed to the base constructor, so the pointer
-		/// is not stored here.
+		/// Both arguments are passed to the base constructor, which stores the pointer
+		/// and the ownership flag.
 		/// </summary>
 		internal ParameterValueSet(IntPtr unmanagedObjPtr, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
+			: base(unmanagedObjPtr, autoDelete)
 		{
 		}
 
