@@ -38,7 +38,7 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             get
             {
-                if (index >= 0 && index <= acdbTextEditorColumnsMaxCount())
+                if (index >= 0 && index < GetImpObj()->getCount())
                 {
                     IntPtr m_unmanagedObject = new IntPtr(GetImpObj()->item(index));
                     // Every indexer read creates a new wrapper, so two reads of the same index
