@@ -56,19 +56,26 @@ namespace Solvania.Renvevel.Geometry
 		}
 
 		/// <summary>
-		/// Throws when count + index reaches array.Length, so count 3 at index 0 needs an array of
-		/// at least 4; count &gt;= Count always holds, so the second check always throws.
+		/// Throws when count + index exceeds array.Length, so count 3 at index 0 needs an array of
+		/// at least 3; count &gt; Count never holds, so the second check never throws.
 		/// </summary>
 		public sealed override void CopyTo(int[] array, int index)
 		{
 			var count = Count;
-			if (count + index >= array.Length)
+			if (count + index > array.Length)
 			{
                 throw new ArgumentOutOfRangeException("length");
 			}
-			if (count >= Count)
+			if (count > Count)
 			{
                 throw new ArgumentOutOfRangeException("length");
+			}
+			unsafe
+			{
+				for (var i = 0; i < count; i++)
+				{
+					array[index + i] = m_pImp[i];
+				}
 			}
 		}
 
@@ -83,20 +90,27 @@ namespace Solvania.Renvevel.Geometry
 		}
 
 		/// <summary>
-		/// The array has length Count and count equals Count, so the first check always throws.
+		/// The array has length Count and count equals Count, so neither check throws.
 		/// </summary>
 		public sealed override int[] ToArray()
 		{
 			int count;
 			var array = new int[Count];
 			count = Count;
-			if (count >= array.Length)
+			if (count > array.Length)
 			{
                 throw new ArgumentOutOfRangeException("length");
 			}
-			if (count >= Count)
+			if (count > Count)
 			{
                 throw new ArgumentOutOfRangeException("length");
+			}
+			unsafe
+			{
+				for (var i = 0; i < count; i++)
+				{
+					array[i] = m_pImp[i];
+				}
 			}
 			return array;
 		}
