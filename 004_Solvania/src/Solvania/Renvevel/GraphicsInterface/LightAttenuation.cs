@@ -51,12 +51,12 @@ namespace Solvania.Renvevel.GraphicsInterface
         }
 
         /// <summary>
-        /// Hashes the pointer while Equals compares values, so two equal objects at different
-        /// addresses can give different hashes, and ToInt32 overflows on 64-bit addresses.
+        /// Hashes the same values that Equals compares, so equal objects give equal hashes.
         /// </summary>
         public sealed override int GetHashCode()
         {
-            return this.UnmanagedObject.ToInt32();
+            return this.StartLimit.GetHashCode() ^ (this.EndLimit.GetHashCode() * 31) ^
+                (this.AttenuationType.GetHashCode() * 17) ^ this.UseLimits.GetHashCode();
         }
     }
 }
