@@ -56,8 +56,7 @@ namespace Solvania.Renvevel.GraphicsInterface
             }
             set
             {
-                if (value != m_alpha)
-                    throw new Solvania.Renvevel.Runtime.Exception();
+                m_alpha = value;
             }
         }
 
@@ -70,8 +69,7 @@ namespace Solvania.Renvevel.GraphicsInterface
             }
             set
             {
-                if (value != m_blue)
-                    throw new Solvania.Renvevel.Runtime.Exception();
+                m_blue = value;
             }
         }
 
@@ -84,8 +82,7 @@ namespace Solvania.Renvevel.GraphicsInterface
             }
             set
             {
-                if (value != m_green)
-                    throw new Solvania.Renvevel.Runtime.Exception();
+                m_green = value;
             }
         }
 
@@ -98,8 +95,7 @@ namespace Solvania.Renvevel.GraphicsInterface
             }
             set
             {
-                if (value != m_red)
-                    throw new Solvania.Renvevel.Runtime.Exception();
+                m_red = value;
             }
         }
     }
