@@ -46,20 +46,22 @@ namespace Solvania.Renvevel.GraphicsInterface
 
         public sealed override int GetHashCode()
         {
-            return this.UnmanagedObject.ToInt32();
+            return this.UnmanagedObject.GetHashCode();
         }
 
         /// <summary>
-        /// A null left operand throws NullReferenceException, because Equals is called on it.
+        /// A null left operand is equal only to a null right operand.
         /// </summary>
         public static bool operator ==(ShadowParameters2 a, ShadowParameters2 b)
         {
+            if ((object)a == null)
+                return (object)b == null;
             return a.Equals(b);
         }
 
         public static bool operator !=(ShadowParameters2 a, ShadowParameters2 b)
         {
-            return !a.Equals(b);
+            return !(a == b);
         }
     }
 }
