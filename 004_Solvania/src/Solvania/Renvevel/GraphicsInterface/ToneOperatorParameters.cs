@@ -40,6 +40,6 @@ public class ToneOperatorParameters : RXObject
 	public override int GetHashCode()
 	{
 		// Truncates the pointer to 32 bits, so different objects may share a hash.
-		return UnmanagedObject.ToInt32();
+		return unchecked((int)UnmanagedObject.ToInt64());
 	}
 }
