@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Solvania.Renvevel.Runtime;
 using Xunit;
 
@@ -17,6 +18,8 @@ namespace Security.Tests.Runtime
             RXClass linkerClass = RXObject.GetClass(typeof(DynamicLinker));
             Assert.Equal(linkerClass, RXObject.GetClass(typeof(DynamicLinker)));
             Assert.NotEqual(linkerClass, RXObject.GetClass(typeof(RXClass)));
+            Assert.Single(new HashSet<RXClass> { linkerClass, RXObject.GetClass(typeof(DynamicLinker)) });
+            Assert.Null(RXObject.GetClass(typeof(string)));
 
             ulong p = (ulong)linkerClass.UnmanagedObject;
             int count = EngineState.RefCount(p);

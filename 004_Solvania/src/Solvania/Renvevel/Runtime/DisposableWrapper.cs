@@ -177,7 +177,7 @@ namespace Solvania.Renvevel.Runtime
       if (IntPtr.Size == 4)
         return m_imp.ToInt32();
       else
-        return base.GetHashCode();
+        return m_imp.GetHashCode();
     }
 
     /// <summary> Overloads the == operator.</summary>
