@@ -151,7 +151,11 @@ namespace Solvania.Renvevel.Runtime
     public static RXClass GetClass(Type type)
     {
       object[] attribs = type.GetCustomAttributes(typeof(WrapperAttribute), true);
-      // A type without WrapperAttribute leaves the array empty and indexing throws.
+      // A type without WrapperAttribute leaves the array empty and has no runtime class.
+      if (attribs.Length == 0)
+      {
+        return null;
+      }
       WrapperAttribute wattrib = (attribs[0] as WrapperAttribute);
       return (RXClass)(object)SystemObjects.ClassDictionary.At(wattrib.WrappedClass);
     }
