@@ -217,12 +217,11 @@ public class EntityColorCollection : System.Collections.IList
  }
 
  /// <summary>
- /// index must name an existing element, so an index equal to Count throws. Items are appended
- /// through Add.
+ /// index must lie between 0 and Count inclusive. An index equal to Count appends the item.
  /// </summary>
  public virtual void Insert(int index, EntityColor value)
  {
-  if (index < 0 || index >= this.m_count)
+  if (index < 0 || index > this.m_count)
    throw new ArgumentOutOfRangeException("index");
   if (this.m_count == this.Capacity)
    this.Grow(1);
