@@ -289,9 +289,8 @@ private void Grow(int hint)
 
 public virtual void Insert(int index, Transparency value)
  {
-  // index must name an existing element, so inserting at Count throws. Items are appended with
-  // Add.
-  if (index < 0 || index >= this.m_count)
+  // index may equal Count, which appends the value at the end.
+  if (index < 0 || index > this.m_count)
    throw new ArgumentOutOfRangeException("index");
   if (this.m_count == this.Capacity)
    this.Grow(1);
