@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace Valrolio.Quavirel.Export_Import
 {
 	[Obsolete("This API will be removed in a future release.")]
-	public class DwfPageDataCollection : CollectionBase
+	public class DwfPageDataCollection : CollectionBase, IList
 	{
 		public DwfPageDataCollection() { }
 
