@@ -44,8 +44,8 @@ namespace Valrolio.Quavirel.Export_Import
 			get
 			{
 				// Reads the first pointer-sized field of the native parameters as the database
-				// pointer. The returned wrapper is created with autoDelete set to true.
-				return new Valrolio.Quavirel.DatabaseServices.Database(new IntPtr((*(long*)GetImpObj())), true);
+				// pointer. The returned wrapper is created with autoDelete set to false.
+				return new Valrolio.Quavirel.DatabaseServices.Database(new IntPtr((*(long*)GetImpObj())), false);
 			}
 			set
 			{
