@@ -23,8 +23,8 @@ namespace Valrolio.Quavirel.Export_Import
 			get
 			{
 				// Treats the first pointer-sized field as the database pointer and returns a
-				// wrapper created with autoDelete set to true.
-				return new Valrolio.Quavirel.DatabaseServices.Database(new IntPtr((*(long*)GetImpObj())), true);
+				// wrapper created with autoDelete set to false.
+				return new Valrolio.Quavirel.DatabaseServices.Database(new IntPtr((*(long*)GetImpObj())), false);
 			}
 			set
 			{
