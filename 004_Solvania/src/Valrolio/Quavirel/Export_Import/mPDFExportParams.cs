@@ -19,8 +19,8 @@ namespace Valrolio.Quavirel.Export_Import
 			get
 			{
 				// Reads the database pointer from the first field of the native export parameters;
-				// the wrapper is created with autoDelete set to true.
-				return new Valrolio.Quavirel.DatabaseServices.Database(new IntPtr((*(long*)GetImpObj())), true);
+				// the wrapper is created with autoDelete set to false.
+				return new Valrolio.Quavirel.DatabaseServices.Database(new IntPtr((*(long*)GetImpObj())), false);
 			}
 			set
 			{
