@@ -9,7 +9,7 @@ namespace Valrolio.Quavirel.GraphicsSystem
     /// </summary>
     /// 
     [Obsolete("This API will be removed in a future release.")]
-    public class PageParamsCollection : CollectionBase
+    public class PageParamsCollection : CollectionBase, IList
     {
         public PageParamsCollection() { }
 
@@ -80,6 +80,7 @@ namespace Valrolio.Quavirel.GraphicsSystem
             }
             set
             {
+                this.OnValidate(value);
                 this.InnerList[index] = value;
             }
         }
