@@ -106,7 +106,7 @@ namespace Solvania.Renvevel.Internal.Windows
         /// </summary>
         private string GetArraySelected(int nType)
         {
-            if (_arraySelect != null && nType >= 0)
+            if (_arraySelect != null && nType >= 0 && nType < _arraySelect.Count)
                 return _arraySelect[nType];
 
             return null;
@@ -114,7 +114,7 @@ namespace Solvania.Renvevel.Internal.Windows
 
         private string GetArrayCreation(int nType)
         {
-            if (_arrayCreation != null && nType >= 0)
+            if (_arrayCreation != null && nType >= 0 && nType < _arrayCreation.Count)
                 return _arrayCreation[nType];
 
             return null;
@@ -1421,7 +1421,7 @@ namespace Solvania.Renvevel.Internal.Windows
             {
                 ribbonContrl = CreateCommandButton(ribbonContent, ribbonItem as Solvania.Renvevel.Customization.RibbonCommandButton);
             }
-            else if (ribbonItem is Solvania.Renvevel.Customization.RibbonControl)
+            else if (ribbonItem is Solvania.Renvevel.Customization.RibbonControl && !(ribbonItem is RibbonGalleryControl))
             {
                 ribbonContrl = CreateRibbonControl(ribbonContent, ribbonItem as Solvania.Renvevel.Customization.RibbonControl);
             }
