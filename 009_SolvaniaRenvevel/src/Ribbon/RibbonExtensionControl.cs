@@ -30,10 +30,9 @@ namespace Solvania.Renvevel.Ribbon
 
         public RibbonExtensionControl()
         {
-            // Class handlers are registered per type, so every new instance adds another
-            // registration for the same type.
-            EventManager.RegisterClassHandler(typeof(RibbonExtensionControl), ButtonBase.ClickEvent, new RoutedEventHandler(OnButtonClick));
-            EventManager.RegisterClassHandler(typeof(RibbonExtensionControl), MenuItem.ClickEvent, new RoutedEventHandler(OnItemClick));
+            // Handlers are attached to this instance only, so each control handles its own clicks.
+            AddHandler(ButtonBase.ClickEvent, new RoutedEventHandler(OnButtonClick));
+            AddHandler(MenuItem.ClickEvent, new RoutedEventHandler(OnItemClick));
         }
 
         private void OnButtonClick(object sender, RoutedEventArgs e)
@@ -134,6 +133,7 @@ namespace Solvania.Renvevel.Ribbon
                 switch (item)
                 {
                     case RibbonRadioButton radioButton:
+                        radioButton.Checked -= RibbonRadioButton_Checked;
                         radioButton.Checked += RibbonRadioButton_Checked;
                         // Only buttons named LightButton or DarkButton are kept for CheckTheme;
                         // other radio buttons still switch the theme through the shared handler.
@@ -147,6 +147,8 @@ namespace Solvania.Renvevel.Ribbon
                         if (ribbonCheckBox.Name == "ToolBar")
                         {
                             // Both checking and unchecking run the same toolbar command.
+                            ribbonCheckBox.Checked -= ToolBarChecked;
+                            ribbonCheckBox.Unchecked -= ToolBarChecked;
                             ribbonCheckBox.Checked += ToolBarChecked;
                             ribbonCheckBox.Unchecked += ToolBarChecked;
                         }
@@ -162,6 +164,7 @@ namespace Solvania.Renvevel.Ribbon
             CheckTheme(ThemeManager.Instance.CurrentTheme);
             // Ticks are refreshed on every opening because the scroll bar, menu bar and status bar
             // can change outside this menu.
+            DropDownOpened -= RibbonExtensionControl_DropDownOpened;
             DropDownOpened += RibbonExtensionControl_DropDownOpened;
         }
 
