@@ -184,10 +184,11 @@ namespace Solvania.Private.Windows {
 		}
 		private void PopupClosed( object sender, EventArgs e ) {
 			var ribbonListButtonData = DataContext as RibbonListButton;
-			if (ribbonListButtonData != null && ribbonListButtonData.Behavior != RibbonListButtonBehavior.SplitNoFollow) {
+			if (ribbonListButtonData != null) {
 				// Puts the check mark back on Current after hovering or keys cleared all marks
 				// while open.
-				RestoreItemCheckStatus( ribbonListButtonData, ribbonListButtonData.Current );
+				if (ribbonListButtonData.Behavior != RibbonListButtonBehavior.SplitNoFollow)
+					RestoreItemCheckStatus( ribbonListButtonData, ribbonListButtonData.Current );
 				ribbonListButtonData?.FireDropDownClosed();
 			}
 		}
@@ -318,9 +319,9 @@ namespace Solvania.Private.Windows {
 
 		public override void OnApplyTemplate() {
 			base.OnApplyTemplate();
-			// This class handler is registered again on every template application; WPF keeps each
-			// registration, so OnMouseRightButtonUp can run more than once per event.
-			EventManager.RegisterClassHandler( typeof( RibbonSplitButtonControl ), MouseRightButtonUpEvent, new RoutedEventHandler( OnMouseRightButtonUp ) );
+			// The instance handler is removed first so a repeated template application adds it once.
+			RemoveHandler( MouseRightButtonUpEvent, new RoutedEventHandler( OnMouseRightButtonUp ) );
+			AddHandler( MouseRightButtonUpEvent, new RoutedEventHandler( OnMouseRightButtonUp ) );
 			// PART_Popup may be absent from a custom template; then Opened/Closed are never hooked
 			// and the check-mark restore does not happen.
 			_popup = Template.FindName( "PART_Popup", this ) as Popup;
@@ -345,14 +346,10 @@ namespace Solvania.Private.Windows {
 				#region 设置CurItem的数据
 
 				// A non-following button keeps its own image and command once Current is set.
-				if (rib.Behavior == RibbonListButtonBehavior.SplitNoFollow && rib.Current != null)
-					return;
-				if (rib.IsQuickAccessUndo) {
-					return;
-				}
+				bool keepOwnData = (rib.Behavior == RibbonListButtonBehavior.SplitNoFollow && rib.Current != null) || rib.IsQuickAccessUndo;
 				// With no Current, the first non-separator command item becomes Current; if there
 				// is none, Current stays null.
-				if (rib.Current == null) {
+				if (!keepOwnData && rib.Current == null) {
 					foreach (var child in rib.Items) {
 						var ribbonCommandItem = child as RibbonCommandItem;
 						if (ribbonCommandItem == null || child is RibbonSeparator)
@@ -369,7 +366,7 @@ namespace Solvania.Private.Windows {
 						ribbonCommandItem.IsChecked = true;
 						break;
 					}
-				} else {
+				} else if (!keepOwnData) {
 					SetDefaultProperty( rib.Current );
 					var curItem = rib.Current as RibbonCommandItem;
 					if (curItem != null) {
@@ -387,10 +384,11 @@ namespace Solvania.Private.Windows {
 					}
 				}
 
-				// Subscribed on every template application, so repeated templates add the handler
-				// more than once.
-				if (rib.IsSynchronizedWithCurrentItem && rib.Behavior != RibbonListButtonBehavior.SplitNoFollow)
+				// Removed first, so a repeated template application subscribes the handler once.
+				if (!keepOwnData && rib.IsSynchronizedWithCurrentItem && rib.Behavior != RibbonListButtonBehavior.SplitNoFollow) {
+					rib.CurrentChanged -= OnCurrentChanged;
 					rib.CurrentChanged += OnCurrentChanged;
+				}
 
 				#endregion
 
