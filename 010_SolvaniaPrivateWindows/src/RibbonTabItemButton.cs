@@ -34,6 +34,11 @@ namespace Solvania.Private.Windows {
 		/// the panel popup; OnSingleClick clears it afterwards.
 		/// </summary>
 		private Boolean _isFirstDoubleClick = false;
+		/// <summary>
+		/// Click count of the latest left mouse press, so later clicks of a double click keep
+		/// _isClickActiveTab as the first click recorded it.
+		/// </summary>
+		private int _mouseClickCount = 0;
 
 		#region Constructors
 
@@ -45,6 +50,7 @@ namespace Solvania.Private.Windows {
 			Click += RibbonTabItemButton_Click;
 			MouseDoubleClick += OnDoubleClick;
 			PreviewMouseRightButtonDown += OnPreviewMouseRightButtonDown;
+			PreviewMouseLeftButtonDown += ( s, args ) => _mouseClickCount = args.ClickCount;
 		}
 
 		private void OnPreviewMouseRightButtonDown(object sender, MouseButtonEventArgs e) {
@@ -97,7 +103,9 @@ namespace Solvania.Private.Windows {
 			if (ribbonTab != null) {
 				// Records whether the tab was already active before this click; only then does a
 				// double click toggle auto-hide.
-				_isClickActiveTab = ribbonTab.IsActive == true;
+				if (_mouseClickCount < 2) {
+					_isClickActiveTab = ribbonTab.IsActive == true;
+				}
 				if (ribbonTab.IsActive == false) {
 					ribbonTab.IsActive = true;
 					ribbonTab.RibbonControl.IsPopupPanelBarOpenInHidePanelBarMode = false;
