@@ -16,11 +16,11 @@ namespace Solvania.Private.Windows {
 		}
 
 		/// <summary>
-		/// Only clicks while closed are reported; when the click lies above the popup and within
+		/// Only clicks while open are reported; when the click lies above the popup and within
 		/// the current tab button's width, the ribbon is flagged that the tab button was clicked.
 		/// </summary>
 		private void OnPreviewMouseLeftButtonDown( object sender, MouseEventArgs e ) {
-			if (IsOpen)
+			if (!IsOpen)
 				return;
 			if (ComponentManager.Ribbon != null) {
 				var canvasPoint = e.GetPosition( this );
