@@ -19,7 +19,8 @@ namespace Security.Tests.Geometry
         public void ColourAndTransparencyCollectionsAddFindRemoveAndGrow()
         {
             var colors = new EntityColorCollection();
-            for (uint i = 0; i < 11; i++)
+            colors.Insert(0, new EntityColor { m_RGBM = 0xC3000000 });
+            for (uint i = 1; i < 11; i++)
                 Assert.Equal((int)i + 1, colors.Add(new EntityColor { m_RGBM = 0xC3000000 | i }));
             Assert.Equal(20, colors.Capacity);
             Assert.Equal(5, colors.IndexOf(new EntityColor { m_RGBM = 0xC3000005 }));
@@ -31,8 +32,10 @@ namespace Security.Tests.Geometry
             alphas.Insert(0, new Transparency { mWhole = 7 });
             Assert.Equal(new[] { 7, 1, 2 }, alphas.Cast<Transparency>().Select(t => t.mWhole));
             Assert.True(alphas.Contains(new Transparency { mWhole = 2 }));
-            Assert.Throws<ArgumentOutOfRangeException>(() => alphas.Insert(3, new Transparency()));
-            Assert.Throws<ArgumentOutOfRangeException>(() => alphas[3]);
+            alphas.Insert(3, new Transparency { mWhole = 4 });
+            Assert.Equal(new[] { 7, 1, 2, 4 }, alphas.Cast<Transparency>().Select(t => t.mWhole));
+            Assert.Throws<ArgumentOutOfRangeException>(() => alphas.Insert(5, new Transparency()));
+            Assert.Throws<ArgumentOutOfRangeException>(() => alphas[4]);
         }
 
         [Fact]

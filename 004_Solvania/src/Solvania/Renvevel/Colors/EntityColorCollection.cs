@@ -244,11 +244,11 @@ namespace Solvania.Renvevel.Colors
     }
 
     /// <summary>
-    /// The index must point at an existing item. Index == Count throws here, so use Add to append.
+    /// The index lies between 0 and Count inclusive; an index equal to Count appends the item.
     /// </summary>
     public virtual void Insert(int index, EntityColor value)
     {
-      if (index >= 0 && index < m_count)
+      if (index >= 0 && index <= m_count)
       {
         if (m_count == Capacity)
         {

@@ -244,12 +244,12 @@ namespace Solvania.Renvevel.Colors
     }
 
     /// <summary>
-    /// Valid indexes are 0 to Count-1, so appending needs Add. Existing items from the index onward
-    /// shift up by one.
+    /// Valid indexes are 0 to Count; Count appends. Existing items from the index onward shift up
+    /// by one.
     /// </summary>
     public virtual void Insert(int index, Transparency value)
     {
-      if (index >= 0 && index < m_count)
+      if (index >= 0 && index <= m_count)
       {
         if (m_count == Capacity)
         {
