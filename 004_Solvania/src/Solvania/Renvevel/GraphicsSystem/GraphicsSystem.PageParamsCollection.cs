@@ -89,8 +89,7 @@ namespace Solvania.Renvevel.GraphicsSystem
 		}
 
 		/// <summary>
-		/// Writes straight to InnerList, so OnValidate is skipped and a value of any type can be
-		/// stored through this indexer.
+		/// Checks the value through OnValidate before it is written to InnerList.
 		/// </summary>
 		object IList.this[int index]
 		{
@@ -100,6 +99,7 @@ namespace Solvania.Renvevel.GraphicsSystem
 			}
 			set
 			{
+				OnValidate(value);
 				base.InnerList[index] = value;
 			}
 		}
