@@ -37,7 +37,9 @@ using System.Runtime.InteropServices;
 [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcGsModelEx { private long storage; }
 [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcGsViewEx { private long storage; }
 
-// Module1.6-1.8 alias these two names to the GraphicsInterface namespace, so their native types sit in it.
+// Module1.GraphicsDrawableTraitsToMaterial.cs, Module1.GraphicsMaterialTraitsToSubEntityTraits.cs and
+// Module1.GraphicsViewportToWorldGeometry.cs alias these two names to the GraphicsInterface namespace, so their
+// native types sit in it.
 namespace Solvania.Renvevel.GraphicsInterface
 {
     [NativeCppClass] [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct GcGiMaterialTraits { private long storage; }
