@@ -16,7 +16,7 @@ namespace Solvania.Renvevel.DatabaseServices
     {
       unsafe
       {
-        return (GcAbstractViewPE*)((IntPtr)UnmanagedObject).ToPointer();
+        return (GcAbstractViewPE*)UnmanagedObject.ToPointer();
       }
     }
 

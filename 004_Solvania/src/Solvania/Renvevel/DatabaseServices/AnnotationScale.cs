@@ -17,7 +17,7 @@ namespace Solvania.Renvevel.DatabaseServices
     {
       unsafe
       {
-        return (GcDbAnnotationScale*)((IntPtr)UnmanagedObject).ToPointer();
+        return (GcDbAnnotationScale*)UnmanagedObject.ToPointer();
       }
     }
 

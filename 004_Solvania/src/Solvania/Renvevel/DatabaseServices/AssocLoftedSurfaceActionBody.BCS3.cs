@@ -18,7 +18,7 @@ namespace Solvania.Renvevel.DatabaseServices
 		/// </summary>
 		internal unsafe GcDbAssocLoftedSurfaceActionBody* GetImpObj()
 		{
-			return (GcDbAssocLoftedSurfaceActionBody*)((IntPtr)this.UnmanagedObject).ToPointer();
+			return (GcDbAssocLoftedSurfaceActionBody*)this.UnmanagedObject.ToPointer();
 		}
 
 		protected internal AssocLoftedSurfaceActionBody(IntPtr unmanagedObjPtr, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(unmanagedObjPtr, autoDelete)

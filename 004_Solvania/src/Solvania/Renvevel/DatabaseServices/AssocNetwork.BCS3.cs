@@ -16,7 +16,7 @@ namespace Solvania.Renvevel.DatabaseServices
 		/// </summary>
 		internal unsafe GcDbAssocNetwork* GetImpObj()
 		{
-			return (GcDbAssocNetwork*)((IntPtr)this.UnmanagedObject).ToPointer();
+			return (GcDbAssocNetwork*)this.UnmanagedObject.ToPointer();
 		}
 
 		protected internal AssocNetwork(IntPtr unmanagedObjPtr, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(unmanagedObjPtr, autoDelete)

@@ -17,7 +17,7 @@ namespace Solvania.Renvevel.DatabaseServices
 		/// </summary>
 		internal unsafe GcDbAssocNetworkSurfaceActionBody* GetImpObj()
 		{
-			return (GcDbAssocNetworkSurfaceActionBody*)((IntPtr)this.UnmanagedObject).ToPointer();
+			return (GcDbAssocNetworkSurfaceActionBody*)this.UnmanagedObject.ToPointer();
 		}
 
 		protected internal AssocNetworkSurfaceActionBody(IntPtr unmanagedObjPtr, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(unmanagedObjPtr, autoDelete)

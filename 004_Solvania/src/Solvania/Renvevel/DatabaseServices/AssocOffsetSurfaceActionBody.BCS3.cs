@@ -16,7 +16,7 @@ namespace Solvania.Renvevel.DatabaseServices
 		/// </summary>
 		internal unsafe GcDbAssocOffsetSurfaceActionBody* GetImpObj()
 		{
-			return (GcDbAssocOffsetSurfaceActionBody*)((IntPtr)this.UnmanagedObject).ToPointer();
+			return (GcDbAssocOffsetSurfaceActionBody*)this.UnmanagedObject.ToPointer();
 		}
 
 		protected internal AssocOffsetSurfaceActionBody(IntPtr unmanagedObjPtr, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(unmanagedObjPtr, autoDelete)

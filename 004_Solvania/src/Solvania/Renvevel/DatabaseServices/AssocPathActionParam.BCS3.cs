@@ -18,7 +18,7 @@ namespace Solvania.Renvevel.DatabaseServices
 		/// </summary>
 		internal unsafe GcDbAssocPathActionParam* GetImpObj()
 		{
-			return (GcDbAssocPathActionParam*)((IntPtr)this.UnmanagedObject).ToPointer();
+			return (GcDbAssocPathActionParam*)this.UnmanagedObject.ToPointer();
 		}
 
 		protected internal AssocPathActionParam(IntPtr unmanagedObjPtr, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(unmanagedObjPtr, autoDelete)

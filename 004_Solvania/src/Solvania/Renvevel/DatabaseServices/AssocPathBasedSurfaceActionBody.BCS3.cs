@@ -16,7 +16,7 @@ namespace Solvania.Renvevel.DatabaseServices
 		/// </summary>
 		internal unsafe GcDbPathRef* GetImpObj()
 		{
-			return (GcDbPathRef*)((IntPtr)this.UnmanagedObject).ToPointer();
+			return (GcDbPathRef*)this.UnmanagedObject.ToPointer();
 		}
 
 		protected internal PathRef(IntPtr unmanagedObjPtr, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(unmanagedObjPtr, autoDelete)

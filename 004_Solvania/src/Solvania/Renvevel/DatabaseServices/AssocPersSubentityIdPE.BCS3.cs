@@ -15,7 +15,7 @@ namespace Solvania.Renvevel.DatabaseServices
 		/// </summary>
 		internal unsafe GcDbAssocPersSubentIdPE* GetImpObj()
 		{
-			return (GcDbAssocPersSubentIdPE*)((IntPtr)this.UnmanagedObject).ToPointer();
+			return (GcDbAssocPersSubentIdPE*)this.UnmanagedObject.ToPointer();
 		}
 
 		private bool mbImpObjIsRCW;

@@ -16,7 +16,7 @@ namespace Solvania.Renvevel.DatabaseServices
 		/// </summary>
 		internal unsafe GcDbAssocPlaneSurfaceActionBody* GetImpObj()
 		{
-			return (GcDbAssocPlaneSurfaceActionBody*)((IntPtr)this.UnmanagedObject).ToPointer();
+			return (GcDbAssocPlaneSurfaceActionBody*)this.UnmanagedObject.ToPointer();
 		}
 
 		protected internal AssocPlaneSurfaceActionBody(IntPtr unmanagedObjPtr, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(unmanagedObjPtr, autoDelete)

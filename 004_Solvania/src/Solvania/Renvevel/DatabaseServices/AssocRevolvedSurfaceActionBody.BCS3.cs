@@ -16,7 +16,7 @@ namespace Solvania.Renvevel.DatabaseServices
 		/// </summary>
 		internal unsafe GcDbAssocRevolvedSurfaceActionBody* GetImpObj()
 		{
-			return (GcDbAssocRevolvedSurfaceActionBody*)((IntPtr)this.UnmanagedObject).ToPointer();
+			return (GcDbAssocRevolvedSurfaceActionBody*)this.UnmanagedObject.ToPointer();
 		}
 
 		protected internal AssocRevolvedSurfaceActionBody(IntPtr unmanagedObjPtr, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(unmanagedObjPtr, autoDelete)

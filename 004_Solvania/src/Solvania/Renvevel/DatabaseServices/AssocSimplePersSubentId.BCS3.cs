@@ -17,7 +17,7 @@ namespace Solvania.Renvevel.DatabaseServices
 		/// </summary>
 		internal unsafe GcDbAssocSimplePersSubentId* GetImpObj()
 		{
-			return (GcDbAssocSimplePersSubentId*)((IntPtr)this.UnmanagedObject).ToPointer();
+			return (GcDbAssocSimplePersSubentId*)this.UnmanagedObject.ToPointer();
 		}
 
 		protected internal AssocSimplePersSubentId(IntPtr unmanagedObjPtr, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(unmanagedObjPtr, autoDelete)

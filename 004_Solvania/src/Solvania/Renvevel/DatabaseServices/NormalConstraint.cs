@@ -25,7 +25,7 @@ namespace Solvania.Renvevel.DatabaseServices
 		/// </summary>
 		internal unsafe GcNormalConstraint* GetImpObj()
 		{
-			return (GcNormalConstraint*)((IntPtr)UnmanagedObject).ToPointer();
+			return (GcNormalConstraint*)UnmanagedObject.ToPointer();
 		}
 
 		protected internal NormalConstraint(IntPtr unmanagedObjPtr, bool autoDelete)

@@ -18,7 +18,7 @@ namespace Solvania.Renvevel.DatabaseServices
     {
       unsafe
       {
-        return (GcDbObjectContext*)((IntPtr)UnmanagedObject).ToPointer();
+        return (GcDbObjectContext*)UnmanagedObject.ToPointer();
       }
     }
 

@@ -26,7 +26,7 @@ namespace Solvania.Renvevel.DatabaseServices
 
 		internal unsafe GcDbOle2Frame* GetImpObj()
 		{
-			return (GcDbOle2Frame*)((IntPtr)base.UnmanagedObject).ToPointer();
+			return (GcDbOle2Frame*)base.UnmanagedObject.ToPointer();
 		}
 
 		protected internal Ole2Frame(IntPtr unmanagedPointer, bool autoDelete)

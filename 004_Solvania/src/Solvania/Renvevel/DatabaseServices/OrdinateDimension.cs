@@ -18,7 +18,7 @@ namespace Solvania.Renvevel.DatabaseServices
 	{
 		internal unsafe GcDbOrdinateDimension* GetImpObj()
 		{
-			return (GcDbOrdinateDimension*)((IntPtr)base.UnmanagedObject).ToPointer();
+			return (GcDbOrdinateDimension*)base.UnmanagedObject.ToPointer();
 		}
 
 		/// <summary>

@@ -137,7 +137,7 @@ namespace Solvania.Renvevel.DatabaseServices
 		/// </summary>
 		internal unsafe GcDbParameterInterface* GetImpObj()
 		{
-			return (GcDbParameterInterface*)((IntPtr)base.UnmanagedObject).ToPointer();
+			return (GcDbParameterInterface*)base.UnmanagedObject.ToPointer();
 		}
 	}
 }

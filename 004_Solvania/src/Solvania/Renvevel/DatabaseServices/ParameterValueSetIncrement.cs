@@ -11,7 +11,7 @@ namespace Solvania.Renvevel.DatabaseServices
 	{
 		internal unsafe GcDbParameterValueSetIncrement* GetImpObj()
 		{
-			return (GcDbParameterValueSetIncrement*)((IntPtr)base.UnmanagedObject).ToPointer();
+			return (GcDbParameterValueSetIncrement*)base.UnmanagedObject.ToPointer();
 		}
 
 		/// <summary>

@@ -16,7 +16,7 @@ namespace Solvania.Renvevel.DatabaseServices
 	{
 		internal unsafe GcDbParameterValueSetList* GetImpObj()
 		{
-			return (GcDbParameterValueSetList*)((IntPtr)base.UnmanagedObject).ToPointer();
+			return (GcDbParameterValueSetList*)base.UnmanagedObject.ToPointer();
 		}
 
 		internal ParameterValueSetList(IntPtr unmanagedPointer, bool autoDelete)

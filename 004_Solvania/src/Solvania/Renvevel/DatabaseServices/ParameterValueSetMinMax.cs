@@ -11,7 +11,7 @@ namespace Solvania.Renvevel.DatabaseServices
 	{
 		internal unsafe GcDbParameterValueSetMinMax* GetImpObj()
 		{
-			return (GcDbParameterValueSetMinMax*)((IntPtr)base.UnmanagedObject).ToPointer();
+			return (GcDbParameterValueSetMinMax*)base.UnmanagedObject.ToPointer();
 		}
 
 		internal ParameterValueSetMinMax(IntPtr unmanagedPointer, bool autoDelete)

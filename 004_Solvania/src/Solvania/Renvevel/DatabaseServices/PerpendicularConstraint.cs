@@ -17,7 +17,7 @@ namespace Solvania.Renvevel.DatabaseServices
 	{
 		internal unsafe GcPerpendicularConstraint* GetImpObj()
 		{
-			return (GcPerpendicularConstraint*)((IntPtr)UnmanagedObject).ToPointer();
+			return (GcPerpendicularConstraint*)UnmanagedObject.ToPointer();
 		}
 
 		/// <summary>

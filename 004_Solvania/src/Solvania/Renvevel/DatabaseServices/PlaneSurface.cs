@@ -14,7 +14,7 @@ namespace Solvania.Renvevel.DatabaseServices
 	{
 		internal unsafe GcDbPlaneSurface* GetImpObj()
 		{
-			return (GcDbPlaneSurface*)((IntPtr)base.UnmanagedObject).ToPointer();
+			return (GcDbPlaneSurface*)base.UnmanagedObject.ToPointer();
 		}
 
 		/// <summary>

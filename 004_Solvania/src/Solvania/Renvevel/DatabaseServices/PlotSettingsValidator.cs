@@ -15,7 +15,7 @@ namespace Solvania.Renvevel.DatabaseServices
 	{
 		internal unsafe GcDbPlotSettingsValidator* GetImpObj()
 		{
-			return (GcDbPlotSettingsValidator*)((IntPtr)base.UnmanagedObject).ToPointer();
+			return (GcDbPlotSettingsValidator*)base.UnmanagedObject.ToPointer();
 		}
 
 		internal PlotSettingsValidator(IntPtr unmanagedPointer, bool autoDelete)

@@ -17,7 +17,7 @@ namespace Solvania.Renvevel.DatabaseServices
 	{
 		internal unsafe GcDb3PointAngularDimension* GetImpObj()
 		{
-			return (GcDb3PointAngularDimension*)((IntPtr)base.UnmanagedObject).ToPointer();
+			return (GcDb3PointAngularDimension*)base.UnmanagedObject.ToPointer();
 		}
 
 		protected internal Point3AngularDimension(IntPtr unmanagedObjPtr, bool autoDelete)

@@ -17,7 +17,7 @@ namespace Solvania.Renvevel.DatabaseServices
 	{
 		internal unsafe GcDbPointCloud* GetImpObj()
 		{
-			return (GcDbPointCloud*)((IntPtr)base.UnmanagedObject).ToPointer();
+			return (GcDbPointCloud*)base.UnmanagedObject.ToPointer();
 		}
 
 		protected internal PointCloud(IntPtr unmanagedObjPtr, bool autoDelete)

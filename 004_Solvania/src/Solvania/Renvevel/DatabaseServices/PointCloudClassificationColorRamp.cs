@@ -35,7 +35,7 @@ namespace Solvania.Renvevel.DatabaseServices
 
 		internal unsafe GcDbPointCloudClassificationColorRamp* GetImpObj()
 		{
-			return (GcDbPointCloudClassificationColorRamp*)((IntPtr)UnmanagedObject).ToPointer();
+			return (GcDbPointCloudClassificationColorRamp*)UnmanagedObject.ToPointer();
 		}
 
 		/// <summary>

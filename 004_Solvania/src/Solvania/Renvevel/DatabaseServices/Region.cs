@@ -17,7 +17,7 @@ namespace Solvania.Renvevel.DatabaseServices
 	{
 		internal unsafe GcDbRegion* GetImpObj()
 		{
-			return (GcDbRegion*)((IntPtr)base.UnmanagedObject).ToPointer();
+			return (GcDbRegion*)base.UnmanagedObject.ToPointer();
 		}
 
 		protected internal Region(IntPtr unmanagedObjPtr, bool autoDelete)

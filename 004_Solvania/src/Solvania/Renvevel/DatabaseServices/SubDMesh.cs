@@ -20,7 +20,7 @@ namespace Solvania.Renvevel.DatabaseServices
     public class SubDMesh : Entity
     {
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
-        internal unsafe GcDbSubDMesh* GetImpObj() => (GcDbSubDMesh*)((IntPtr)this.UnmanagedObject).ToPointer();
+        internal unsafe GcDbSubDMesh* GetImpObj() => (GcDbSubDMesh*)this.UnmanagedObject.ToPointer();
 
         [SuppressMessage("Microsoft.Reliability", "CA2000:DisposeObjectsBeforeLosingScope")]
         protected internal SubDMesh(IntPtr unmanagedObjPtr, bool autoDelete) : base(unmanagedObjPtr, autoDelete)
@@ -52,7 +52,7 @@ namespace Solvania.Renvevel.DatabaseServices
         }
 
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
-        internal unsafe GcDbSubentityOverrule* GetImpObj() => (GcDbSubentityOverrule*)((IntPtr)this.UnmanagedObject).ToPointer();
+        internal unsafe GcDbSubentityOverrule* GetImpObj() => (GcDbSubentityOverrule*)this.UnmanagedObject.ToPointer();
 
         /// <summary>
         /// The override is sealed, so derived overrules cannot change how the id filter is passed

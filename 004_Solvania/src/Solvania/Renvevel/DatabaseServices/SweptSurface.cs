@@ -19,7 +19,7 @@ namespace Solvania.Renvevel.DatabaseServices
     public class SweptSurface : Surface
     {
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
-        internal unsafe GcDbSweptSurface* GetImpObj() => (GcDbSweptSurface*)((IntPtr)this.UnmanagedObject).ToPointer();
+        internal unsafe GcDbSweptSurface* GetImpObj() => (GcDbSweptSurface*)this.UnmanagedObject.ToPointer();
 
         [SuppressMessage("Microsoft.Reliability", "CA2000:DisposeObjectsBeforeLosingScope")]
         protected internal SweptSurface(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
@@ -43,7 +43,7 @@ namespace Solvania.Renvevel.DatabaseServices
     public class SolidBackground : Background
     {
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
-        internal unsafe GcDbSolidBackground* GetImpObj() => (GcDbSolidBackground*)((IntPtr)this.UnmanagedObject).ToPointer();
+        internal unsafe GcDbSolidBackground* GetImpObj() => (GcDbSolidBackground*)this.UnmanagedObject.ToPointer();
 
         [SuppressMessage("Microsoft.Reliability", "CA2000:DisposeObjectsBeforeLosingScope")]
         protected internal SolidBackground(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)

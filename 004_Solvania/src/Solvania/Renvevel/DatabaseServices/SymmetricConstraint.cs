@@ -19,7 +19,7 @@ namespace Solvania.Renvevel.DatabaseServices
     public class SymmetricConstraint : GeometricalConstraint
     {
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
-        internal unsafe GcSymmetricConstraint* GetImpObj() => (GcSymmetricConstraint*)((IntPtr)this.UnmanagedObject).ToPointer();
+        internal unsafe GcSymmetricConstraint* GetImpObj() => (GcSymmetricConstraint*)this.UnmanagedObject.ToPointer();
 
         [SuppressMessage("Microsoft.Reliability", "CA2000:DisposeObjectsBeforeLosingScope")]
         protected internal SymmetricConstraint(IntPtr unmanagedObjPtr, bool autoDelete) : base(unmanagedObjPtr, autoDelete)

@@ -13,7 +13,7 @@ namespace Solvania.Renvevel.DatabaseServices
     [Wrapper("AcDbTableContent")]
     public class TableContent : FormattedTableData
     {
-        internal unsafe GcDbTableContent* GetImpObj() => (GcDbTableContent*)((IntPtr)this.UnmanagedObject).ToPointer();
+        internal unsafe GcDbTableContent* GetImpObj() => (GcDbTableContent*)this.UnmanagedObject.ToPointer();
 
         protected internal TableContent(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
         {

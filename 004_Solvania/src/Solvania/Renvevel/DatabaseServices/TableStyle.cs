@@ -13,7 +13,7 @@ namespace Solvania.Renvevel.DatabaseServices
     [Wrapper("AcDbTableStyle")]
     public class TableStyle : DBObject
     {
-        internal unsafe GcDbTableStyle* GetImpObj() => (GcDbTableStyle*)((IntPtr)this.UnmanagedObject).ToPointer();
+        internal unsafe GcDbTableStyle* GetImpObj() => (GcDbTableStyle*)this.UnmanagedObject.ToPointer();
 
         protected internal TableStyle(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
         {

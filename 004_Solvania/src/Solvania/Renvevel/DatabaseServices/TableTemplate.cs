@@ -15,7 +15,7 @@ namespace Solvania.Renvevel.DatabaseServices
     [Wrapper("AcDbTableTemplate")]
     public class TableTemplate : TableContent
     {
-        internal unsafe GcDbTableTemplate* GetImpObj() => (GcDbTableTemplate*)((IntPtr)this.UnmanagedObject).ToPointer();
+        internal unsafe GcDbTableTemplate* GetImpObj() => (GcDbTableTemplate*)this.UnmanagedObject.ToPointer();
 
         protected internal TableTemplate(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
         {

@@ -19,7 +19,7 @@ namespace Solvania.Renvevel.DatabaseServices
     public class TangentConstraint : GeometricalConstraint
     {
         [SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
-        internal unsafe GcTangentConstraint* GetImpObj() => (GcTangentConstraint*)((IntPtr)this.UnmanagedObject).ToPointer();
+        internal unsafe GcTangentConstraint* GetImpObj() => (GcTangentConstraint*)this.UnmanagedObject.ToPointer();
 
         [SuppressMessage("Microsoft.Reliability", "CA2000:DisposeObjectsBeforeLosingScope")]
         protected internal TangentConstraint(IntPtr unmanagedObjPtr, bool autoDelete) : base(unmanagedObjPtr, autoDelete)

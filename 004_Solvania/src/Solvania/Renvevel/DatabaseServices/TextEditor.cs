@@ -15,7 +15,7 @@ namespace Solvania.Renvevel.DatabaseServices
     [Wrapper("AcDbTextEditor")]
     public class TextEditor : DisposableWrapper, ITextEditorSelectable
     {
-        internal unsafe GcDbTextEditor* GetImpObj() => (GcDbTextEditor*)((IntPtr)this.UnmanagedObject).ToPointer();
+        internal unsafe GcDbTextEditor* GetImpObj() => (GcDbTextEditor*)this.UnmanagedObject.ToPointer();
 
         protected TextEditor(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
         {

@@ -15,7 +15,7 @@ namespace Solvania.Renvevel.DatabaseServices
     [Wrapper("AcDbTextEditorColumn")]
     public class TextEditorColumn : DisposableWrapper, ITextEditorSelectable
     {
-        internal unsafe GcDbTextEditorColumn* GetImpObj() => (GcDbTextEditorColumn*)((IntPtr)this.UnmanagedObject).ToPointer();
+        internal unsafe GcDbTextEditorColumn* GetImpObj() => (GcDbTextEditorColumn*)this.UnmanagedObject.ToPointer();
 
         [SuppressMessage("Microsoft.Reliability", "CA2000:DisposeObjectsBeforeLosingScope")]
         internal TextEditorColumn(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)

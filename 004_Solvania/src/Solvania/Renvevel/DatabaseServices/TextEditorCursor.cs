@@ -18,7 +18,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// </summary>
         internal TextEditor m_pEditor;
 
-        internal unsafe GcDbTextEditorCursor* GetImpObj() => (GcDbTextEditorCursor*)((IntPtr)this.UnmanagedObject).ToPointer();
+        internal unsafe GcDbTextEditorCursor* GetImpObj() => (GcDbTextEditorCursor*)this.UnmanagedObject.ToPointer();
 
         [SuppressMessage("Microsoft.Reliability", "CA2000:DisposeObjectsBeforeLosingScope")]
         internal TextEditorCursor(IntPtr unmanagedPointer, bool autoDelete, TextEditor pEditor) : base(unmanagedPointer, autoDelete) =>

@@ -14,7 +14,7 @@ namespace Solvania.Renvevel.DatabaseServices
     [Wrapper("AcDbTextEditorLocation")]
     public class TextEditorLocation : DisposableWrapper
     {
-        internal unsafe GcDbTextEditorLocation* GetImpObj() => (GcDbTextEditorLocation*)((IntPtr)this.UnmanagedObject).ToPointer();
+        internal unsafe GcDbTextEditorLocation* GetImpObj() => (GcDbTextEditorLocation*)this.UnmanagedObject.ToPointer();
 
         internal TextEditorLocation(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
         {

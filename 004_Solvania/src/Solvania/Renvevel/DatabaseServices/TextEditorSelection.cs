@@ -17,7 +17,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// </summary>
         internal TextEditor m_pEditor;
 
-        internal unsafe GcDbTextEditorSelection* GetImpObj() => (GcDbTextEditorSelection*)((IntPtr)this.UnmanagedObject).ToPointer();
+        internal unsafe GcDbTextEditorSelection* GetImpObj() => (GcDbTextEditorSelection*)this.UnmanagedObject.ToPointer();
 
         [SuppressMessage("Microsoft.Reliability", "CA2000:DisposeObjectsBeforeLosingScope")]
         internal TextEditorSelection(IntPtr unmanagedPointer, bool autoDelete, TextEditor pEditor) : base(unmanagedPointer, autoDelete) =>

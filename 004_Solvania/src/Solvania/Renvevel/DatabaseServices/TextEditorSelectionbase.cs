@@ -16,7 +16,7 @@ namespace Solvania.Renvevel.DatabaseServices
     [Wrapper("AcDbTextEditorSelectionBase")]
     public class TextEditorSelectionbase : DisposableWrapper
     {
-        internal unsafe GcDbTextEditorSelectionBase* GetImpObj() => (GcDbTextEditorSelectionBase*)((IntPtr)this.UnmanagedObject).ToPointer();
+        internal unsafe GcDbTextEditorSelectionBase* GetImpObj() => (GcDbTextEditorSelectionBase*)this.UnmanagedObject.ToPointer();
 
         internal TextEditorSelectionbase(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
         {

@@ -14,7 +14,7 @@ namespace Solvania.Renvevel.DatabaseServices
     [Wrapper("AcDbTextEditorWipeout")]
     public class TextEditorWipeout : DisposableWrapper
     {
-        internal unsafe GcDbTextEditorWipeout* GetImpObj() => (GcDbTextEditorWipeout*)((IntPtr)this.UnmanagedObject).ToPointer();
+        internal unsafe GcDbTextEditorWipeout* GetImpObj() => (GcDbTextEditorWipeout*)this.UnmanagedObject.ToPointer();
 
         internal TextEditorWipeout(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
         {

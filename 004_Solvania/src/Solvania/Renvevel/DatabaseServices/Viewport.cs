@@ -16,7 +16,7 @@ namespace Solvania.Renvevel.DatabaseServices
     {
       unsafe
       {
-        return (GcDbViewport*)((IntPtr)UnmanagedObject).ToPointer();
+        return (GcDbViewport*)UnmanagedObject.ToPointer();
       }
     }
     protected internal Viewport(IntPtr unmanagedPointer, bool autoDelete)

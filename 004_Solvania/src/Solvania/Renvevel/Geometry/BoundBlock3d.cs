@@ -13,7 +13,7 @@ namespace Solvania.Renvevel.Geometry
     {
       unsafe
       {
-        return (GcGeBoundBlock3d*)((IntPtr)UnmanagedObject).ToPointer();
+        return (GcGeBoundBlock3d*)UnmanagedObject.ToPointer();
       }
     }
 

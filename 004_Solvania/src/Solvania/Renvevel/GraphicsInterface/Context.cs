@@ -15,7 +15,7 @@ namespace Solvania.Renvevel.GraphicsInterface
     {
       unsafe
       {
-        return (GcGiContext*)((System.IntPtr)UnmanagedObject).ToPointer();
+        return (GcGiContext*)UnmanagedObject.ToPointer();
       }
     }
     protected Context(System.IntPtr unmanagedPointer, bool autoDelete)

@@ -41,7 +41,7 @@ namespace Solvania.Renvevel.GraphicsInterface
     {
       unsafe
       {
-        return (GcGiDisplayStyle*)((IntPtr)UnmanagedObject).ToPointer();
+        return (GcGiDisplayStyle*)UnmanagedObject.ToPointer();
       }
     }
 

@@ -25,7 +25,7 @@ namespace Solvania.Renvevel.GraphicsInterface
     {
       unsafe
       {
-        return (GcGiEdgeStyle*)((IntPtr)UnmanagedObject).ToPointer();
+        return (GcGiEdgeStyle*)UnmanagedObject.ToPointer();
       }
     }
 

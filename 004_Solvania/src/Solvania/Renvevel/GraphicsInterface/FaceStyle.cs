@@ -31,7 +31,7 @@ namespace Solvania.Renvevel.GraphicsInterface
     {
       unsafe
       {
-        return (GcGiFaceStyle*)((IntPtr)UnmanagedObject).ToPointer();
+        return (GcGiFaceStyle*)UnmanagedObject.ToPointer();
       }
     }
 

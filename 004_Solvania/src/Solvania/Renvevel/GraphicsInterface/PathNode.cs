@@ -13,7 +13,7 @@ namespace Solvania.Renvevel.GraphicsInterface
     {
       unsafe
       {
-        return (GcGiPathNode*)((System.IntPtr)UnmanagedObject).ToPointer();
+        return (GcGiPathNode*)UnmanagedObject.ToPointer();
       }
     }
     protected internal PathNode(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)

@@ -19,7 +19,7 @@ namespace Solvania.Renvevel.GraphicsInterface
     {
       unsafe
       {
-        return (GcGiVariant*)((IntPtr)UnmanagedObject).ToPointer();
+        return (GcGiVariant*)UnmanagedObject.ToPointer();
       }
     }
   }

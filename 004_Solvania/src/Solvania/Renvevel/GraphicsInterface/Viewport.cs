@@ -18,7 +18,7 @@ namespace Solvania.Renvevel.GraphicsInterface
     {
       unsafe
       {
-        return (GcGiViewport*)((IntPtr)UnmanagedObject).ToPointer();
+        return (GcGiViewport*)UnmanagedObject.ToPointer();
       }
     }
 

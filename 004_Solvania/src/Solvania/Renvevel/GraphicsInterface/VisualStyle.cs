@@ -42,7 +42,7 @@ namespace Solvania.Renvevel.GraphicsInterface
     {
       unsafe
       {
-        return (GcGiVisualStyle*)((IntPtr)UnmanagedObject).ToPointer();
+        return (GcGiVisualStyle*)UnmanagedObject.ToPointer();
       }
     }
   }

@@ -19,7 +19,7 @@ namespace Solvania.Renvevel.GraphicsSystem
     {
       unsafe
       {
-        return (GcGsDevice*)((IntPtr)UnmanagedObject).ToPointer();
+        return (GcGsDevice*)UnmanagedObject.ToPointer();
       }
     }
 

@@ -11,7 +11,7 @@ namespace Solvania.Renvevel.Runtime
     {
       unsafe
       {
-        return (GcRxDictionaryIterator*)((IntPtr)UnmanagedObject).ToPointer();
+        return (GcRxDictionaryIterator*)UnmanagedObject.ToPointer();
       }
     }
 
