@@ -60,7 +60,7 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             this.Dispose(true);
             // Suppresses finalization because the native object has already been released.
-            GC.SuppressFinalize((object)this);
+            GC.SuppressFinalize(this);
         }
     }
     #endregion

@@ -58,7 +58,7 @@ namespace Solvania.Renvevel.DatabaseServices
 
         private void ReportMissingDispose()
         {
-          string message = string.Format((IFormatProvider) System.Globalization.CultureInfo.InvariantCulture, "Forgot to call Dispose? ({0})", (object) this.GetType().ToString());
+          string message = string.Format(System.Globalization.CultureInfo.InvariantCulture, "Forgot to call Dispose? ({0})", this.GetType().ToString());
           System.Diagnostics.Debug.WriteLine("DisposableWrapper", message);
         }
 

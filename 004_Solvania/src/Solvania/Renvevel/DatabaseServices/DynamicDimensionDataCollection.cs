@@ -60,7 +60,7 @@ namespace Solvania.Renvevel.DatabaseServices
       int length = this.Count;
       for (int i = 0; i < length; ++i)
       {
-        arr.SetValue((object) this[i], index);
+        arr.SetValue(this[i], index);
         ++index;
       }
     }
@@ -70,7 +70,7 @@ namespace Solvania.Renvevel.DatabaseServices
     /// <summary>
     /// No synchronization object is offered; callers needing locking must supply their own.
     /// </summary>
-    object ICollection.SyncRoot => (object) null;
+    object ICollection.SyncRoot => null;
   }
 
   internal class DynamicDimensionDataCollectionEnumerator : IEnumerator
@@ -107,7 +107,7 @@ namespace Solvania.Renvevel.DatabaseServices
         // element.
         int index = this.m_i;
         if (index >= 0 && index < this.m_col.Count)
-          return (object) this.m_col[index];
+          return this.m_col[index];
         throw new InvalidOperationException();
       }
     }

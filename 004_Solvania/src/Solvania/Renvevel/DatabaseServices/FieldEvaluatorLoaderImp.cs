@@ -22,7 +22,7 @@ namespace Solvania.Renvevel.DatabaseServices
 
     public override FieldEvaluator GetEvaluator(string pszEvalId)
     {
-      return (FieldEvaluator) null;
+      return null;
     }
 
     /// <summary>
@@ -30,7 +30,7 @@ namespace Solvania.Renvevel.DatabaseServices
     /// </summary>
     public override FieldEvaluator FindEvaluator(Field pField, ref string pszEvalId)
     {
-      return (FieldEvaluator) null;
+      return null;
     }
   }
 }

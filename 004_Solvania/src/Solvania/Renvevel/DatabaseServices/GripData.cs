@@ -41,12 +41,12 @@ namespace Solvania.Renvevel.DatabaseServices
       ObjectId id,
       double dimScale)
     {
-      return (DynamicDimensionDataCollection) null;
+      return null;
     }
 
     internal virtual DynamicDimensionDataCollection GetHotGripDimensionData(double dimScale)
     {
-      return (DynamicDimensionDataCollection) null;
+      return null;
     }
 
     /// <summary>
@@ -56,12 +56,12 @@ namespace Solvania.Renvevel.DatabaseServices
       ObjectId id,
       double dimScale)
     {
-      return (DynamicDimensionDataCollection) null;
+      return null;
     }
 
     internal virtual DynamicDimensionDataCollection GetHoverDimensionData(double dimScale)
     {
-      return (DynamicDimensionDataCollection) null;
+      return null;
     }
 
     /// <summary>
@@ -87,7 +87,7 @@ namespace Solvania.Renvevel.DatabaseServices
     /// </summary>
     public virtual IEnumerable<IMenuItem> OnRightClick(GripDataCollection hotGrips, ObjectIdCollection entities)
     {
-      return (IEnumerable<IMenuItem>) null;
+      return null;
     }
 
     internal virtual GripData.ReturnValue OnRightClick(

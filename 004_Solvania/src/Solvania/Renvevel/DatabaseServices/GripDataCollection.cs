@@ -113,7 +113,7 @@ namespace Solvania.Renvevel.DatabaseServices
       /// </summary>
       public virtual GripData Current => this.m_col[this.m_i];
 
-      object IEnumerator.Current => (object) this.m_col[this.m_i];
+      object IEnumerator.Current => this.m_col[this.m_i];
 
       protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
       {
@@ -125,7 +125,7 @@ namespace Solvania.Renvevel.DatabaseServices
       public void Dispose()
       {
         this.Dispose(true);
-        GC.SuppressFinalize((object) this);
+        GC.SuppressFinalize(this);
       }
     }
   }

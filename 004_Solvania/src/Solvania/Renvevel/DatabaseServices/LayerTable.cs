@@ -62,7 +62,7 @@ namespace Solvania.Renvevel.DatabaseServices
     /// <summary>
     /// Always returns null.
     /// </summary>
-    public ObjectIdCollection GetUnreconciledLayers() => (ObjectIdCollection) null;
+    public ObjectIdCollection GetUnreconciledLayers() => null;
 
     /// <summary>
     /// Returns a new view that includes hidden layers, leaving this table's filters unchanged.

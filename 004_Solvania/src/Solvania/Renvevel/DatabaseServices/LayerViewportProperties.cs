@@ -106,7 +106,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// <summary>
         /// Sets the override by name; PlotStyleNameId sets the same override by id.
         /// </summary>
-        public string PlotStyleName { set { m_ltr.SetPlotStyleNameOverride((string)value, m_vpId); } }
+        public string PlotStyleName { set { m_ltr.SetPlotStyleNameOverride(value, m_vpId); } }
         public ObjectId PlotStyleNameId { set { m_ltr.SetPlotStyleNameIdOverride(value, m_vpId); } }
         public Transparency Transparency { set { m_ltr.SetTransparencyOverride(value, m_vpId); } }
 

@@ -164,7 +164,7 @@ namespace Solvania.Renvevel.DatabaseServices
       IntPtr pointer = new IntPtr((void*) sweepOptionsPtr);
       // The clone owns its native copy (autoDelete true) and frees it independently of this
       // instance.
-      return (object) new SweepOptions(pointer, true);
+      return new SweepOptions(pointer, true);
     }
 
     protected sealed override unsafe void DeleteUnmanagedObject()

@@ -48,7 +48,7 @@ namespace Solvania.Renvevel.Geometry
     {
       get
       {
-        return (object) this.m_col[this.m_i];
+        return this.m_col[this.m_i];
       }
     }
   }

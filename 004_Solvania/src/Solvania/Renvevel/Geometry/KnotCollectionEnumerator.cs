@@ -40,7 +40,7 @@ namespace Solvania.Renvevel.Geometry
         // Before the first MoveNext or after the last element the index is out of range, so
         // Current throws instead of reading native memory.
         if (this.m_i >= 0 && this.m_i < this.m_col.Count)
-          return (object) (*NativeMethods.GcGeKnotVector_at(this.m_col.GetImpObj(), this.m_i));
+          return *NativeMethods.GcGeKnotVector_at(this.m_col.GetImpObj(), this.m_i);
         throw new InvalidOperationException();
       }
     }

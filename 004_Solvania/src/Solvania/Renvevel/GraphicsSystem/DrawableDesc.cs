@@ -77,13 +77,13 @@ namespace Solvania.Renvevel.GraphicsSystem
             {
                 if (value)
                 {
-                    nDrawableDescFlags |= ((uint)1u << 0);
+                    nDrawableDescFlags |= (1u << 0);
                 }
                 else
                 {
                     // Clears only bit 0 and leaves the other five marks as they were. For example,
                     // 0x3 becomes 0x2.
-                    nDrawableDescFlags &= ~((uint)1u << 0);
+                    nDrawableDescFlags &= ~(1u << 0);
                 }
             }
         }
@@ -105,11 +105,11 @@ namespace Solvania.Renvevel.GraphicsSystem
             {
                 if (value)
                 {
-                    nDrawableDescFlags |= ((uint)1u << 1);
+                    nDrawableDescFlags |= (1u << 1);
                 }
                 else
                 {
-                    nDrawableDescFlags &= ~((uint)1u << 1);
+                    nDrawableDescFlags &= ~(1u << 1);
                 }
             }
         }
@@ -131,11 +131,11 @@ namespace Solvania.Renvevel.GraphicsSystem
             {
                 if (value)
                 {
-                    nDrawableDescFlags |= ((uint)1u << 2);
+                    nDrawableDescFlags |= (1u << 2);
                 }
                 else
                 {
-                    nDrawableDescFlags &= ~((uint)1u << 2);
+                    nDrawableDescFlags &= ~(1u << 2);
                 }
             }
         }
@@ -157,11 +157,11 @@ namespace Solvania.Renvevel.GraphicsSystem
             {
                 if (value)
                 {
-                    nDrawableDescFlags |= ((uint)1u << 3);
+                    nDrawableDescFlags |= (1u << 3);
                 }
                 else
                 {
-                    nDrawableDescFlags &= ~((uint)1u << 3);
+                    nDrawableDescFlags &= ~(1u << 3);
                 }
             }
         }
@@ -183,11 +183,11 @@ namespace Solvania.Renvevel.GraphicsSystem
             {
                 if (value)
                 {
-                    nDrawableDescFlags |= ((uint)1u << 4);
+                    nDrawableDescFlags |= (1u << 4);
                 }
                 else
                 {
-                    nDrawableDescFlags &= ~((uint)1u << 4);
+                    nDrawableDescFlags &= ~(1u << 4);
                 }
             }
         }
@@ -210,11 +210,11 @@ namespace Solvania.Renvevel.GraphicsSystem
             {
                 if (value)
                 {
-                    nDrawableDescFlags |= ((uint)1u << 5);
+                    nDrawableDescFlags |= (1u << 5);
                 }
                 else
                 {
-                    nDrawableDescFlags &= ~((uint)1u << 5);
+                    nDrawableDescFlags &= ~(1u << 5);
                 }
             }
         }
