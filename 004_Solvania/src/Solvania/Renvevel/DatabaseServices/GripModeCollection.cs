@@ -31,8 +31,7 @@ public sealed partial class GripModeCollection : DisposableWrapper, ICollection<
         public virtual bool MoveNext()
         {
             m_i++;
-            bool num = m_i < m_col.Count;
-            return num;
+            return m_i < m_col.Count;
         }
 
         public virtual void Reset()

@@ -52,8 +52,7 @@ namespace Solvania.Renvevel.Geometry
 		{
 			set
 			{
-				var orientation2d = value.orientation2d;
-				Set(value.numElements, value.curve3ds, value.curve2ds, value.orientation3d, orientation2d);
+				Set(value.numElements, value.curve3ds, value.curve2ds, value.orientation3d, value.orientation2d);
 			}
 		}
 	}

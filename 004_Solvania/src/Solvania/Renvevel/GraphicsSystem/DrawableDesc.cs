@@ -68,8 +68,7 @@ namespace Solvania.Renvevel.GraphicsSystem
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                bool x = ((nDrawableDescFlags >> 0) & 0x1) != 0;
-                return x;
+                return ((nDrawableDescFlags >> 0) & 0x1) != 0;
             }
 
             [param: MarshalAs(UnmanagedType.U1)]
@@ -96,8 +95,7 @@ namespace Solvania.Renvevel.GraphicsSystem
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                bool x = ((nDrawableDescFlags >> 1) & 0x1) != 0;
-                return x;
+                return ((nDrawableDescFlags >> 1) & 0x1) != 0;
             }
 
             [param: MarshalAs(UnmanagedType.U1)]
@@ -122,8 +120,7 @@ namespace Solvania.Renvevel.GraphicsSystem
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                bool x = ((nDrawableDescFlags >> 2) & 0x1) != 0;
-                return x;
+                return ((nDrawableDescFlags >> 2) & 0x1) != 0;
             }
 
             [param: MarshalAs(UnmanagedType.U1)]
@@ -148,8 +145,7 @@ namespace Solvania.Renvevel.GraphicsSystem
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                bool x = ((nDrawableDescFlags >> 3) & 0x1) != 0;
-                return x;
+                return ((nDrawableDescFlags >> 3) & 0x1) != 0;
             }
 
             [param: MarshalAs(UnmanagedType.U1)]
@@ -174,8 +170,7 @@ namespace Solvania.Renvevel.GraphicsSystem
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                bool x = ((nDrawableDescFlags >> 4) & 0x1) != 0;
-                return x;
+                return ((nDrawableDescFlags >> 4) & 0x1) != 0;
             }
 
             [param: MarshalAs(UnmanagedType.U1)]
@@ -201,8 +196,7 @@ namespace Solvania.Renvevel.GraphicsSystem
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                bool x = ((nDrawableDescFlags >> 5) & 0x1) != 0;
-                return x;
+                return ((nDrawableDescFlags >> 5) & 0x1) != 0;
             }
 
             [param: MarshalAs(UnmanagedType.U1)]

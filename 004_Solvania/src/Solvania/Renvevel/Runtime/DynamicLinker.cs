@@ -134,22 +134,19 @@ namespace Solvania.Renvevel.Runtime
 		[return: MarshalAs(UnmanagedType.U1)]
 		public bool IsAppBusy(string moduleName)
 		{
-			bool result = false;
-			return result;
+			return false;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public bool IsApplicationLocked(string moduleName)
 		{
-			bool result = false;
-			return result;
+			return false;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public bool IsAppMdiAware(string moduleName)
 		{
-			bool result = false;
-			return result;
+			return false;
 		}
 
 		public void SetAppBusy(string moduleName, [MarshalAs(UnmanagedType.U1)] bool busyFlag)
