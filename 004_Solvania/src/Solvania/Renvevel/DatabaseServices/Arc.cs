@@ -43,7 +43,7 @@ namespace Solvania.Renvevel.DatabaseServices
 		{
 			// A negative span is wrapped up by 2π: start 3π/2 and end π/2 give -π, which becomes
 			// π.
-			get { var temp0 = Module1.aenw(GetImpObj()) - Module1.aenq(GetImpObj()); while (temp0 < 0.0) temp0 += Math.PI * 2; while (temp0 > Math.PI * 2) temp0 -= Math.PI * 2; return temp0; }
+			get { var angle = Module1.aenw(GetImpObj()) - Module1.aenq(GetImpObj()); while (angle < 0.0) angle += Math.PI * 2; while (angle > Math.PI * 2) angle -= Math.PI * 2; return angle; }
 		}
 	}
 }

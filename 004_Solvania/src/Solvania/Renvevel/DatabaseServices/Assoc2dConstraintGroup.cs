@@ -33,20 +33,20 @@ namespace Solvania.Renvevel.DatabaseServices
 		/// </summary>
 		public unsafe SolutionStatusType ConstraintStatus(GeometricalConstraint constraint)
 		{
-			GcGeomConstraint* temp0 = null;
+			GcGeomConstraint* pConstraint = null;
 			if ((constraint != null))
-			    temp0 = (GcGeomConstraint*)(constraint.UnmanagedObject.ToPointer());
-			return (SolutionStatusType)Module1.aepz(GetImpObj(), temp0);
+			    pConstraint = (GcGeomConstraint*)(constraint.UnmanagedObject.ToPointer());
+			return (SolutionStatusType)Module1.aepz(GetImpObj(), pConstraint);
 		}
 		/// <summary>
 		/// A null geometry is likewise passed on as a null pointer.
 		/// </summary>
 		public unsafe SolutionStatusType GeometryStatus(ConstrainedGeometry consGeom)
 		{
-			GcConstrainedGeometry* temp0 = null;
+			GcConstrainedGeometry* pGeometry = null;
 			if ((consGeom != null))
-			    temp0 = (GcConstrainedGeometry*)(consGeom.UnmanagedObject.ToPointer());
-			return (SolutionStatusType)Module1.aepy(GetImpObj(), temp0);
+			    pGeometry = (GcConstrainedGeometry*)(consGeom.UnmanagedObject.ToPointer());
+			return (SolutionStatusType)Module1.aepy(GetImpObj(), pGeometry);
 		}
 		public unsafe SolutionStatusType SolutionStatus([MarshalAs(UnmanagedType.I1)] bool alsoCheckForConstraints) =>
 			(SolutionStatusType)Module1.aepx(GetImpObj(), alsoCheckForConstraints);
@@ -56,7 +56,7 @@ namespace Solvania.Renvevel.DatabaseServices
 		/// </summary>
 		public unsafe ConstraintGroupNode GetGroupNode(uint nodeId)
 		{
-			var temp0 = new IntPtr(Module1.aepu(GetImpObj(), nodeId)); return (ConstraintGroupNode)RXObject.Create(temp0, false);
+			var pNode = new IntPtr(Module1.aepu(GetImpObj(), nodeId)); return (ConstraintGroupNode)RXObject.Create(pNode, false);
 		}
 		/// <summary>
 		/// The callback wraps a global native object with autoDelete false, so it must not be

@@ -43,7 +43,7 @@ namespace Solvania.Renvevel.DatabaseServices
 		/// </summary>
 		public unsafe AssocPersSubentityId PersistentSubentId
 		{
-			get { var temp0 = new IntPtr(Module1.aeys(GetImpObj())); return new ImpAssocPersSubentityId(temp0, false); }
+			get { var pSubentId = new IntPtr(Module1.aeys(GetImpObj())); return new ImpAssocPersSubentityId(pSubentId, false); }
 		}
 		public unsafe int TransientSubentCount { get => Module1.aeyq(GetImpObj()); }
 		/// <summary>

@@ -42,7 +42,7 @@ namespace Solvania.Renvevel.DatabaseServices
 		/// </summary>
 		public unsafe CompositeConstraint OwningCompositeConstraint
 		{
-			get { var temp0 = new IntPtr(Module1.agmr(GetImpObj())); return (CompositeConstraint)RXObject.Create(temp0, false); }
+			get { var pComposite = new IntPtr(Module1.agmr(GetImpObj())); return (CompositeConstraint)RXObject.Create(pComposite, false); }
 		}
 		/// <summary>
 		/// The numeric values are cast to and from native codes, so they must not be renumbered.
