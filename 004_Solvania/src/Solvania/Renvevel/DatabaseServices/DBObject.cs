@@ -18,7 +18,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// <summary>
         /// When set, Close and CloseAndPage return without doing anything.
         /// </summary>
-        internal bool m_bForbitClose = false;//用于禁止db对象closed
+        internal bool m_bForbidClose = false;//用于禁止db对象closed
 
         unsafe internal GcDbObject* GetImpObj()
         {
@@ -76,7 +76,7 @@ namespace Solvania.Renvevel.DatabaseServices
             bool flag = false;
             try
             {
-                m_bForbitClose = false;
+                m_bForbidClose = false;
                 flag = true;
             }
             finally
@@ -98,7 +98,7 @@ namespace Solvania.Renvevel.DatabaseServices
         [Obsolete("Use Transaction instead")]
         unsafe public void Close()
         {
-            if (!m_bForbitClose)
+            if (!m_bForbidClose)
             {
                 Interop.Check(Module1.aety(GetImpObj()));
             }
@@ -107,7 +107,7 @@ namespace Solvania.Renvevel.DatabaseServices
         [Obsolete("Use Transaction instead")]
         unsafe public void CloseAndPage(bool onlyWhenClean)
         {
-            if (!m_bForbitClose)
+            if (!m_bForbidClose)
             {
                 Interop.Check(Module1.afxv(GetImpObj(), onlyWhenClean));
             }
@@ -408,9 +408,9 @@ namespace Solvania.Renvevel.DatabaseServices
             }
         }
 
-        internal void setForbitClose(bool b)
+        internal void setForbidClose(bool b)
         {
-            m_bForbitClose = b;
+            m_bForbidClose = b;
         }
     }
 }

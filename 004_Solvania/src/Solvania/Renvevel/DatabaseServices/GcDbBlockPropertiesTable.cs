@@ -293,13 +293,13 @@ namespace Solvania.Renvevel.DatabaseServices
             // The native index of each row and its wrapper are captured before sorting. After the
             // sort, each wrapper is placed at the index its row moved to, so existing row objects
             // follow their data.
-            int[] indicies = new int[Count];
+            int[] indices = new int[Count];
             BlockPropertiesTableRow[] wrappers = new BlockPropertiesTableRow[Count];
             int i;
             int j;
             for (i = 0; (i < Count); i = (i + 1))
             {
-                indicies[i] = Module1.affq(m_table.GetImpObj(), i);
+                indices[i] = Module1.affq(m_table.GetImpObj(), i);
                 wrappers[i] = List[i];
             }
 
@@ -307,7 +307,7 @@ namespace Solvania.Renvevel.DatabaseServices
 
             for (j = 0; (j < Count); j = (j + 1))
             {
-                List[Module1.affo(m_table.GetImpObj(), indicies[j])] = wrappers[j];
+                List[Module1.affo(m_table.GetImpObj(), indices[j])] = wrappers[j];
             }
         }
     }

@@ -9,7 +9,7 @@ namespace Solvania.Renvevel.DatabaseServices
     /// </summary>
     unsafe void BindCropObj(IntPtr unmanagedObjPtr)
     {
-      m_bindedObj = unmanagedObjPtr;
+      m_boundObj = unmanagedObjPtr;
       m_pCrop = (GcDbPointCloudCrop*)unmanagedObjPtr.ToPointer();
       if (m_pCrop == null)
         return;
@@ -26,7 +26,7 @@ namespace Solvania.Renvevel.DatabaseServices
       if (m_pCrop != null)
         Module1.delete(m_pCrop);
       m_pCrop = null;
-      m_bindedObj = IntPtr.Zero;
+      m_boundObj = IntPtr.Zero;
     }
   }
 }

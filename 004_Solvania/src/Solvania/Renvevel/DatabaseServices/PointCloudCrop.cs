@@ -14,7 +14,7 @@ namespace Solvania.Renvevel.DatabaseServices
     // 裁剪对象
     unsafe GcDbPointCloudCrop* m_pCrop;
     // 绑定的裁剪对象
-    IntPtr m_bindedObj;
+    IntPtr m_boundObj;
     // 裁剪类型
     PointCloudCropType m_cropType;
     // 是否在区域内
@@ -35,7 +35,7 @@ namespace Solvania.Renvevel.DatabaseServices
       m_pCrop = null;
       m_vertices = null;
       m_cropPlane = null;
-      m_bindedObj = IntPtr.Zero;
+      m_boundObj = IntPtr.Zero;
       // Defaults give a rectangular, non-inverted crop that keeps the inside region.
       m_isInside = true;
       m_isInverted = false;

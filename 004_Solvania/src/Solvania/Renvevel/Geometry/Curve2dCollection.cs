@@ -17,8 +17,8 @@ namespace Solvania.Renvevel.Geometry
             return (NativeBlock040*)UnmanagedObject.ToPointer();
         }
 
-        internal Curve2dCollection(IntPtr unamanagedPointer, bool autoDelete) :
-            base(unamanagedPointer, autoDelete)
+        internal Curve2dCollection(IntPtr unmanagedPointer, bool autoDelete) :
+            base(unmanagedPointer, autoDelete)
         {
         }
 

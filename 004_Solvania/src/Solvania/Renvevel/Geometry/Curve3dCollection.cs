@@ -15,8 +15,8 @@ namespace Solvania.Renvevel.Geometry
             return (NativeBlock041*)base.UnmanagedObject.ToPointer();
         }
 
-        internal Curve3dCollection(System.IntPtr unamanagedPointer, [CLI.MarshalAs(CLI.UnmanagedType.U1)] Boolean autoDelete)
-            : base(unamanagedPointer, autoDelete)
+        internal Curve3dCollection(System.IntPtr unmanagedPointer, [CLI.MarshalAs(CLI.UnmanagedType.U1)] Boolean autoDelete)
+            : base(unmanagedPointer, autoDelete)
         {
         }
 

@@ -639,8 +639,8 @@ namespace Solvania.Renvevel.GraphicsInterface {
             return (NativeBlock081*)UnmanagedObject.ToPointer();
         }
 
-        internal LinetypeCollection(nint unamanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
-            : base(unamanagedPointer, autoDelete) {
+        internal LinetypeCollection(nint unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
+            : base(unmanagedPointer, autoDelete) {
         }
 
         public IEnumerator GetEnumerator() => new LinetypeCollectionEnumerator(this);
