@@ -174,8 +174,7 @@ namespace Solvania.Renvevel.DatabaseServices
     {
         /// <summary>
         /// Internal concrete subclass that lets the abstract base be created from a native handle.
-        /// It does not override EvaluateOverride in this file, so a partial part elsewhere must
-        /// supply it.
+        /// Its EvaluateOverride throws NotImplementedYet.
         /// </summary>
         public ImpAssocDependencyBody(IntPtr unmanagedObjPtr, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
      :base (unmanagedObjPtr, autoDelete)

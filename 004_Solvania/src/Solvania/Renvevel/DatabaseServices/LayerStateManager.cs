@@ -6,8 +6,8 @@ using System.Security;
 namespace Solvania.Renvevel.DatabaseServices
 {
     /// <summary>
-    /// Pointer to the native reactor used to forward layer state events; the class holds it as a
-    /// raw pointer.
+    /// Wraps the native layer state manager; the native reactor that forwards layer state events
+    /// is held as a raw pointer (m_pReactor).
     /// </summary>
     [Wrapper("AcDbLayerStateManager")]
     public sealed class LayerStateManager : RXObject    // Guaranteed non-iterable

@@ -17,8 +17,7 @@ namespace Solvania.Renvevel.DatabaseServices
   public partial class PolyFaceMesh : Entity, System.Collections.IEnumerable
   {
     /// <summary>
-    /// Typed pointer accessor; the IEnumerable implementation lives in another part of this partial
-    /// class.
+    /// Typed pointer accessor; GetEnumerator below walks the vertices.
     /// </summary>
     internal unsafe GcDbPolyFaceMesh* GetImpObj() => (GcDbPolyFaceMesh*) UnmanagedObject.ToPointer();
 
