@@ -3,7 +3,7 @@
 // linker, so that the layer's own loader initializes it, says what it loaded, runs the commands typed on its
 // standard input, a line each, until the end of input, and when it exits unloads the modules there and ends the
 // applications. Its main window (a WinForms form) is made when the layer first asks for it; it gives the layer
-// the system variables that the layer reads, as a new session has them.
+// the system variables that the layer reads, as they are when the host starts.
 using System;
 using System.Collections.Generic;
 using System.Reflection;

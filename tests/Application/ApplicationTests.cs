@@ -11,7 +11,7 @@ using TabbedDialogEventHandler = Solvania.Renvevel.ApplicationServices.TabbedDia
 
 namespace Security.Tests.ApplicationServices
 {
-    // Job 23: dialogs shown for the host's main window, and the application events raised by the host.
+    // Dialogs shown for the host's main window, and the application events raised by the host.
     public class ApplicationTests
     {
         public ApplicationTests()

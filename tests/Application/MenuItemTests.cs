@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Security.Tests.ApplicationServices
 {
-    // Job 25: a context-menu item's icon rule and its command.
+    // A context-menu item's icon rule and its command.
     public class MenuItemTests
     {
         public MenuItemTests()

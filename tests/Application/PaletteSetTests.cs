@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Security.Tests.ApplicationServices
 {
-    // Job 24: a palette set's window tells the set's handlers when it is shown or hidden, moved, resized
+    // A palette set's window tells the set's handlers when it is shown or hidden, moved, resized
     // and destroyed.
     public class PaletteSetTests
     {

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Security.Tests.UI
 {
-    // Job 27: when the command line offers no hints for the typed text. (The hints themselves are
+    // When the command line offers no hints for the typed text. (The hints themselves are
     // CmdSysvarHintItems, whose icon is a WPF image: Mono cannot load that type, so they are not made here.)
     public class HintFinderTests
     {
