@@ -18,7 +18,7 @@ public sealed class BoundaryLoop : BrepEntity
 
     }
 
-    internal BoundaryLoop(nint unmanagedPointer, bool autoDelete) : base((nint)unmanagedPointer, autoDelete)
+    internal BoundaryLoop(nint unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
     {
     }
 

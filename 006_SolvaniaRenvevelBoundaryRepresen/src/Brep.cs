@@ -17,7 +17,7 @@ public sealed class Brep : BrepEntity
         return (GcBrBrep*)UnmanagedObject.ToPointer();
     }
 
-    internal Brep(nint unmanagedPointer, bool autoDelete) : base((nint)unmanagedPointer, autoDelete)
+    internal Brep(nint unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
     {
     }
 

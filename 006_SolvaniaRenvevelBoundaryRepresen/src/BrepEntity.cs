@@ -20,7 +20,7 @@ public abstract class BrepEntity : RXObject
     
     }
 
-    internal BrepEntity(nint unmanagedPointer, bool autoDelete) : base((nint)unmanagedPointer, autoDelete)
+    internal BrepEntity(nint unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
     {
     }
 
@@ -55,7 +55,7 @@ public abstract class BrepEntity : RXObject
         get
         {
             BoundBlock3d result = new BoundBlock3d();
-            var boundBlockPtr = (GcGeBoundBlock3d*)((DisposableWrapper)result).UnmanagedObject.ToPointer();
+            var boundBlockPtr = (GcGeBoundBlock3d*)result.UnmanagedObject.ToPointer();
             Interop.Check(Module1.cfz(GetImpObj(), boundBlockPtr));
             return result;
         }

@@ -18,7 +18,7 @@ public sealed class Complex : BrepEntity
 
     }
 
-    internal Complex(nint unmanagedPointer, bool autoDelete) : base((nint)unmanagedPointer, autoDelete)
+    internal Complex(nint unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
     {
     }
 

@@ -18,7 +18,7 @@ public sealed class Edge : BrepEntity
 
     }
 
-    internal Edge(nint unmanagedPointer, bool autoDelete) : base((nint)unmanagedPointer, autoDelete)
+    internal Edge(nint unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
     {
     }
 

@@ -9,7 +9,7 @@ namespace Solvania.Renvevel.BoundaryRepresentation;
 [Wrapper("AcBrElement")]
 public abstract class Element : MeshEntity
 {
-    internal Element(nint unmanagedPointer, bool autoDelete) : base((nint)unmanagedPointer, autoDelete)
+    internal Element(nint unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
     {
     }
 }

@@ -13,7 +13,7 @@ public class Exception : System.Exception, ISerializable
 {
     // Constructors
     public Exception(ErrorStatus es, string message, System.Exception innerException)
-        : base(message, (System.Exception)innerException)
+        : base(message, innerException)
     {
         m_es = es;
     }

@@ -18,7 +18,7 @@ public sealed class Face : BrepEntity
 
     }
 
-    internal Face(nint unmanagedPointer, bool autoDelete) : base((nint)unmanagedPointer, autoDelete)
+    internal Face(nint unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
     {
     }
 

@@ -17,7 +17,7 @@ public sealed class Hit : RXObject
 
     }
 
-    internal Hit(nint unmanagedPointer, bool autoDelete) : base((nint)unmanagedPointer, autoDelete)
+    internal Hit(nint unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
     {
     }
 

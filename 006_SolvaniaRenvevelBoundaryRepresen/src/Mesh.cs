@@ -9,7 +9,7 @@ namespace Solvania.Renvevel.BoundaryRepresentation;
 [Wrapper("AcBrMesh")]
 public abstract class Mesh : MeshEntity
 {
-    internal Mesh(nint unmanagedPointer, bool autoDelete) : base((nint)unmanagedPointer, autoDelete)
+    internal Mesh(nint unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
     {
     }
 }

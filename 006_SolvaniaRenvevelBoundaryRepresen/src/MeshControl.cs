@@ -12,7 +12,7 @@ public abstract class MeshControl : RXObject
 
     // Methods
 
-    internal MeshControl(nint unmanagedPointer, bool autoDelete) : base((nint)unmanagedPointer, autoDelete)
+    internal MeshControl(nint unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
     {
     }
 

@@ -13,7 +13,7 @@ public abstract class MeshEntity : RXObject
     // Methods
 
     internal MeshEntity(nint unmanagedPointer, bool autoDelete)
-        : base((nint)unmanagedPointer, autoDelete)
+        : base(unmanagedPointer, autoDelete)
     {
 
     }

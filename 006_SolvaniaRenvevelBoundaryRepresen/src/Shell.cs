@@ -18,7 +18,7 @@ public sealed class Shell : BrepEntity
 
     }
 
-    internal Shell(nint unmanagedPointer, bool autoDelete) : base((nint)unmanagedPointer, autoDelete)
+    internal Shell(nint unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
     {
     }
 

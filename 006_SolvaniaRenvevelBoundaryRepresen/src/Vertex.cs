@@ -18,7 +18,7 @@ public sealed class Vertex : BrepEntity
 
     }
 
-    internal Vertex(nint unmanagedPointer, bool autoDelete) : base((nint)unmanagedPointer, autoDelete)
+    internal Vertex(nint unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
     {
     }
 

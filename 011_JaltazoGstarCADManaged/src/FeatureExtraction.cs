@@ -143,9 +143,9 @@ namespace Jaltazo.GstarCAD.Managed
             int c = 0;
             JaltazoNative.Instance.GetDefaultFeatureExtractionParams.Invoke( ref d, ref dd, ref c );
 
-            defstepcm = ( int ) c;
-            defstepm = ( int ) d;
-            defstepdcm = ( int ) dd;
+            defstepcm = c;
+            defstepm = d;
+            defstepdcm = dd;
 
             if ( refresh )
             {

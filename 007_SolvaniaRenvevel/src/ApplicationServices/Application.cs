@@ -143,7 +143,7 @@ namespace Solvania.Renvevel.ApplicationServices
     {
       // A handler that throws stops later handlers from running, and the exception reaches the
       // native caller.
-      if ((System.MulticastDelegate)m_pDisplayingCustomizeDialogEvent != (System.MulticastDelegate)null)
+      if (m_pDisplayingCustomizeDialogEvent != null)
       {
         m_pDisplayingCustomizeDialogEvent(sender, e);
       }
@@ -178,7 +178,7 @@ namespace Solvania.Renvevel.ApplicationServices
     protected static void raise_DisplayingDraftingSettingsDialog(object sender,
       TabbedDialogEventArgs e)
     {
-      if ((System.MulticastDelegate)m_pDisplayingDraftingSettingsDialogEvent != (System.MulticastDelegate)null)
+      if (m_pDisplayingDraftingSettingsDialogEvent != null)
       {
         m_pDisplayingDraftingSettingsDialogEvent(sender, e);
       }
@@ -212,7 +212,7 @@ namespace Solvania.Renvevel.ApplicationServices
     protected static void raise_DisplayingOptionDialog(object sender,
       TabbedDialogEventArgs e)
     {
-      if ((System.MulticastDelegate)m_pDisplayingOptionDialogEvent != (System.MulticastDelegate)null)
+      if (m_pDisplayingOptionDialogEvent != null)
       {
         m_pDisplayingOptionDialogEvent(sender, e);
       }
@@ -296,7 +296,7 @@ namespace Solvania.Renvevel.ApplicationServices
       }
       // ShowDialog blocks until the form closes. It throws if the form is already visible or if
       // the owner is the form itself.
-      return (System.Windows.Forms.DialogResult)(formToShow.ShowDialog(owner));
+      return formToShow.ShowDialog(owner);
     }
 
     /// <summary>
@@ -309,7 +309,7 @@ namespace Solvania.Renvevel.ApplicationServices
     public static System.Windows.Forms.DialogResult ShowModalDialog(System.Windows.Forms.IWin32Window owner,
     System.Windows.Forms.Form formToShow)
     {
-      return (System.Windows.Forms.DialogResult)(formToShow.ShowDialog(owner));
+      return formToShow.ShowDialog(owner);
     }
 
     /// <summary>
@@ -320,7 +320,7 @@ namespace Solvania.Renvevel.ApplicationServices
     public static System.Windows.Forms.DialogResult ShowModalDialog(
       System.Windows.Forms.Form formToShow)
     {
-      return (System.Windows.Forms.DialogResult)(formToShow.ShowDialog());
+      return formToShow.ShowDialog();
     }
 
     /// <summary>
@@ -363,7 +363,7 @@ namespace Solvania.Renvevel.ApplicationServices
         }
       }
 
-      return (System.Windows.Forms.DialogResult)(formToShow.ShowDialog());
+      return formToShow.ShowDialog();
     }
 
     /// <summary>
@@ -541,7 +541,7 @@ namespace Solvania.Renvevel.ApplicationServices
     [System.Runtime.CompilerServices.SpecialName]
     public static void raise_EndCustomizationMode(object sender, EventArgs value)
     {
-      if ((System.MulticastDelegate)m_pEndCustomizationModeEvent != (System.MulticastDelegate)null)
+      if (m_pEndCustomizationModeEvent != null)
       {
         m_pEndCustomizationModeEvent(sender, value);
       }
@@ -571,7 +571,7 @@ namespace Solvania.Renvevel.ApplicationServices
     [System.Runtime.CompilerServices.SpecialName]
     public static void raise_BeginCustomizationMode(object sender, EventArgs value)
     {
-      if ((System.MulticastDelegate)m_pBeginCustomizationModeEvent != (System.MulticastDelegate)null)
+      if (m_pBeginCustomizationModeEvent != null)
       {
         m_pBeginCustomizationModeEvent(sender, value);
       }
