@@ -396,8 +396,8 @@ namespace Solvania.Renvevel.ApplicationServices
         formToShow.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
       }
 
-      // ShowModelessDialog(IWin32Window, Form) is not defined in this file. This call resolves to
-      // a definition that must exist elsewhere on the class.
+      // ShowModelessDialog(IWin32Window, Form), in Application.Modeless.cs, shows the form with this
+      // owner.
       ShowModelessDialog(owner, formToShow);
     }
 
