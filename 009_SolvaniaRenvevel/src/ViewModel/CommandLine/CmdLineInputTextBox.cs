@@ -86,7 +86,7 @@ namespace Solvania.Renvevel.ViewModel.CommandLine
             if (SelectionStart == index && SelectionLength == dist)
                 return false;
 
-            // 使用韩语IME，选择长度为0，这个时候会闪烁，需要去掉，此处处理BUG 327884
+            // 使用韩语IME，选择长度为0，这个时候会闪烁，需要去掉
             if (IsKoreanIMEActice && dist == 0 && SelectionLength == 1)
                 return false;
 
