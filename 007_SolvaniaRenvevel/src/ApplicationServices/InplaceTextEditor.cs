@@ -19,8 +19,7 @@ namespace Solvania.Renvevel.ApplicationServices
         /// </summary>
         internal unsafe GcEdInplaceTextEditor* GetImpObj()
         {
-            System.IntPtr intPtr = base.UnmanagedObject;
-            return (GcEdInplaceTextEditor*)((void*)intPtr);
+            return (GcEdInplaceTextEditor*)base.UnmanagedObject.ToPointer();
         }
 
         /// <summary>

@@ -15,8 +15,7 @@ namespace Solvania.Renvevel.ApplicationServices
         /// </summary>
         internal unsafe GcEdInplaceTextEditorSettings* GetImpObj()
         {
-            System.IntPtr intPtr = base.UnmanagedObject;
-            return (GcEdInplaceTextEditorSettings*)((void*)intPtr);
+            return (GcEdInplaceTextEditorSettings*)base.UnmanagedObject.ToPointer();
         }
 
         protected override void DeleteUnmanagedObject()

@@ -16,8 +16,7 @@ namespace Solvania.Renvevel.EditorInput
     {
         internal unsafe GcDbCamera* GetImpObj()
         {
-            System.IntPtr intPtr = base.UnmanagedObject;
-            return (GcDbCamera*)((void*)intPtr);
+            return (GcDbCamera*)base.UnmanagedObject.ToPointer();
         }
 
         protected internal Camera(System.IntPtr unmanagedPointer, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool autoDelete)

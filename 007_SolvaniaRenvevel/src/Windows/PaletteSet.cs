@@ -472,30 +472,12 @@ namespace Solvania.Renvevel.Windows
       // The flag is kept as an int, 0 or 1. Any nonzero value reads as true.
       [PermissionSet(SecurityAction.LinkDemand, Name="FullTrust")]
       get {
-        int num;
-        if (m_keepFocus == 0)
-        {
-          num = 0;
-        }
-        else
-        {
-          num = 1;
-        }
-        return (byte) num != 0;
+        return m_keepFocus != 0;
       }
       [PermissionSet(SecurityAction.LinkDemand, Name="FullTrust")]
       set {
         // Stores 1 for true and 0 for false, never any other value.
-        int num;
-        if (!(value))
-        {
-          num = 0;
-        }
-        else
-        {
-          num = 1;
-        }
-        m_keepFocus = num;
+        m_keepFocus = value ? 1 : 0;
       }
     }
     int m_keepFocus;
