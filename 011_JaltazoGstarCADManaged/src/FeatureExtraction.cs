@@ -138,14 +138,14 @@ namespace Jaltazo.GstarCAD.Managed
         }
         private void ResetDefaults( bool refresh )
         {
-            int d = 0;
-            int dd = 0;
-            int c = 0;
-            JaltazoNative.Instance.GetDefaultFeatureExtractionParams.Invoke( ref d, ref dd, ref c );
+            int meters = 0;
+            int decimeters = 0;
+            int centimeters = 0;
+            JaltazoNative.Instance.GetDefaultFeatureExtractionParams.Invoke( ref meters, ref decimeters, ref centimeters );
 
-            defstepcm = c;
-            defstepm = d;
-            defstepdcm = dd;
+            defstepcm = centimeters;
+            defstepm = meters;
+            defstepdcm = decimeters;
 
             if ( refresh )
             {
@@ -291,19 +291,19 @@ namespace Jaltazo.GstarCAD.Managed
         private void ApplyConvertToMesh( )
         {
             MeshQ mq = new MeshQ( );
-            DialogResult m = mq.ShowDialog( );
-            if ( m == DialogResult.Cancel )
+            DialogResult answer = mq.ShowDialog( );
+            if ( answer == DialogResult.Cancel )
             {
                 return;
             }
             int mSmooth = 0;
-            if ( m == DialogResult.Yes || m == DialogResult.OK )
+            if ( answer == DialogResult.Yes || answer == DialogResult.OK )
             {
                 mSmooth = 1;
             }
 
             NativeAPI.Instance.FE_CancelActive( );
-            NativeAPI.Instance.FE_Mesh( mSmooth, m == DialogResult.OK ? 1 : 0 );
+            NativeAPI.Instance.FE_Mesh( mSmooth, answer == DialogResult.OK ? 1 : 0 );
         }
         private void Apply( )
         {
