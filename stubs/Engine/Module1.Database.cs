@@ -9,6 +9,7 @@ using System.IO;
 using System.Linq;
 using Solvania.Renvevel.DatabaseServices;
 using ErrorStatus = Solvania.Renvevel.Runtime.ErrorStatus;
+using LispDataType = Solvania.Renvevel.Runtime.LispDataType;
 
 internal unsafe partial class Module1
 {
@@ -249,7 +250,7 @@ internal unsafe partial class Module1
     {
         if (a->restype != b->restype)
             return false;
-        if (gcdbGroupCodeToType(a->restype) == 5005)
+        if (gcdbGroupCodeToType(a->restype) == (int)LispDataType.Text)
             return new string(a->resval.rstring) == new string(b->resval.rstring);
         for (int i = 0; i < sizeof(ads_u_val); i++)
             if (((byte*)&a->resval)[i] != ((byte*)&b->resval)[i])

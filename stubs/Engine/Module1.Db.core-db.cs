@@ -1,6 +1,8 @@
 // Stand-in for the engine's native-side static function group AcDbAttributeInterop (not rebuilt here)
 // and the empty interop namespace GsmgdInterop that the DatabaseServices files import. Each group adds
 // its own functions to AcDbAttributeInterop in its own partial file.
+using LispDataType = Solvania.Renvevel.Runtime.LispDataType;
+
 namespace GsmgdInterop
 {
 }
@@ -101,32 +103,33 @@ internal unsafe partial class Module1
     internal static int gcdbGroupCodeToType(short code)
     {
         // The engine's own result codes name their kind themselves; angles and orientations are reals.
-        if (code >= 5000)
+        if (code >= (short)LispDataType.None)
             switch (code)
             {
-                case 5004: // RTANG
-                case 5008: // RTORINT
-                    return 5001;
-                case 5001: case 5003: case 5005: case 5006: case 5009: case 5010: case 5031:
+                case (short)LispDataType.Angle:
+                case (short)LispDataType.Orientation:
+                    return (int)LispDataType.Double;
+                case (short)LispDataType.Double: case (short)LispDataType.Int16: case (short)LispDataType.Text: case (short)LispDataType.ObjectId:
+                case (short)LispDataType.Point3d: case (short)LispDataType.Int32: case 5031: // RTINT64
                     return code;
                 default: // no value (RTNONE, list marks, RTNIL, RTT...)
-                    return 5000;
+                    return (int)LispDataType.None;
             }
         if (code == -1 || code == -2 || (code >= 330 && code <= 369) || (code >= 390 && code <= 399))
-            return 5006;
+            return (int)LispDataType.ObjectId;
         if ((code >= 10 && code <= 17) || (code >= 110 && code <= 112) || code == 210 || (code >= 1010 && code <= 1013))
-            return 5009;
+            return (int)LispDataType.Point3d;
         if ((code >= 38 && code <= 59) || (code >= 140 && code <= 149) || (code >= 460 && code <= 469) || (code >= 1014 && code <= 1059)
             || (code >= 18 && code <= 37) || (code >= 113 && code <= 139) || (code >= 211 && code <= 239))
-            return 5001;
+            return (int)LispDataType.Double;
         if ((code >= 60 && code <= 79) || (code >= 170 && code <= 179) || (code >= 270 && code <= 299) || (code >= 370 && code <= 389)
             || (code >= 400 && code <= 409) || (code >= 1060 && code <= 1070))
-            return 5003;
+            return (int)LispDataType.Int16;
         if ((code >= 90 && code <= 99) || (code >= 420 && code <= 429) || (code >= 440 && code <= 449) || code == 1071)
-            return 5010;
+            return (int)LispDataType.Int32;
         if ((code >= 160 && code <= 169) || (code >= 450 && code <= 459))
-            return 5031;
-        return 5005;
+            return 5031; // RTINT64
+        return (int)LispDataType.Text;
     }
 
     internal static resbuf* gcutNewRb(short code)
@@ -153,7 +156,7 @@ internal unsafe partial class Module1
     {
         resbuf* copy = gcutNewRb(rb->restype);
         copy->resval = rb->resval;
-        if (gcdbGroupCodeToType(rb->restype) == 5005)
+        if (gcdbGroupCodeToType(rb->restype) == (int)LispDataType.Text)
             copy->resval.rstring = rb->resval.rstring == null ? null : gcutNewString(new string(rb->resval.rstring));
         return copy;
     }
@@ -163,7 +166,7 @@ internal unsafe partial class Module1
         while (rb != null)
         {
             resbuf* next = rb->rbnext;
-            if (gcdbGroupCodeToType(rb->restype) == 5005 && rb->resval.rstring != null)
+            if (gcdbGroupCodeToType(rb->restype) == (int)LispDataType.Text && rb->resval.rstring != null)
                 EngineState.Free(rb->resval.rstring);
             EngineState.Free(rb);
             rb = next;

@@ -4,6 +4,7 @@
 // a sort, so the caller can follow each row to its new place.
 using System.Collections.Generic;
 using System.Linq;
+using LispDataType = Solvania.Renvevel.Runtime.LispDataType;
 
 internal unsafe partial class Module1
 {
@@ -116,10 +117,10 @@ internal unsafe partial class Module1
             return (x == null ? 0 : 1) - (y == null ? 0 : 1);
         switch (gcdbGroupCodeToType(x->restype))
         {
-            case 5001: return x->resval.rreal.CompareTo(y->resval.rreal);
-            case 5003: return x->resval.rint.CompareTo(y->resval.rint);
-            case 5010: return x->resval.rlong.CompareTo(y->resval.rlong);
-            case 5005: return string.CompareOrdinal(new string(x->resval.rstring), new string(y->resval.rstring));
+            case (int)LispDataType.Double: return x->resval.rreal.CompareTo(y->resval.rreal);
+            case (int)LispDataType.Int16: return x->resval.rint.CompareTo(y->resval.rint);
+            case (int)LispDataType.Int32: return x->resval.rlong.CompareTo(y->resval.rlong);
+            case (int)LispDataType.Text: return string.CompareOrdinal(new string(x->resval.rstring), new string(y->resval.rstring));
             default: return x->resval.mnInt64.CompareTo(y->resval.mnInt64);
         }
     }
