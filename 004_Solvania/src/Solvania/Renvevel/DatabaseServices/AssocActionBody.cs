@@ -24,8 +24,7 @@ namespace Solvania.Renvevel.DatabaseServices
         {
             // The handle is read once into a local so that the cast and the read see the same
             // value.
-            System.IntPtr intPtr = UnmanagedObject;
-            return (GcDbAssocActionBody*)intPtr.ToPointer();
+            return (GcDbAssocActionBody*)UnmanagedObject.ToPointer();
         }
 
         /// <summary>

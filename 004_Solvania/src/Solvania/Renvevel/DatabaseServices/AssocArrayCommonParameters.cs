@@ -20,8 +20,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// </summary>
         internal unsafe GcDbAssocArrayCommonParameters* GetImpObj()
         {
-            IntPtr intPtr = UnmanagedObject;
-            return (GcDbAssocArrayCommonParameters*)intPtr.ToPointer();
+            return (GcDbAssocArrayCommonParameters*)UnmanagedObject.ToPointer();
         }
 
         /// <summary>

@@ -21,8 +21,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// </summary>
         internal unsafe GcDbAssocArrayParameters* GetImpObj()
         {
-            IntPtr intPtr = UnmanagedObject;
-            return (GcDbAssocArrayParameters*)intPtr.ToPointer();
+            return (GcDbAssocArrayParameters*)UnmanagedObject.ToPointer();
         }
 
         /// <summary>

@@ -19,8 +19,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// </summary>
         internal unsafe GcDbAssocArrayPathParameters* GetImpObj()
         {
-            IntPtr intPtr = UnmanagedObject;
-            return (GcDbAssocArrayPathParameters*)intPtr.ToPointer();
+            return (GcDbAssocArrayPathParameters*)UnmanagedObject.ToPointer();
         }
 
         /// <summary>

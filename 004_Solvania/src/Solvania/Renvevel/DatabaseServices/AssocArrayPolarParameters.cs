@@ -22,8 +22,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// </summary>
         internal unsafe GcDbAssocArrayPolarParameters* GetImpObj()
         {
-            System.IntPtr intPtr = UnmanagedObject;
-            return (GcDbAssocArrayPolarParameters*)intPtr.ToPointer();
+            return (GcDbAssocArrayPolarParameters*)UnmanagedObject.ToPointer();
         }
 
         /// <summary>

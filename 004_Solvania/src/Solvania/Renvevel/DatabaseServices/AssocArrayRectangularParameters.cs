@@ -19,8 +19,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// </summary>
         internal unsafe GcDbAssocArrayRectangularParameters* GetImpObj()
         {
-            IntPtr intPtr = UnmanagedObject;
-            return (GcDbAssocArrayRectangularParameters*)intPtr.ToPointer();
+            return (GcDbAssocArrayRectangularParameters*)UnmanagedObject.ToPointer();
         }
 
         /// <summary>

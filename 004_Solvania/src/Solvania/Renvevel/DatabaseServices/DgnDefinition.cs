@@ -13,8 +13,7 @@ namespace Solvania.Renvevel.DatabaseServices
 	{
 		internal unsafe GcDbDgnDefinition* GetImpObj()
 		{
-			IntPtr intPtr = UnmanagedObject;
-			return (GcDbDgnDefinition*)intPtr.ToPointer();
+			return (GcDbDgnDefinition*)UnmanagedObject.ToPointer();
 		}
 
 		protected internal DgnDefinition(nint unmanagedObjPtr, [MarshalAs(UnmanagedType.U1)] bool autoDelete)

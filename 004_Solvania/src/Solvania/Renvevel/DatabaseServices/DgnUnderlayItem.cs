@@ -13,8 +13,7 @@ namespace Solvania.Renvevel.DatabaseServices
 	{
 		internal unsafe GcDbDgnUnderlayItem* GetImpObj()
 		{
-			IntPtr intPtr = UnmanagedObject;
-			return (GcDbDgnUnderlayItem*)intPtr.ToPointer();
+			return (GcDbDgnUnderlayItem*)UnmanagedObject.ToPointer();
 		}
 
 		internal DgnUnderlayItem(nint pImpObj, [MarshalAs(UnmanagedType.U1)] bool autoDelete)

@@ -13,8 +13,7 @@ namespace Solvania.Renvevel.DatabaseServices
 	{
 		internal unsafe GcDbDwfDefinition* GetImpObj()
 		{
-			IntPtr intPtr = UnmanagedObject;
-			return (GcDbDwfDefinition*)intPtr.ToPointer();
+			return (GcDbDwfDefinition*)UnmanagedObject.ToPointer();
 		}
 
 		protected internal DwfDefinition(nint unmanagedObjPtr, [MarshalAs(UnmanagedType.U1)] bool autoDelete)

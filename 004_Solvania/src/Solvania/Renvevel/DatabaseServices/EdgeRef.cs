@@ -20,8 +20,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// </summary>
         internal unsafe GcDbEdgeRef* GetImpObj()
         {
-            IntPtr intPtr = UnmanagedObject;
-            return (GcDbEdgeRef*)intPtr.ToPointer();
+            return (GcDbEdgeRef*)UnmanagedObject.ToPointer();
         }
 
         /// <summary>

@@ -20,8 +20,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// </summary>
         internal unsafe GcDbFaceRef* GetImpObj()
         {
-            IntPtr intPtr = UnmanagedObject;
-            return (GcDbFaceRef*)intPtr.ToPointer();
+            return (GcDbFaceRef*)UnmanagedObject.ToPointer();
         }
 
         /// <summary>

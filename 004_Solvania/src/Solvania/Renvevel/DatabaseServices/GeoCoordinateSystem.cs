@@ -18,8 +18,7 @@ public class GeoCoordinateSystem : DisposableWrapper
     /// </summary>
     internal unsafe GcDbGeoCoordinateSystem* GetImpObj()
     {
-        IntPtr intPtr = UnmanagedObject;
-        return (GcDbGeoCoordinateSystem*)intPtr.ToPointer();
+        return (GcDbGeoCoordinateSystem*)UnmanagedObject.ToPointer();
     }
 
     protected internal GeoCoordinateSystem(IntPtr unmanagedPointer, bool autoDelete)

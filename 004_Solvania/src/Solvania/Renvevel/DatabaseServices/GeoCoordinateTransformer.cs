@@ -18,8 +18,7 @@ public class GeoCoordinateTransformer : DisposableWrapper
     /// </summary>
     internal unsafe GcDbGeoCoordinateSystemTransformer* GetImpObj()
     {
-        IntPtr intPtr = UnmanagedObject;
-        return (GcDbGeoCoordinateSystemTransformer*)intPtr.ToPointer();
+        return (GcDbGeoCoordinateSystemTransformer*)UnmanagedObject.ToPointer();
     }
 
     protected internal GeoCoordinateTransformer(IntPtr unmanagedPointer, bool autoDelete)

@@ -16,8 +16,7 @@ public class GeoLocationData : DBObject
 {
     internal unsafe GcDbGeoData* GetImpObj()
     {
-        IntPtr intPtr = UnmanagedObject;
-        return (GcDbGeoData*)intPtr.ToPointer();
+        return (GcDbGeoData*)UnmanagedObject.ToPointer();
     }
 
     /// <summary>

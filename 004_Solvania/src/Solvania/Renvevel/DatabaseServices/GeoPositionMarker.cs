@@ -12,8 +12,7 @@ public class GeoPositionMarker : Entity
 {
     internal unsafe GcDbGeoPositionMarker* GetImpObj()
     {
-        IntPtr intPtr = UnmanagedObject;
-        return (GcDbGeoPositionMarker*)intPtr.ToPointer();
+        return (GcDbGeoPositionMarker*)UnmanagedObject.ToPointer();
     }
 
     /// <summary>

@@ -19,8 +19,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// </summary>
         internal unsafe GcDbGeomRef* GetImpObj()
         {
-            IntPtr intPtr = UnmanagedObject;
-            return (GcDbGeomRef*)intPtr.ToPointer();
+            return (GcDbGeomRef*)UnmanagedObject.ToPointer();
         }
 
         /// <summary>

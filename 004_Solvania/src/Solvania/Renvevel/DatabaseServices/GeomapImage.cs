@@ -16,8 +16,7 @@ public class GeomapImage : RasterImage
 {
     internal unsafe GcDbGeoMap* GetImpObj()
     {
-        IntPtr intPtr = UnmanagedObject;
-        return (GcDbGeoMap*)intPtr.ToPointer();
+        return (GcDbGeoMap*)UnmanagedObject.ToPointer();
     }
 
     /// <summary>

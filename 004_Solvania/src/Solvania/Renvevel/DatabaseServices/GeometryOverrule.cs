@@ -26,7 +26,6 @@ public abstract class GeometryOverrule : Overrule
 
     internal unsafe GcDbGeometryOverrule* GetImpObj()
     {
-        IntPtr intPtr = UnmanagedObject;
-        return (GcDbGeometryOverrule*)intPtr.ToPointer();
+        return (GcDbGeometryOverrule*)UnmanagedObject.ToPointer();
     }
 }

@@ -12,8 +12,7 @@ public class GradientBackground : Background
 {
     internal unsafe GcDbGradientBackground* GetImpObj()
     {
-        IntPtr intPtr = UnmanagedObject;
-        return (GcDbGradientBackground*)intPtr.ToPointer();
+        return (GcDbGradientBackground*)UnmanagedObject.ToPointer();
     }
 
     protected internal GradientBackground(IntPtr unmanagedPointer, bool autoDelete)

@@ -15,8 +15,7 @@ public sealed class ObjectIdGraphNode : GraphNode
 {
     internal unsafe GcDbObjectIdGraphNode* GetImpObj()
     {
-        IntPtr intPtr = UnmanagedObject;
-        return (GcDbObjectIdGraphNode*)intPtr.ToPointer();
+        return (GcDbObjectIdGraphNode*)UnmanagedObject.ToPointer();
     }
 
     /// <summary>

@@ -39,8 +39,7 @@ public class GripMode : DisposableWrapper
 
     internal unsafe GcDbMultiModesGripPE.GripMode* GetImpObj()
     {
-        IntPtr intPtr = UnmanagedObject;
-        return (GcDbMultiModesGripPE.GripMode*)intPtr.ToPointer();
+        return (GcDbMultiModesGripPE.GripMode*)UnmanagedObject.ToPointer();
     }
 
     internal GripMode(IntPtr unmanagedObjPtr, bool autoDelete)

@@ -62,8 +62,7 @@ public sealed partial class GripModeCollection : DisposableWrapper, ICollection<
 
     internal unsafe NativeBlock028* GetImpObj()
     {
-        IntPtr intPtr = UnmanagedObject;
-        return (NativeBlock028*)intPtr.ToPointer();
+        return (NativeBlock028*)UnmanagedObject.ToPointer();
     }
 
     IEnumerator IEnumerable.GetEnumerator()

@@ -31,7 +31,6 @@ public abstract class GripOverrule : Overrule
 
     internal unsafe GcDbGripOverrule* GetImpObj()
     {
-        IntPtr intPtr = UnmanagedObject;
-        return (GcDbGripOverrule*)intPtr.ToPointer();
+        return (GcDbGripOverrule*)UnmanagedObject.ToPointer();
     }
 }

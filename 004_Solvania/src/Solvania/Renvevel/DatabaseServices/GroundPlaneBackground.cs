@@ -12,8 +12,7 @@ public class GroundPlaneBackground : Background
 {
     internal unsafe GcDbGroundPlaneBackground* GetImpObj()
     {
-        IntPtr intPtr = UnmanagedObject;
-        return (GcDbGroundPlaneBackground*)intPtr.ToPointer();
+        return (GcDbGroundPlaneBackground*)UnmanagedObject.ToPointer();
     }
 
     protected internal GroundPlaneBackground(IntPtr unmanagedPointer, bool autoDelete)

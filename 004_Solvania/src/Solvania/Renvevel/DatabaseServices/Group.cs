@@ -11,8 +11,7 @@ public class Group : DBObject
 {
     internal unsafe GcDbGroup* GetImpObj()
     {
-        IntPtr intPtr = UnmanagedObject;
-        return (GcDbGroup*)intPtr.ToPointer();
+        return (GcDbGroup*)UnmanagedObject.ToPointer();
     }
 
     protected internal Group(IntPtr unmanagedPointer, bool autoDelete)

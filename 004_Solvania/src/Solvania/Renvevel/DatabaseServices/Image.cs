@@ -11,8 +11,7 @@ public class Image : Entity
 {
     internal unsafe GcDbImage* GetImpObj()
     {
-        IntPtr intPtr = UnmanagedObject;
-        return (GcDbImage*)intPtr.ToPointer();
+        return (GcDbImage*)UnmanagedObject.ToPointer();
     }
 
     /// <summary>

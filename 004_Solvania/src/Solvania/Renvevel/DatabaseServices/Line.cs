@@ -20,8 +20,7 @@ namespace Solvania.Renvevel.DatabaseServices
 
 		internal unsafe GcDbLine* GetImpObj()
 		{
-			IntPtr intPtr = base.UnmanagedObject;
-			return (GcDbLine*)((void*)intPtr);
+			return (GcDbLine*)base.UnmanagedObject.ToPointer();
 		}
 
 		[Category("Geometry")]

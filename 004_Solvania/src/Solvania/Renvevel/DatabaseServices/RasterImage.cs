@@ -14,8 +14,7 @@ public partial class RasterImage : Image
     /// </summary>
     internal unsafe GcDbRasterImage* GetImpObj()
     {
-        IntPtr intPtr = UnmanagedObject;
-        return (GcDbRasterImage*)intPtr.ToPointer();
+        return (GcDbRasterImage*)UnmanagedObject.ToPointer();
     }
 
     /// <summary>

@@ -11,8 +11,7 @@ public class RasterImageDef : DBObject
 {
     internal unsafe GcDbRasterImageDef* GetImpObj()
     {
-        IntPtr intPtr = UnmanagedObject;
-        return (GcDbRasterImageDef*)intPtr.ToPointer();
+        return (GcDbRasterImageDef*)UnmanagedObject.ToPointer();
     }
 
     /// <summary>

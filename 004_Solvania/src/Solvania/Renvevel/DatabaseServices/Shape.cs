@@ -18,8 +18,7 @@ namespace Solvania.Renvevel.DatabaseServices
 	{
 		internal unsafe GcDbShape* GetImpObj()
 		{
-			IntPtr intPtr = base.UnmanagedObject;
-			return (GcDbShape*)((void*)intPtr);
+			return (GcDbShape*)base.UnmanagedObject.ToPointer();
 		}
 
 		protected internal Shape(IntPtr unmanagedObjPtr, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(unmanagedObjPtr, autoDelete)

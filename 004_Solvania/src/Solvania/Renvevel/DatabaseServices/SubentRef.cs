@@ -19,8 +19,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// </summary>
         internal unsafe GcDbSubentRef* GetImpObj()
         {
-            IntPtr intPtr = UnmanagedObject;
-            return (GcDbSubentRef*)intPtr.ToPointer();
+            return (GcDbSubentRef*)UnmanagedObject.ToPointer();
         }
 
         /// <summary>

@@ -214,8 +214,7 @@ namespace Solvania.Renvevel.DatabaseServices
 		/// </summary>
 		internal unsafe GcDbTextEditorParagraph* GetImpObj()
 		{
-			IntPtr intPtr = UnmanagedObject;
-			return (GcDbTextEditorParagraph*)intPtr.ToPointer();
+			return (GcDbTextEditorParagraph*)UnmanagedObject.ToPointer();
 		}
 		/// <summary>
 		/// When autoDelete is true, disposing this wrapper frees the native paragraph through

@@ -13,8 +13,7 @@ namespace Solvania.Renvevel.DatabaseServices
 	{
 		internal unsafe GcDbTextStyleTableRecord* GetImpObj()
 		{
-			IntPtr intPtr = UnmanagedObject;
-			return (GcDbTextStyleTableRecord*)intPtr.ToPointer();
+			return (GcDbTextStyleTableRecord*)UnmanagedObject.ToPointer();
 		}
 		protected internal TextStyleTableRecord(nint obj, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
 			: base(obj, autoDelete)

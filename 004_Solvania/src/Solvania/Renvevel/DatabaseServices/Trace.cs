@@ -18,8 +18,7 @@ namespace Solvania.Renvevel.DatabaseServices
 	{
 		internal unsafe GcDbTrace* GetImpObj()
 		{
-			IntPtr intPtr = UnmanagedObject;
-			return (GcDbTrace*)intPtr.ToPointer();
+			return (GcDbTrace*)UnmanagedObject.ToPointer();
 		}
 		protected internal Trace(nint unmanagedObjPtr, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
 			: base(unmanagedObjPtr, autoDelete)

@@ -19,8 +19,7 @@ namespace Solvania.Renvevel.DatabaseServices
 
 		internal unsafe GcDbTransformOverrule* GetImpObj()
 		{
-			IntPtr intPtr = UnmanagedObject;
-			return (GcDbTransformOverrule*)intPtr.ToPointer();
+			return (GcDbTransformOverrule*)UnmanagedObject.ToPointer();
 		}
 
 		/// <summary>

@@ -13,8 +13,7 @@ namespace Solvania.Renvevel.DatabaseServices
 	{
 		internal unsafe GcDbUCSTableRecord* GetImpObj()
 		{
-			IntPtr intPtr = UnmanagedObject;
-			return (GcDbUCSTableRecord*)intPtr.ToPointer();
+			return (GcDbUCSTableRecord*)UnmanagedObject.ToPointer();
 		}
 		protected internal UcsTableRecord(nint obj, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
 			: base(obj, autoDelete)

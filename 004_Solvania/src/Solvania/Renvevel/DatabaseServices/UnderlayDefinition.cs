@@ -13,8 +13,7 @@ namespace Solvania.Renvevel.DatabaseServices
 	{
 		internal unsafe GcDbUnderlayDefinition* GetImpObj()
 		{
-			IntPtr intPtr = UnmanagedObject;
-			return (GcDbUnderlayDefinition*)intPtr.ToPointer();
+			return (GcDbUnderlayDefinition*)UnmanagedObject.ToPointer();
 		}
 
 		protected internal UnderlayDefinition(nint unmanagedObjPtr, [MarshalAs(UnmanagedType.U1)] bool autoDelete)

@@ -13,8 +13,7 @@ namespace Solvania.Renvevel.DatabaseServices
 	{
 		internal unsafe GcDbUnderlayFile* GetImpObj()
 		{
-			IntPtr intPtr = UnmanagedObject;
-			return (GcDbUnderlayFile*)intPtr.ToPointer();
+			return (GcDbUnderlayFile*)UnmanagedObject.ToPointer();
 		}
 
 		internal UnderlayFile(nint pImpObj)

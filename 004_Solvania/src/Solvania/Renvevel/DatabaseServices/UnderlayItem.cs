@@ -13,8 +13,7 @@ namespace Solvania.Renvevel.DatabaseServices
 	{
 		internal unsafe GcDbUnderlayItem* GetImpObj()
 		{
-			IntPtr intPtr = UnmanagedObject;
-			return (GcDbUnderlayItem*)intPtr.ToPointer();
+			return (GcDbUnderlayItem*)UnmanagedObject.ToPointer();
 		}
 
 		internal UnderlayItem(nint pImpObj, [MarshalAs(UnmanagedType.U1)] bool autoDelete)

@@ -10,8 +10,7 @@ namespace Solvania.Renvevel.DatabaseServices
 	{
 		internal unsafe GcUnderlayLayer* GetImpObj()
 		{
-			IntPtr intPtr = UnmanagedObject;
-			return (GcUnderlayLayer*)intPtr.ToPointer();
+			return (GcUnderlayLayer*)UnmanagedObject.ToPointer();
 		}
 		internal UnderlayLayer(nint unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
 			: base(unmanagedPointer, autoDelete)

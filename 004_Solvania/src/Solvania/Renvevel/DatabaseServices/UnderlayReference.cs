@@ -13,8 +13,7 @@ namespace Solvania.Renvevel.DatabaseServices
 	{
 		internal unsafe GcDbUnderlayReference* GetImpObj()
 		{
-			IntPtr intPtr = UnmanagedObject;
-			return (GcDbUnderlayReference*)intPtr.ToPointer();
+			return (GcDbUnderlayReference*)UnmanagedObject.ToPointer();
 		}
 
 		[Category("Geometry")]

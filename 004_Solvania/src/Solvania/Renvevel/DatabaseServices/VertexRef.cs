@@ -20,8 +20,7 @@ namespace Solvania.Renvevel.DatabaseServices
         /// </summary>
         internal unsafe GcDbVertexRef* GetImpObj()
         {
-            IntPtr intPtr = UnmanagedObject;
-            return (GcDbVertexRef*)intPtr.ToPointer();
+            return (GcDbVertexRef*)UnmanagedObject.ToPointer();
         }
 
         /// <summary>

@@ -16,8 +16,7 @@ namespace Solvania.Renvevel.DatabaseServices
 	{
 		internal unsafe GcVerticalConstraint* GetImpObj()
 		{
-			IntPtr intPtr = UnmanagedObject;
-			return (GcVerticalConstraint*)intPtr.ToPointer();
+			return (GcVerticalConstraint*)UnmanagedObject.ToPointer();
 		}
 		/// <summary>
 		/// Construction always throws NotImplementedYet; the finally block disposes the base first

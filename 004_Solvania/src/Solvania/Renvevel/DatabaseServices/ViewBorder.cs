@@ -20,8 +20,7 @@ namespace Solvania.Renvevel.DatabaseServices
 	{
 		internal unsafe GcDbViewBorder* GetImpObj()
 		{
-			IntPtr intPtr = base.UnmanagedObject;
-			return (GcDbViewBorder*)((void*)intPtr);
+			return (GcDbViewBorder*)base.UnmanagedObject.ToPointer();
 		}
 
 		/// <summary>

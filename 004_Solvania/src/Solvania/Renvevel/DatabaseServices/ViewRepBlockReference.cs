@@ -20,8 +20,7 @@ namespace Solvania.Renvevel.DatabaseServices
 	{
 		internal unsafe GcDbViewRepBlockReference* GetImpObj()
 		{
-			IntPtr intPtr = base.UnmanagedObject;
-			return (GcDbViewRepBlockReference*)((void*)intPtr);
+			return (GcDbViewRepBlockReference*)base.UnmanagedObject.ToPointer();
 		}
 
 		protected internal ViewRepBlockReference(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(unmanagedPointer, autoDelete)

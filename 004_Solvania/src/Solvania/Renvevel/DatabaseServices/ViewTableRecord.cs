@@ -15,8 +15,7 @@ namespace Solvania.Renvevel.DatabaseServices
 	{
 		internal unsafe GcDbViewTableRecord* GetImpObj()
 		{
-			IntPtr intPtr = base.UnmanagedObject;
-			return (GcDbViewTableRecord*)((void*)intPtr);
+			return (GcDbViewTableRecord*)base.UnmanagedObject.ToPointer();
 		}
 
 		protected internal ViewTableRecord(IntPtr obj, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(obj, autoDelete)

@@ -17,8 +17,7 @@ namespace Solvania.Renvevel.DatabaseServices
 	{
 		internal unsafe GcDbViewportTableRecord* GetImpObj()
 		{
-			IntPtr intPtr = base.UnmanagedObject;
-			return (GcDbViewportTableRecord*)((void*)intPtr);
+			return (GcDbViewportTableRecord*)base.UnmanagedObject.ToPointer();
 		}
 
 		protected internal ViewportTableRecord(IntPtr obj, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(obj, autoDelete)

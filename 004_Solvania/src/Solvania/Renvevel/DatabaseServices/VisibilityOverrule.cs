@@ -31,8 +31,7 @@ namespace Solvania.Renvevel.DatabaseServices
 
 		internal unsafe GcDbVisibilityOverrule* GetImpObj()
 		{
-			IntPtr intPtr = base.UnmanagedObject;
-			return (GcDbVisibilityOverrule*)((void*)intPtr);
+			return (GcDbVisibilityOverrule*)base.UnmanagedObject.ToPointer();
 		}
 
 		/// <summary>

@@ -19,8 +19,7 @@ namespace Solvania.Renvevel.DatabaseServices
 	{
 		internal unsafe GcDbWipeout* GetImpObj()
 		{
-			IntPtr intPtr = base.UnmanagedObject;
-			return (GcDbWipeout*)((void*)intPtr);
+			return (GcDbWipeout*)base.UnmanagedObject.ToPointer();
 		}
 
 		protected internal Wipeout(IntPtr unmanagedObjPtr, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(unmanagedObjPtr, autoDelete)

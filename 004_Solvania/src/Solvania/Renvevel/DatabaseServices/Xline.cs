@@ -16,8 +16,7 @@ namespace Solvania.Renvevel.DatabaseServices
 	{
 		internal unsafe GcDbXline* GetImpObj()
 		{
-			IntPtr intPtr = base.UnmanagedObject;
-			return (GcDbXline*)((void*)intPtr);
+			return (GcDbXline*)base.UnmanagedObject.ToPointer();
 		}
 
 		protected internal Xline(IntPtr unmanagedObjPtr, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(unmanagedObjPtr, autoDelete)

@@ -20,8 +20,7 @@ namespace Solvania.Renvevel.DatabaseServices
 
 		internal unsafe GcDbXrecordIterator* GetImpObj()
 		{
-			IntPtr intPtr = base.UnmanagedObject;
-			return (GcDbXrecordIterator*)((void*)intPtr);
+			return (GcDbXrecordIterator*)base.UnmanagedObject.ToPointer();
 		}
 
 		object IEnumerator.Current

@@ -20,8 +20,7 @@ namespace Solvania.Renvevel.GraphicsSystem
 
 		internal unsafe GcGsNodeEx* GetImpObj()
 		{
-			IntPtr intPtr = base.UnmanagedObject;
-			return (GcGsNodeEx*)((void*)intPtr);
+			return (GcGsNodeEx*)base.UnmanagedObject.ToPointer();
 		}
 
 		public virtual Drawable Drawable

@@ -91,8 +91,7 @@ namespace Solvania.Renvevel.Runtime
 
 		internal unsafe GcRxDynamicLinker* GetImpObj()
 		{
-			IntPtr intPtr = base.UnmanagedObject;
-			return (GcRxDynamicLinker*)((void*)intPtr);
+			return (GcRxDynamicLinker*)base.UnmanagedObject.ToPointer();
 		}
 
 		/// <summary>

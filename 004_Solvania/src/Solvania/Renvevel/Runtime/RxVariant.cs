@@ -13,8 +13,7 @@ namespace Solvania.Renvevel.Runtime
 	{
 		internal unsafe GcRxVariant* GetImpObj()
 		{
-			IntPtr intPtr = base.UnmanagedObject;
-			return (GcRxVariant*)((void*)intPtr);
+			return (GcRxVariant*)base.UnmanagedObject.ToPointer();
 		}
 
 		protected internal RxVariant(IntPtr unmanagedObjPtr, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(unmanagedObjPtr, autoDelete)
