@@ -51,10 +51,18 @@ namespace Security.Tests.Geometry
         {
             var doubles = new DoubleCollection(new[] { 1.0 });
             Assert.Throws<ArgumentOutOfRangeException>(() => doubles[1]);
-            Assert.Throws<ArgumentOutOfRangeException>(() => doubles.Insert(1, 2.0));
+            doubles.Insert(1, 2.0);
+            Assert.Equal(2.0, doubles[1]);
+            Assert.Throws<ArgumentOutOfRangeException>(() => doubles.Insert(3, 2.0));
             Assert.Throws<ArgumentOutOfRangeException>(() => new IntegerCollection().RemoveAt(0));
             var vectors = new Vector3dCollection();
-            Assert.Throws<ArgumentOutOfRangeException>(() => vectors[0]);
+            vectors.Insert(0, Vector3d.XAxis);
+            var flat = new Vector2dCollection();
+            flat.Insert(0, new Vector2d());
+            var ints = new IntegerCollection();
+            ints.Insert(0, 5);
+            Assert.Equal(new[] { 1, 1, 1 }, new[] { vectors.Count, flat.Count, ints.Count });
+            Assert.Throws<ArgumentOutOfRangeException>(() => vectors[1]);
             Assert.Throws<ArgumentOutOfRangeException>(() => vectors.Capacity = -1);
         }
 

@@ -148,8 +148,7 @@ namespace Solvania.Renvevel.Geometry
         }
         public virtual void Insert(int index, double value) 
         {
-            // Index must be an existing position; inserting at Count throws.
-            if (index >= 0 && index < m_count)
+            if (index >= 0 && index <= m_count)
             {
                 if (m_count == Capacity)
                 {

@@ -173,9 +173,7 @@ namespace Solvania.Renvevel.Geometry
         }
         public virtual void Insert(int index, int value) 
         {
-            // The index must point at an existing item, so this cannot append at the end; use Add
-            // for that.
-            if (index >= 0 && index < m_count)
+            if (index >= 0 && index <= m_count)
             {
                 if (m_count == Capacity)
                 {

@@ -381,9 +381,7 @@ namespace Solvania.Renvevel.Geometry
 		/// </param>
 		public virtual void Insert(int index, Vector2d value)
 		{
-			// Inserting at index == Count is rejected, so Insert cannot append; use Add for that,
-			// and an empty collection accepts no Insert.
-			if (index < 0 || index >= m_count)
+			if (index < 0 || index > m_count)
 			{
 				throw new ArgumentOutOfRangeException("index");
 			}

@@ -238,8 +238,7 @@ namespace Solvania.Renvevel.Geometry
 
 		public virtual void Insert(int index, Vector3d value)
 		{
-			// Index == Count is rejected, so Insert cannot append.
-			if (index < 0 || index >= m_count)
+			if (index < 0 || index > m_count)
 			{
 				throw new ArgumentOutOfRangeException("index");
 			}
