@@ -487,6 +487,12 @@ internal unsafe partial class Module1
 
     internal static double akkz(GcGePointOnCurve2d* point) => EngineState.Get<double>(point, "parameter");
 
+    // Offset curves: the curve that each offsets.
+
+    internal static GcGeCurve2d* GeOffsetCurve2dCurve(GcGeOffsetCurve2d* curve) => (GcGeCurve2d*)EngineState.Get<ulong>(curve, "curve");
+
+    internal static GcGeCurve3d* GeOffsetCurve3dCurve(GcGeOffsetCurve3d* curve) => (GcGeCurve3d*)EngineState.Get<ulong>(curve, "curve");
+
     /// Singular where the curve's first derivative vanishes: a straight curve's is its direction, an
     /// arc's its tangent at the angle.
     internal static bool GePointOnCurve3dIsSingular(GcGePointOnCurve3d* point, Tolerance tol) =>

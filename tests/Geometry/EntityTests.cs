@@ -73,6 +73,11 @@ namespace Security.Tests.Geometry
                 Assert.True(x.Overlap((LinearEntity3d)x.Clone()) is Line3d);
                 Assert.True(x.IsLinear(out Line3d line) && line.IsColinearTo(x));
                 Assert.False(x.IsDegenerate(out Entity3d point));
+                using (var around = OffsetCurve3d.Create(Engine.Entity("AcGeOffsetCurve3d", ("curve", (ulong)(long)x.UnmanagedObject)), true))
+                    Assert.Equal(x.UnmanagedObject, around.Curve.UnmanagedObject);
+                using (Line2d flat = Engine.Line2d())
+                using (var aside = OffsetCurve2d.Create(Engine.Entity("AcGeOffsetCurve2d", ("curve", (ulong)(long)flat.UnmanagedObject)), true))
+                    Assert.IsType<Line2d>(aside.Curve);
             }
         }
 

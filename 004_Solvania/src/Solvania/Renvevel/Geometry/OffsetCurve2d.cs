@@ -25,13 +25,13 @@ namespace Solvania.Renvevel.Geometry
 		}
 
 		/// <summary>
-		/// Hands this object's own native pointer, cast to the base curve type, to Curve2d.Create.
+		/// The curve that this curve offsets.
 		/// </summary>
 		public unsafe Curve2d Curve
 		{
 			get
 			{
-				return Curve2d.Create((GcGeCurve2d*)GetImpObj());
+				return Curve2d.Create(Module1.GeOffsetCurve2dCurve(GetImpObj()));
 			}
 		}
 	}

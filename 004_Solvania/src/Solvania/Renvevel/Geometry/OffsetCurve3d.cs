@@ -25,13 +25,13 @@ namespace Solvania.Renvevel.Geometry
 		}
 
 		/// <summary>
-		/// Hands this object's own native pointer, cast to the base curve type, to Curve3d.Create.
+		/// The curve that this curve offsets.
 		/// </summary>
 		public unsafe Curve3d Curve
 		{
 			get
 			{
-				return Curve3d.Create((GcGeCurve3d*)GetImpObj());
+				return Curve3d.Create(Module1.GeOffsetCurve3dCurve(GetImpObj()));
 			}
 		}
 	}
