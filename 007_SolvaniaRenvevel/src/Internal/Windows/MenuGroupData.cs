@@ -18,11 +18,8 @@ public partial class MenuGroupData : IDisposable
 	[HandleProcessCorruptedStateExceptions]
 	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 	{
-		// Unmanaged resources are released only on the finalizer path, where disposing is false.
-		if (!disposing)
-		{
-			ReleaseUnmanagedResources();
-		}
+		// Unmanaged resources are released on both paths: Dispose and the finalizer.
+		ReleaseUnmanagedResources();
 	}
 
 	public void Dispose()
